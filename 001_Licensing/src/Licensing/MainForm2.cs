@@ -1,0 +1,392 @@
+using System;
+using System.Windows.Forms;
+using devDept.Eyeshot;
+
+namespace Licensing
+{
+    public partial class MainForm2 : Form
+    {
+        private string openedFileName;
+        private string currentFileName;
+        private string captionText;
+        private LayoutSettings bootstrap;
+        private ColorHelper itemHelper;
+        private System.Windows.Forms.TrackBar scaleTrackBar;
+        private System.Windows.Forms.Label statusLabel;
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.MenuStrip mainMenu;
+        private System.Windows.Forms.ToolStripSeparator fileMenuSeparator;
+        private System.Windows.Forms.ToolStripMenuItem fileMenu;
+        private System.Windows.Forms.ToolStripMenuItem fileMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fileMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem helpMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem newMenuItem;
+        private System.Windows.Forms.ToolStripSeparator menuSeparator;
+        private System.Windows.Forms.ToolStripMenuItem aboutMenuItem3;
+        private System.Windows.Forms.ToolStripSeparator helpSeparator;
+        private System.Windows.Forms.ToolStripMenuItem aboutMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem frontViewMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem isoViewMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fitMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem zoomMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutMenuItem2;
+        private System.Windows.Forms.ToolStrip mainToolStrip2;
+        private System.Windows.Forms.ToolStrip viewToolStrip;
+        private System.Windows.Forms.ToolStrip mainToolStrip;
+        private System.Windows.Forms.ToolStripButton frontButton;
+        private System.Windows.Forms.ToolStripButton projectionButton;
+        private System.Windows.Forms.ToolStripButton saveButton;
+        private System.Windows.Forms.ToolStripButton wireframeButton;
+        private System.Windows.Forms.ToolStripButton shadedButton;
+        private System.Windows.Forms.ToolStripButton fitButton;
+        private System.Windows.Forms.ToolStripButton topViewButton;
+        private System.Windows.Forms.ToolStripButton isoViewButton;
+        private System.Windows.Forms.ToolStripButton rotateButton;
+        private System.Windows.Forms.ToolStripSeparator toolbarSeparator;
+        private System.Windows.Forms.SplitContainer mainSplitter;
+        private NamedBlockReference.ViewerMenuState viewportHost;
+
+
+        public MainForm2()
+        {
+            viewportHost.LayoutName = ControlHelpers.DecodeString(null, 953850190, 3);
+            viewportHost.IsEnabled = true;
+
+            var rs = new ActivationForm();
+
+            // When activation is cancelled, the constructor returns before InitializeComponent
+            // runs, so none of the designer controls are created.
+            if (rs.ShowDialog() == DialogResult.Cancel)
+            {
+                return;
+            }
+
+            InitializeComponent();
+            // This must run after InitializeComponent, because it adds hosted controls to tool
+            // strips created there.
+            InitializeOpacityControl();
+
+            // The splitter position is restored only once the splitter control exists.
+            mainSplitter.SplitterDistance = ObviMex.Properties.Settings.Default.SplitterDistance;
+
+            // A failed unlock is only reported to the user, and construction carries on with the
+            // remaining setup.
+            try
+            {
+                viewportHost.Viewing.Unlock(Program.DecodeString(14L, 0, null, 5079974));
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
+            }
+
+            ApplyViewSettings();
+
+            this.Text = viewportHost.LayoutName;
+
+            this.openedFileName = AnimatedBlockReference.DecodeString(5, 12, 1790994475);
+            currentFileName = AnimatedBlockReference.DecodeString(6, 20, 1790994472);
+            captionText = AnimatedBlockReference.DecodeString(4, 17, 1790994474);
+            bootstrap = new LayoutSettings();
+
+            viewportHost.Exporting.ImageList = EntityTreeView.CreateIconList();
+
+            RefreshLayers();
+
+            // Each menu item below is shown or enabled according to its own licence feature
+            // number.
+            var license = new LicenseManager(2551, 100, 39, 650, 349);
+            fileMenuItem2.Visible = license.CheckLicense(6);
+            helpMenuItem2.Enabled = license.CheckLicense(5);
+            fileMenuItem.Enabled = license.CheckLicense(4);
+            viewportHost.Viewing.OverlayEnabled(license.CheckLicense(3));
+
+            FeatureKind kind;
+            license.QueryFlags(out kind);
+            // For these two feature kinds the viewport does not refresh on its own.
+            if (kind == FeatureKind.Kind3 || kind == FeatureKind.Kind2)
+            {
+                viewportHost.Viewing.AutoRefresh(false);
+            }
+
+            this.isoViewMenuItem.Checked = true;
+        }
+        internal void InitializeOpacityControl()
+        {
+            this.scaleTrackBar = new System.Windows.Forms.TrackBar();
+            this.scaleTrackBar.AutoSize = false;
+
+            {
+                this.scaleTrackBar.TabIndex = 16;
+                Program.ConfigureTrackBar(this.scaleTrackBar, 0, '\u0325', 866);
+                // Maximum is raised before Value is set, so the default of 15 is inside the range
+                // when it is assigned.
+                this.scaleTrackBar.Maximum = 60;
+                this.scaleTrackBar.Value = 15;
+                this.scaleTrackBar.Width = 200;
+                Program.ConfigureTrackBar(this.scaleTrackBar, 15, '\u0363', 811);
+                this.scaleTrackBar.TickStyle = System.Windows.Forms.TickStyle.Both;
+                this.scaleTrackBar.Scroll += new System.EventHandler(this.OnOpacityChanged);
+                this.viewToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.scaleTrackBar));
+            }
+
+            {
+                this.statusLabel = new System.Windows.Forms.Label();
+                this.statusLabel.Text = this.scaleTrackBar.Value.ToString() + ControlHelpers.DecodeString(null, 953850177, 3);
+
+                this.viewToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.statusLabel));
+            }
+
+            {
+                viewportHost.ZoomTrackBar = new System.Windows.Forms.TrackBar();
+                viewportHost.ZoomTrackBar.AutoSize = false;
+                viewportHost.ZoomTrackBar.TabIndex = 16;
+                viewportHost.ZoomTrackBar.Minimum = 0;
+                viewportHost.ZoomTrackBar.Maximum = 100;
+                viewportHost.ZoomTrackBar.Width = 200;
+                viewportHost.ZoomTrackBar.TickFrequency = 5;
+                viewportHost.ZoomTrackBar.TickStyle = System.Windows.Forms.TickStyle.Both;
+                viewportHost.ZoomTrackBar.Scroll += new System.EventHandler(this.OnTransparencyScroll);
+                // The stored setting is a fraction from 0 to 1, while the slider works in whole
+                // steps from 0 to 100. For example, 0.35 becomes 35, and the cast truncates any
+                // further decimals.
+                viewportHost.ZoomTrackBar.Value = (int)(ObviMex.Properties.Settings.Default.Transparency * 100d);
+            }
+
+            this.mainToolStrip2.Items.Add(new System.Windows.Forms.ToolStripControlHost(viewportHost.ZoomTrackBar));
+        }
+
+        #region form
+        private void OnResetViewClick(object sender, EventArgs e)
+        {
+            // Reloads the tool strip layout stored when the form last closed.
+            ToolStripManager.LoadSettings(this);
+        }
+
+        /// <summary>
+        /// Window geometry, splitter position and transparency are written and saved before the
+        /// tool strip layout is stored separately.
+        /// </summary>
+        private void OnFormClosing(object sender, FormClosingEventArgs e)
+        {
+            ObviMex.Properties.Settings.Default.WindowGeometry = WindowHelpers.DescribeFormState(this);
+            ObviMex.Properties.Settings.Default.SplitterDistance = mainSplitter.SplitterDistance;
+            // This is the inverse of the load step, so the saved fraction round-trips with the
+            // slider. For example, 35 is saved as 0.35.
+            ObviMex.Properties.Settings.Default.Transparency = viewportHost.ZoomTrackBar.Value / 100d;
+            ObviMex.Properties.Settings.Default.Save();
+
+            ToolStripManager.SaveSettings(this);
+        }
+
+        private void OnSplitterMoved(object sender, SplitterEventArgs e)
+        {
+            // This ends the moving state set while dragging and re-arms the flag for the next
+            // drag.
+            BufferedPointCloud.SetSplitterMoving(viewportHost.Viewing, false, 235, 226);
+            viewportHost.IsEnabled = true;
+        }
+
+        private void OnSplitterMoving(object sender, SplitterCancelEventArgs e)
+        {
+            // The flag makes the viewport switch into its moving state only once per drag, even
+            // though this event fires repeatedly.
+            if (viewportHost.IsEnabled)
+            {
+                BufferedPointCloud.SetSplitterMoving(viewportHost.Viewing, true, 727, 734);
+                viewportHost.IsEnabled = false;
+            }
+        }
+        #endregion
+
+        #region toolbar
+
+        private void OnViewReset(object sender, EventArgs e)
+        {
+            // Clearing both play buttons marks that no continuous playback is running, which
+            // SetAnimationSpeed relies on.
+            viewportHost.ZoomInButton.Checked = false;
+            wireframeButton.Checked = false;
+            viewportHost.Viewing.StopAnimation();
+        }
+
+        private void OnFrameRateChanged(object sender, EventArgs e)
+        {
+            // Only the forward-play button stays checked, so the two play states are never both
+            // on.
+            viewportHost.ZoomInButton.Checked = true;
+            wireframeButton.Checked = false;
+
+            int interval;
+            // A value of 0 would divide by zero, so it maps to the longest possible interval,
+            // which effectively pauses playback.
+            if (this.scaleTrackBar.Value == 0)
+            {
+                interval = int.MaxValue;
+            }
+            else
+            {
+                // Converts frames per second into milliseconds per frame, truncated. For example,
+                // 15 gives 66 ms and 60 gives 16 ms.
+                interval = (int)((1.0 / this.scaleTrackBar.Value) * 1000.0);
+            }
+
+            viewportHost.Viewing.StartAnimationAt(interval);
+        }
+
+        private void OnResetButtonsClick(object sender, EventArgs e)
+        {
+            viewportHost.ZoomInButton.Checked = false;
+            wireframeButton.Checked = false;
+            viewportHost.Viewing.PreviousFrame();
+        }
+
+        private void OnLayoutToggle(object sender, EventArgs e)
+        {
+            viewportHost.ZoomInButton.Checked = false;
+            wireframeButton.Checked = false;
+            viewportHost.Viewing.FirstFrame();
+        }
+
+        private void OnZoomOutClick(object sender, EventArgs e)
+        {
+            viewportHost.ZoomInButton.Checked = false;
+            wireframeButton.Checked = false;
+            viewportHost.Viewing.NextFrame();
+        }
+
+        private void OnDisplayModeChanged(object sender, EventArgs e)
+        {
+            // Only the second play button stays checked, mirroring the forward-play handler.
+            viewportHost.ZoomInButton.Checked = false;
+            wireframeButton.Checked = true;
+            int interval;
+            // Same speed-to-interval rule as forward playback, so both directions run at the same
+            // rate for a given slider value.
+            if (this.scaleTrackBar.Value == 0)
+            {
+                interval = int.MaxValue;
+            }
+            else
+            {
+                interval = (int)((1.0 / this.scaleTrackBar.Value) * 1000.0);
+            }
+
+            viewportHost.Viewing.PlayForward(interval);
+        }
+
+        private void OnShadingChanged(object sender, EventArgs e)
+        {
+            viewportHost.ZoomInButton.Checked = false;
+            wireframeButton.Checked = false;
+            viewportHost.Viewing.LastFrame();
+        }
+
+        private void OnOpacityChanged(object sender, EventArgs e)
+        {
+            // The second argument is true while either continuous-play button is checked, so a
+            // speed change during playback applies at once.
+            viewportHost.Viewing.SetAnimationSpeed(this.scaleTrackBar.Value, viewportHost.ZoomInButton.Checked || wireframeButton.Checked);
+            // The ratio is relative to the default slider value of 15. For example, 30 shows 2 and
+            // 15 shows 1.
+            float ratio = this.scaleTrackBar.Value * 1f / 15f;
+            statusLabel.Text = this.scaleTrackBar.Value.ToString() + Program.DecodeString(10L, 2, null, 5079940) + ratio.ToString(ControlHelpers.DecodeString(null, 953850197, 7)) + TextLookup.DecodeString(null, 331590534, 1);
+        }
+
+        private void OnTransparencyScroll(object sender, EventArgs e)
+        {
+            // The slider's 0 to 100 range becomes a scale factor from 0 to 1. For example, 50
+            // rescales the model to 0.5 before the viewport refreshes.
+            viewportHost.Viewing.ScaleAndRegen(viewportHost.ZoomTrackBar.Value / 100f);
+            viewportHost.Viewing.Refresh();
+        }
+
+        private void OnViewportLoaded(object sender, EventArgs e)
+        {
+            try
+            {
+                // The checked state of the button decides whether the layer is switched on or off.
+                if (viewportHost.OpenButton.Checked)
+                {
+                    viewportHost.Viewing.Layers.TurnOn(AnimatedBlockReference.DecodeString(2, 12, 1790994481));
+                }
+                else
+                {
+                    viewportHost.Viewing.Layers.TurnOff(AnimatedBlockReference.DecodeString(5, 30, 1790994486));
+                }
+                viewportHost.Viewing.Invalidate();
+            }
+            catch (Exception)
+            {
+            }
+        }
+        #endregion
+
+        #region context menu
+        private void OnIsometricClick(object sender, EventArgs e)
+        {
+            viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Isometric, true);
+        }
+
+        private void OnFrontClick(object sender, EventArgs e)
+        {
+            viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Top, true);
+        }
+
+        private void OnTopClick(object sender, EventArgs e)
+        {
+            viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Front, true);
+        }
+
+        private void OnRightClick(object sender, EventArgs e)
+        {
+            viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Right, true);
+        }
+
+        private void OnLeftClick(object sender, EventArgs e)
+        {
+            viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Left, true);
+        }
+
+        private void OnBackClick(object sender, EventArgs e)
+        {
+            viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Rear, true);
+        }
+
+        private void OnBottomClick(object sender, EventArgs e)
+        {
+            viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Bottom, true);
+        }
+
+        private void OnFitAllClick(object sender, EventArgs e)
+        {
+            viewportHost.Viewing.PopView();
+        }
+        #endregion
+        private void OnRefreshClick(object sender, EventArgs e)
+        {
+            ResetControls();
+        }
+
+        /// <summary>
+        /// Resets the file names and caption, and updates the title before the model and its part
+        /// tree are cleared.
+        /// </summary>
+        private void ResetControls()
+        {
+            currentFileName = AnimatedBlockReference.DecodeString(1, 20, 1790994479);
+            this.openedFileName = AnimatedBlockReference.DecodeString(8, 3, 1790994470);
+            captionText = AnimatedBlockReference.DecodeString(1, 3, 1790994479);
+            this.UpdateTitle();
+
+            viewportHost.Viewing.ClearEntities();
+
+            // The part tree nodes are cleared together with the entities, so the tree never lists
+            // parts that are no longer shown.
+            viewportHost.Exporting.Nodes.Clear();
+        }
+    }
+}

@@ -1,0 +1,155 @@
+using System;
+
+using System.Windows.Forms;
+
+using System.ComponentModel;
+
+
+using System.Runtime.InteropServices;
+
+namespace Geometry
+{
+	internal sealed class Integrator
+	{
+		internal sealed class IndexHolder
+		{
+			internal int Index;
+		}
+
+		[StructLayout(LayoutKind.Auto)]
+		internal struct FormControls
+		{
+			internal IContainer Components;
+
+			internal MaskedTextBox MaskInput;
+
+			internal Button OkButton;
+
+			internal Button CancelButton;
+
+			internal Label TitleLabel;
+
+			internal Label StatusLabel;
+		}
+
+		/// <summary>
+		/// Cheap contact test: true only when the ramp is active at this time and the sphere
+		/// overlaps it; it builds no contact.
+		/// </summary>
+		public static bool TryAdvance(SphereParticle particle, ColorRamp ramp, double time)
+		{
+			if (!ramp.IsInRange(time))
+			{
+				return false;
+			}
+			double[] values;
+			double distance = ramp.Measure(particle.Position, out values);
+			// Overlap is radius minus surface distance; zero (just touching) still counts as
+			// contact, negative means apart.
+			double overlap = particle.Radius - distance;
+			if (overlap < 0.0)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		public static bool RunSteps(SphereParticle particle, ColorRamp ramp, Sphere sphere, ShapeRegistry registry, int index, double time, ref int created, ref int updated)
+		{
+			if (!ramp.IsInRange(time))
+			{
+				return false;
+			}
+			// Counts every attempt that passes the time check, even when no overlap follows, so
+			// created can exceed updated.
+			created++;
+			Chassis contact = CreateParticle(particle, ramp, registry, index);
+			if (contact == null)
+			{
+				return false;
+			}
+			updated++;
+			// Order matters: relative velocity must be set before Integrate reads it, and forces
+			// are applied only after Integrate.
+			UpdateVelocity(particle, ramp, contact);
+			contact.Integrate(sphere);
+			ApplyForces(ref particle, ref ramp, contact, sphere);
+			return true;
+		}
+
+		public static Chassis CreateParticle(SphereParticle particle, ColorRamp ramp, ShapeRegistry registry, int index)
+		{
+			double[] values;
+			double distance = ramp.Measure(particle.Position, out values);
+			double overlap = particle.Radius - distance;
+			if (overlap < 0.0)
+			{
+				return null;
+			}
+			// Without a registry a bare contact is returned before any direction or overlap fields
+			// are filled.
+			if (registry == null)
+			{
+				return new Chassis();
+			}
+			Chassis contact = FindExisting(particle, ramp, registry, index);
+			if (contact == null)
+			{
+				contact = registry.CreateShape(index, particle, ramp);
+				contact.Tolerance = particle.Mass;
+				contact.Gain = particle.DampingCoefficient;
+				contact.Limit = ramp.Weight;
+			}
+			Vector32 point = ramp.Origin2.Transform(values);
+			Vector32 offset = point - particle.Position;
+			// Unit normal from sphere centre to surface point; distance of zero divides by zero
+			// here.
+			contact.Coefficients.X = offset.X / distance;
+			contact.Coefficients.Y = offset.Y / distance;
+			contact.Coefficients.Z = offset.Z / distance;
+			contact.Offset = offset;
+			contact.Force = point;
+			// Half the overlap, e.g. radius 1.0 at distance 0.8 gives 0.1.
+			contact.Damping = overlap * 0.5;
+			contact.Stiffness = distance;
+			contact.Weights = values;
+			return contact;
+		}
+
+		private static Chassis FindExisting(SphereParticle particle, ColorRamp ramp, ShapeRegistry registry, int index)
+		{
+			foreach (Chassis link in particle.Links)
+			{
+				if (object.ReferenceEquals(link.Front, ramp) || object.ReferenceEquals(link.Rear, ramp))
+				{
+					link.SlotIndex(index);
+					return link;
+				}
+			}
+			return null;
+		}
+
+		public static void UpdateVelocity(SphereParticle particle, ColorRamp ramp, Chassis contact)
+		{
+			Vector32 relative = ramp.FromValues(contact.Weights) - (particle.GetExtrapolatedVelocity() + Vector32.Cross(contact.Offset, particle.AngularVelocity));
+			double normal = Vector32.Dot(relative, contact.Coefficients);
+			contact.Basis.X = normal * contact.Coefficients.X;
+			contact.Basis.Y = normal * contact.Coefficients.Y;
+			contact.Basis.Z = normal * contact.Coefficients.Z;
+			// Tangential part: relative velocity minus its projection on the normal.
+			contact.Acceleration = relative - contact.Basis;
+		}
+
+		public static void ApplyForces(ref SphereParticle particle, ref ColorRamp ramp, Chassis contact, Sphere sphere)
+		{
+			particle.Force += contact.Drag + contact.Torque + contact.Impulse;
+			particle.Torque += Vector32.Cross(contact.Impulse, contact.Offset);
+			// The surface receives the opposite of the force added to the particle.
+			ramp.Origin -= contact.Drag + contact.Torque + contact.Impulse;
+			particle.Averages.X += contact.Drag.X * contact.Offset.X / particle.Volume;
+			particle.Averages.Y += contact.Drag.Y * contact.Offset.Y / particle.Volume;
+			particle.Averages.Z += contact.Drag.Z * contact.Offset.Z / particle.Volume;
+			particle.Power += 0.5 * sphere.Velocity * contact.Damping * contact.Damping;
+		}
+	}
+}

@@ -1,0 +1,148 @@
+using System;
+using System.IO;
+
+namespace Geometry
+{
+    internal sealed class TimeSeriesCache
+    {
+        public int GetCount()
+        {
+            return this.count;
+        }
+
+        public int GetCapacity()
+        {
+            return this.capacity;
+        }
+
+        public TimeSeriesCache(double window, double step)
+        {
+            this.Window = window;
+            this.Step = step;
+            this.count = 0;
+            // One slot per step from 0 through Window inclusive, for example Window 10 and Step
+            // 0.5 gives 21 slots. Add has no bounds check, so more than capacity calls throw
+            // IndexOutOfRangeException.
+            this.capacity = (int)(this.Window / this.Step + 1.0);
+            this.values = new double[this.capacity];
+            this.columns.Ⴍ = new int[this.capacity];
+            this.times = new DateTime[this.capacity];
+            this.columns.Ⴃ = new DateTime[this.capacity];
+            this.metrics = new double[this.capacity];
+            this.columns.Ⴅ = new double[this.capacity];
+        }
+
+        private DateTime EstimateCompletion()
+        {
+            // Looks back about 1/Step samples from the newest one. With Step 0.1 and count 25 this
+            // gives index 14, clamped to 0 when fewer samples exist.
+            int first = (int)(this.count - 1 - 1.0 / this.Step);
+            if (first < 0)
+            {
+                first = 0;
+            }
+            // The fit needs three distinct samples; when first, middle and last collapse together,
+            // a fixed timestamp is returned instead.
+            int middle = (first + this.count - 1) / 2;
+            if (middle == first)
+            {
+                return ResourceText.GetTimestamp(855, '\u0329');
+            }
+            if (this.count - 1 == middle)
+            {
+                return ResourceText.GetTimestamp(855, '\u0329');
+            }
+            double firstValue = this.values[first];
+            double middleValue = this.values[middle];
+            double lastValue = this.values[this.count - 1];
+            DateTime firstTime = this.times[first];
+            DateTime middleTime = this.times[middle];
+            DateTime lastTime = this.times[this.count - 1];
+            TimeSpan timeSpan = middleTime.Subtract(firstTime);
+            TimeSpan timeSpan2 = lastTime.Subtract(firstTime);
+            double middleDelta = middleValue - firstValue;
+            double lastDelta = lastValue - firstValue;
+            // Fits elapsed ticks as a quadratic in value through three samples: t = quadratic*d^2
+            // + linear*d, where d is value minus the first sample's value. Equal values at the
+            // chosen samples make a denominator zero and yield infinity or NaN.
+            double quadratic = (timeSpan.Ticks - middleDelta * timeSpan2.Ticks / lastDelta) / (middleDelta * middleDelta - middleDelta * lastDelta);
+            double linear = (timeSpan2.Ticks - lastDelta * lastDelta * quadratic) / lastDelta;
+            // Extrapolates to the value equal to Window. Example: first value 2, Window 10,
+            // quadratic 0 and linear 1000 gives first time plus 8000 ticks.
+            return firstTime.Add(new TimeSpan((long)((this.Window - firstValue) * (this.Window - firstValue) * quadratic + (this.Window - firstValue) * linear)));
+        }
+
+        public void Add(double value, int iteration, double metric, double secondaryMetric)
+        {
+            this.values[this.count] = value;
+            this.columns.Ⴍ[this.count] = iteration;
+            this.metrics[this.count] = metric;
+            this.columns.Ⴅ[this.count] = secondaryMetric;
+            this.times[this.count] = ResourceText.GetTimestamp(609, '\u021F');
+            // Called before count is incremented, so the estimate only uses samples stored before
+            // this one plus the time and value just written at index count.
+            this.columns.Ⴃ[this.count] = this.EstimateCompletion();
+            this.count++;
+        }
+
+        public DateTime GetLastTime()
+        {
+            // Requires at least one Add; with count zero the index is -1 and throws.
+            return this.columns.Ⴃ[this.count - 1];
+        }
+
+        public string Describe()
+        {
+            return string.Concat(new object[]
+            {
+                StringTables.DecodeString(255419533, 8, 4),
+                this.count,
+                ResourceText.DecodeString(2045401460, 12, null, 7),
+                this.capacity,
+                RecordPipeline.DecodeString(null, 2, 313669644),
+                this.values[this.count - 1].ToString(RecordPipeline.DecodeString(null, 7, 313669660)),
+                RecordPipeline.DecodeString(null, 0, 313670112),
+                this.columns.Ⴍ[this.count - 1],
+                ResourceText.DecodeString(2045402760, 12, null, 2),
+                this.metrics[this.count - 1].ToString(ResourceText.DecodeString(2045402773, 12, null, 6)),
+                ResourceText.DecodeString(2045402769, 7, null, 5),
+                this.columns.Ⴃ[this.count - 1],
+                Integrator.DecodeText(2090361587, 12, 5, null)
+            });
+        }
+
+        public void Save(string path)
+        {
+            StreamWriter streamWriter = new StreamWriter(new FileStream(path + RecordPipeline.DecodeString(null, 4, 313670124), FileMode.Create));
+            streamWriter.WriteLine(ResourceText.DecodeString(2045402782, 25, null, 3));
+            // Writes every slot up to capacity, including unfilled ones holding default values.
+            for (int i = 0; i < this.capacity; i++)
+            {
+                streamWriter.Write(i.ToString() + StringTables.DecodeString(255419551, 2, 3));
+                streamWriter.Write(this.values[i].ToString() + StringTables.DecodeString(255419541, 8, 6));
+                streamWriter.Write(this.columns.Ⴍ[i].ToString() + StringTables.DecodeString(255419544, 5, 12));
+                streamWriter.Write(this.metrics[i].ToString() + StringTables.DecodeString(255419550, 3, 11));
+                streamWriter.Write(this.columns.Ⴅ[i].ToString() + StringTables.DecodeString(255419548, 1, 9));
+                streamWriter.Write(this.times[i].ToString() + StringTables.DecodeString(255419549, 0, 3));
+                streamWriter.WriteLine(this.columns.Ⴃ[i].ToString());
+            }
+            streamWriter.Close();
+        }
+
+        private int count;
+
+        private int capacity;
+
+        private double[] values;
+
+        private DateTime[] times;
+
+        private double[] metrics;
+
+        public double Window;
+
+        public double Step;
+
+        private ColorFactory.ColumnSet columns;
+    }
+}
