@@ -1,6 +1,6 @@
 namespace Licensing
 {
-    public class ControlHelpers
+    public partial class ControlHelpers
     {
         public bool IsReady;
         public bool IsVisible;

@@ -7,7 +7,7 @@ namespace Licensing
     /// <summary>
     /// Plain data holder with public fields and no validation; Ratio defaults to zero.
     /// </summary>
-    public class TextLookup
+    public partial class TextLookup
     {
         public string Title;
         public string Caption;

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace Geometry
 {
-	internal sealed class Integrator
+	internal sealed partial class Integrator
 	{
 		internal sealed class IndexHolder
 		{

@@ -1,7 +1,7 @@
 using System;
 
 namespace Geometry {
-    internal sealed class RecordPipeline
+    internal sealed partial class RecordPipeline
     {
         public int ItemCount;
         public ParticleSwarm[] Stages;

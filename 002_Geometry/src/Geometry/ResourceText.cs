@@ -1,0 +1,9 @@
+// Blank stand-in for hidden text: the original decoder is not in the tree, so every call gives an empty string.
+
+namespace Geometry
+{
+    partial class ResourceText
+    {
+        internal static string DecodeString(int key, int index, object state, int salt) => string.Empty;
+    }
+}
