@@ -4,7 +4,7 @@ using System.Text;
 
 namespace Licensing
 {
-    internal sealed class ActivationNative
+    internal sealed partial class ActivationNative
     {
         [DllImport("filechck.dll", EntryPoint = "EnterAuthenticationInformation")]
         public static extern int EnterAuthenticationInformation(StringBuilder firstValue, StringBuilder secondValue);

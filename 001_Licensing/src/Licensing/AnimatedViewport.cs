@@ -15,7 +15,7 @@ namespace Licensing
 	/// edit span end points. Frame state lives in the base AnimationFrameNumber; FrameCount bounds
 	/// the stepping methods.
 	/// </summary>
-	internal sealed class AnimatedViewport : SingleViewportLayout
+	internal sealed partial class AnimatedViewport : SingleViewportLayout
 	{
 		public AnimatedViewport()
 		{
@@ -145,7 +145,7 @@ namespace Licensing
 			{
 				// Per-frame mode takes the legend maximum from the current frame's Scale; with no
 				// frames or no entry for this frame the legend falls back to 1.0.
-				if (this.Frames != null && this.Frames[this.AnimationFrameNumber] != null)
+				if (this.Frames != null && this.AnimationFrameNumber >= 0 && this.AnimationFrameNumber < this.Frames.Count)
 				{
 					this.Legends[0].Max = this.Frames[this.AnimationFrameNumber].Scale;
 				}
@@ -223,8 +223,8 @@ namespace Licensing
 					if (e.Button == MouseButtons.Right)
 					{
 						PointEditorForm form = new PointEditorForm();
-						form.Origin = span.Start();
-						form.Destination = span.End();
+						form.Origin = span.Start;
+						form.Destination = span.End;
 						if (form.ShowDialog() == DialogResult.OK)
 						{
 							span.SetEndpoints(form.Origin, form.Destination);
@@ -243,8 +243,8 @@ namespace Licensing
 						if (vertexIndex != -1)
 						{
 							this.activeSpan = span;
-							Vector3D toStart = new Vector3D(this.activeSpan.Start().X - vertex.X, this.activeSpan.Start().Y - vertex.Y, this.activeSpan.Start().Z - vertex.Z);
-							Vector3D toEnd = new Vector3D(this.activeSpan.End().X - vertex.X, this.activeSpan.End().Y - vertex.Y, this.activeSpan.End().Z - vertex.Z);
+							Vector3D toStart = new Vector3D(this.activeSpan.Start.X - vertex.X, this.activeSpan.Start.Y - vertex.Y, this.activeSpan.Start.Z - vertex.Z);
+							Vector3D toEnd = new Vector3D(this.activeSpan.End.X - vertex.X, this.activeSpan.End.Y - vertex.Y, this.activeSpan.End.Z - vertex.Z);
 							// True means the start point follows the mouse, false the end point.
 							this.state.IsActive = toStart.Length < toEnd.Length;
 						}
@@ -292,11 +292,11 @@ namespace Licensing
 				{
 					if (this.state.IsActive)
 					{
-						this.activeSpan.Start(vertex);
+						this.activeSpan.Start = vertex;
 					}
 					else
 					{
-						this.activeSpan.End(vertex);
+						this.activeSpan.End = vertex;
 					}
 					this.activeSpan.RegenMode = regenType.RegenAndCompile;
 					this.Entities.Regen();
@@ -308,11 +308,11 @@ namespace Licensing
 				{
 					if (this.state.IsActive)
 					{
-						this.activeSpan.Start(vertex);
+						this.activeSpan.Start = vertex;
 					}
 					else
 					{
-						this.activeSpan.End(vertex);
+						this.activeSpan.End = vertex;
 					}
 					this.activeSpan.RegenMode = regenType.RegenAndCompile;
 					this.Entities.Regen();
@@ -357,6 +357,10 @@ namespace Licensing
 			if (this.AnimationFrameNumber >= this.FrameCount - 1 && base.AnimationStep == 1)
 			{
 				base.AnimationFrameNumber = -1;
+			}
+			else
+			{
+				this.RefreshEntities();
 			}
 		}
 
@@ -423,7 +427,7 @@ namespace Licensing
 			string text2 = TextLookup.DecodeString(null, 331588050, 6) + base.AnimationFrameNumber.ToString();
 			if (this.Frames != null)
 			{
-				text2 = ControlHelpers.DecodeString(null, 953848752, 6) + this.Frames[base.AnimationFrameNumber].Weight.ToString(MainForm3.DecodeString(693396565, typeof(IFeatureHandle), 6, null)) + MainForm3.DecodeString(693397796, typeof(IModelInfo), 2, null);
+				text2 = ControlHelpers.DecodeString(null, 953848752, 6) + this.Frames[base.AnimationFrameNumber].Weight.ToString(MainForm3.DecodeString(693396565, typeof(IFeatureHandle), 6, null)) + MainForm3.DecodeString(693397796, typeof(IFeature), 2, null);
 			}
 			this.DrawText(10, this.Height - 10, text2, this.Font, Color.Black, ContentAlignment.TopLeft);
 			ViewportLayout.DrawImage(this.Width - ImageResources.GetImage06().Width - 50, 20, ImageResources.GetImage06());

@@ -13,7 +13,7 @@ namespace Licensing
 	/// Point cloud whose positions, colors and sizes live in three OpenGL buffers filled elsewhere;
 	/// only the two entries in Vertices are kept on the CPU side.
 	/// </summary>
-	internal class BufferedPointCloud : PointCloud
+	internal partial class BufferedPointCloud : PointCloud
 	{
 		private const int GL_POINTS = 0;
 		private const int GL_DEPTH_TEST = 2929;

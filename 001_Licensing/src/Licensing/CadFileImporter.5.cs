@@ -118,7 +118,7 @@ namespace Licensing
 			dataSet.ReadXmlSchema(reader);
 		}
 
-		internal sealed class LayerDocument
+		internal sealed class LayerDocumentData
 		{
 			internal ProjectCollections Source;
 
@@ -127,7 +127,7 @@ namespace Licensing
 			/// <summary>
 			/// The constructor leaves Source and Layers null, so they must be assigned before use.
 			/// </summary>
-			internal LayerDocument()
+			internal LayerDocumentData()
 			{
 			}
 		}

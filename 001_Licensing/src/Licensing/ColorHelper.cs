@@ -8,7 +8,7 @@ using ObviMex;
 
 namespace Licensing
 {
-	internal sealed partial class ColorHelper : IGridSampler
+	internal sealed partial class EntityFactory : IGridSampler
 	{
 		public float[][] PositionData;
 
@@ -72,7 +72,7 @@ namespace Licensing
 		/// FileShare.Write lets another process keep writing the file while it is read. If opening
 		/// fails, stream stays null, and Load shows the error raised when the reader is created.
 		/// </summary>
-		public ColorHelper(string path)
+		public EntityFactory(string path)
 		{
 			try
 			{
@@ -129,7 +129,7 @@ namespace Licensing
 			float r;
 			float g;
 			float b;
-			this.ValueToColor(alpha, out r, out g, out b);
+			ValueToColor(alpha, out r, out g, out b);
 			return Color.FromArgb(255, (int)(r * 255f), (int)(g * 255f), (int)(b * 255f));
 		}
 
@@ -175,6 +175,9 @@ namespace Licensing
 				this.TimeStep = reader.ReadDouble();
 				this.stageCount = this.ReadCount(reader, 12L);
 				this.Records = new List<ControlUtilities>(this.stageCount);
+				this.PositionData = new float[this.stageCount][];
+				this.SpeedData = new float[this.stageCount][];
+				this.RadiusData = new float[this.stageCount][];
 				for (int i = 0; i < this.stageCount; i++)
 				{
 					ControlUtilities record = new ControlUtilities();
@@ -184,6 +187,9 @@ namespace Licensing
 					record.Counter = i;
 					record.Limit = this.ReadCount(reader, 64L);
 					record.Weight = reader.ReadDouble();
+					this.PositionData[i] = new float[record.Limit * 4];
+					this.SpeedData[i] = new float[record.Limit];
+					this.RadiusData[i] = new float[record.Limit];
 					double minSpeed = 0.0;
 					double maxSpeed = 0.0;
 					double minPressure = 0.0;
@@ -208,6 +214,11 @@ namespace Licensing
 						double density = reader.ReadSingle();
 						double pressure = reader.ReadSingle();
 						double speed = Math.Sqrt(vx * vx + vy * vy + vz * vz);
+						this.PositionData[i][j * 4] = (float)x;
+						this.PositionData[i][j * 4 + 1] = (float)y;
+						this.PositionData[i][j * 4 + 2] = (float)z;
+						this.RadiusData[i][j] = (float)radius;
+						this.SpeedData[i][j] = (float)speed;
 						// 4.18879... is 4/3·π, so each term is sphere volume times density.
 						// Example: radius 0.01 and density 2000 give about 0.00838.
 						mass += 4.1887902047863905 * Math.Pow(radius, 3.0) * density;
@@ -414,7 +425,7 @@ namespace Licensing
 		/// Values outside 0..1 are drawn grey and NaN pinkish. Inside that range the colour is
 		/// rotated around the grey axis.
 		/// </summary>
-		private void ValueToColor(float value, out float r, out float g, out float b)
+		internal static void ValueToColor(float value, out float r, out float g, out float b)
 		{
 			if (float.IsNaN(value))
 			{

@@ -103,15 +103,6 @@ namespace Licensing
 		}
 
 		/// <summary>
-		/// Forwards program and shader unchanged to the delegate.
-		/// </summary>
-		[SecuritySafeCritical]
-		internal static void InvokeAttachShader<T>(T attachShader, uint program, uint shader, int key1, char key2) where T : glAttachShader
-		{
-			attachShader.Invoke(program, shader);
-		}
-
-		/// <summary>
 		/// The as cast yields null rather than throwing if the returned object is not an IWebProxy.
 		/// </summary>
 		[SecuritySafeCritical]

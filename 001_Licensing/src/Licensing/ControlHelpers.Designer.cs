@@ -35,11 +35,6 @@ namespace Licensing
             control.Tag = (object)value;
         }
 
-        internal static void DetachValueChanged<T0, T1>(T0 numericUpDown, T1 handler, char key, int salt) where T0 : LidorSystems.IntegralUI.Controls.NumericUpDown where T1 : LidorSystems.IntegralUI.ObjectEventHandler
-        {
-            numericUpDown.ValueChanged -= handler;
-        }
-
         internal static LidorSystems.IntegralUI.Lists.TreeListViewNode GetNodeAt<T0>(T0 nodes, int index, short key, int salt) where T0 : LidorSystems.IntegralUI.Lists.Collections.TreeListViewNodeCollection
         {
             return nodes[index] as LidorSystems.IntegralUI.Lists.TreeListViewNode;

@@ -11,7 +11,7 @@ namespace Licensing
     /// <summary>
     /// Implements Polygonal offset in software.
     /// </summary>
-    sealed class GlShaderProgram : Shader
+    sealed partial class GlShaderProgram : Shader
     {
         #region Fields
 

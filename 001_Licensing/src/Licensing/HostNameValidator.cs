@@ -69,14 +69,21 @@ namespace Licensing
 		}
 
 		/// <summary>
-		/// The same text is written to both Text and Name; the cast throws if the argument is not a
+		/// Key pair 127 writes the text to Text, 128 to Name; the cast throws if the argument is not a
 		/// string.
 		/// </summary>
 		[System.Security.SecuritySafeCritical]
 		internal static void SetNameAndText<T0, T1>(T1 control, T0 text, short key1, char key2) where T0 : class where T1 : System.Windows.Forms.Control
 		{
-			control.Text = (string)(object)text;
-			control.Name = (string)(object)text;
+			switch ((key1 ^ key2) - 127)
+			{
+				case 0:
+					control.Text = (string)(object)text;
+					break;
+				case 1:
+					control.Name = (string)(object)text;
+					break;
+			}
 		}
 
 		/// <summary>

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 namespace Licensing
 {
     [ComImport]
-    [TypeIdentifier]
     [Guid("4A8BA4D8-DA25-4B75-8E2D-4922B74D81ED")]
     public interface IPayloadHolder
     {

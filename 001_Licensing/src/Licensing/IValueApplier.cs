@@ -5,7 +5,6 @@ namespace Licensing
 {
     [ComImport]
     [Guid("83A33D38-27C5-11CE-BFD4-00400513BB57")]
-    [TypeIdentifier]
     public interface IValueApplier
     {
         /// <summary>

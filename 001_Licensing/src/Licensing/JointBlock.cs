@@ -23,7 +23,7 @@ namespace Licensing
 			Joint joint = new Joint(0.0, 0.0, 0.0, 1.0, 1);
 			// By-parent colouring lets each block reference recolour the marker instead of fixing
 			// one colour into the shared definition.
-			ColorHelper.SetColorMethod<Entity>(joint, colorMethodType.byParent, 712, '˕');
+			EntityFactory.SetColorMethod<Entity>(joint, colorMethodType.byParent, 712, '˕');
 			base.Entities.Add(joint);
 		}
 

@@ -147,7 +147,7 @@ namespace Licensing
                 viewportHost.Viewport.Legends[0].Max = (sampler as EntityFactory).MaxValue;
                 viewportHost.Viewport.LegendMax = (sampler as EntityFactory).MaxValue;
             }
-            viewportHost.Viewport.Legends[0].ColorTable = AnimatedViewport.DefaultColorRamp();
+            viewportHost.Viewport.Legends[0].ColorTable = AnimatedViewport.DefaultColorRamp;
             // The viewport's frame count must match the loaded frames, or playback would run past
             // the data or stop short of its end.
             viewportHost.Viewport.FrameCount = (sampler as EntityFactory).Frames.Count;
@@ -241,15 +241,15 @@ namespace Licensing
             // two items is checked, Random is used, even if zoomMenuItem is also unchecked.
             if (isoViewMenuItem.Checked)
             {
-                viewportHost.Viewport.ScalarMode(AnimatedMesh.RenderMode.Normal);
+                viewportHost.Viewport.ScalarMode = AnimatedMesh.RenderMode.Normal;
             }
             else if (fitMenuItem.Checked)
             {
-                viewportHost.Viewport.ScalarMode(AnimatedMesh.RenderMode.Bright);
+                viewportHost.Viewport.ScalarMode = AnimatedMesh.RenderMode.Bright;
             }
             else
             {
-                viewportHost.Viewport.ScalarMode(AnimatedMesh.RenderMode.Random);
+                viewportHost.Viewport.ScalarMode = AnimatedMesh.RenderMode.Random;
             }
         }
     }

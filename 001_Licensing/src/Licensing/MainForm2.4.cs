@@ -15,22 +15,22 @@ namespace Licensing {
          OptionsForm2 options = new OptionsForm2();
          ObviMex.Properties.Settings properties = new ObviMex.Properties.Settings();
          options.AppVersion = CadFileImporter.GetOpenGlVersion<ViewportLayout>(viewportHost.Viewing, 'Ƿ', 484);
-         options.OptionVisible = viewportHost.Viewing.IsOptionVisible();
+         options.OptionVisible = viewportHost.Viewing.RendererReady;
          options.OptionEnabled = properties.FastParticleDrawing;
          if ( NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, 'ƃ', 'ƶ') == unitSystemType.Millimeters ) {
             // In millimetres the shown value is the stored spacing divided by 1000, so a stored
             // 2500 appears as 2.5. Line 41 multiplies by 1000 to convert it back.
-            options.SpacingValue = viewportHost.Viewing.GetSpacing() / 1000d;
+            options.SpacingValue = viewportHost.Viewing.ScalarValue / 1000d;
             options.ShowStatus = true;
          } else {
             // In other units the shown value is the stored spacing times 60/12, so a stored 10
             // appears as 50. Line 43 multiplies by 12/60 to turn 50 back into 10.
-            options.SpacingValue = viewportHost.Viewing.GetSpacing() * 60d / 12d;
+            options.SpacingValue = viewportHost.Viewing.ScalarValue * 60d / 12d;
             options.ShowStatus = false;
          }
          // The first mode is preselected only when the orientation equals the enum's default
          // value.
-         if ( ColorHelper.GetOrientation<ViewportLayout>(viewportHost.Viewing, '˚', 706) == default(orientationType) ) {
+         if ( EntityFactory.GetOrientation<ViewportLayout>(viewportHost.Viewing, '˚', 706) == default(orientationType) ) {
             options.FirstModeSelected = true;
          }
          // On cancel nothing is saved and the viewport keeps its spacing.
@@ -46,9 +46,9 @@ namespace Licensing {
          // The unit system is read again here and must match the branch used on line 24, or the
          // conversion will not undo the display scaling.
          if ( NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, 'Ă', 'ķ') == unitSystemType.Millimeters ) {
-            viewportHost.Viewing.SetSpacing(options.SpacingValue * 1000d);
+            viewportHost.Viewing.ScalarValue = options.SpacingValue * 1000d;
          } else {
-            viewportHost.Viewing.SetSpacing(options.SpacingValue * 12d / 60d);
+            viewportHost.Viewing.ScalarValue = options.SpacingValue * 12d / 60d;
          }
          viewportHost.Viewing.Refresh();
       }
@@ -78,8 +78,8 @@ namespace Licensing {
          // end.
          BlockInstance.SuspendControlUpdate<ControlBase>(viewportHost.Exporting, 804, '́');
          JointBlock.ClearObjectCollection<ObjectCollection>(StringTable.GetTreeColumns<TreeListView>(viewportHost.Exporting, 364, 359), 448, 454);
-         viewportHost.Exporting.SetUnits(NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, 'ȿ', 'Ȋ'));
-         viewportHost.Exporting.PopulateLayers(EntityConverter.GetEntities<ViewportLayout>(viewportHost.Viewing, 735, 749), viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
+         viewportHost.Exporting.BuildColumns(NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, 'ȿ', 'Ȋ'));
+         viewportHost.Exporting.AddEntities(EntityConverter.GetEntities<ViewportLayout>(viewportHost.Viewing, 735, 749), viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
          viewportHost.Exporting.ResumeUpdate();
 
       }
@@ -88,8 +88,8 @@ namespace Licensing {
 
          BlockInstance.SuspendControlUpdate<ControlBase>(viewportHost.Exporting, 768, '̥');
          JointBlock.ClearObjectCollection<ObjectCollection>(StringTable.GetTreeColumns<TreeListView>(viewportHost.Exporting, 231, 236), 264, 270);
-         viewportHost.Exporting.SetUnits(NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, '͜', 'ͩ'));
-         viewportHost.Exporting.PopulateBlocks(EntityConverter.GetEntities<ViewportLayout>(viewportHost.Viewing, 99, 81), viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
+         viewportHost.Exporting.BuildColumns(NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, '͜', 'ͩ'));
+         viewportHost.Exporting.AppendEntities(EntityConverter.GetEntities<ViewportLayout>(viewportHost.Viewing, 99, 81), viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
          viewportHost.Exporting.ResumeUpdate();
 
       }

@@ -19,7 +19,7 @@ namespace Licensing
             devDept.Eyeshot.ProgressBar progressBar1 = new devDept.Eyeshot.ProgressBar(devDept.Eyeshot.progressBarStyleType.Circular, 0, Program.DecodeString(6L, 6, null, 5079908), AnimatedMesh.PickColor(762, '˝'), AnimatedBlockReference.PickColor(923, 949), System.Drawing.Color.FromArgb(220, 0, 0), 1D, false, true);
             devDept.Eyeshot.BackgroundSettings backgroundSettings1 = new devDept.Eyeshot.BackgroundSettings(devDept.Eyeshot.backgroundStyleType.CubicGradient, EntityConverter.PickColor(180, 133), TextLookup.PickColor(927, 951), System.Drawing.Color.FromArgb(102, 163, 210), 0.75D, null);
             devDept.Eyeshot.Camera camera1 = new devDept.Eyeshot.Camera(new devDept.Geometry.Point3D(0D, 0D, 0D), 100D, new devDept.Geometry.Quaternion(0.12940952255126034D, 0.2241438680420134D, 0.4829629131445341D, 0.8365163037378079D), devDept.Eyeshot.projectionType.Orthographic, 50D, 14.320000171452548D);
-            devDept.Eyeshot.ToolBarButton toolBarButton1 = new devDept.Eyeshot.ToolBarButton(null, MainForm3.DecodeString(693397402, typeof(IItemProvider), 5, null), MainForm3.DecodeString(693397406, typeof(IBodyResolver), 1, null), System.Windows.Forms.ToolBarButtonStyle.ToggleButton, true);
+            devDept.Eyeshot.ToolBarButton toolBarButton1 = new devDept.Eyeshot.ToolBarButton(null, MainForm3.DecodeString(693397402, typeof(LayerInfo), 5, null), MainForm3.DecodeString(693397406, typeof(IPartDocument), 1, null), System.Windows.Forms.ToolBarButtonStyle.ToggleButton, true);
             devDept.Eyeshot.ToolBarButton toolBarButton2 = new devDept.Eyeshot.ToolBarButton(null, MainForm3.DecodeString(693397398, typeof(BodyType), 7, null), MainForm3.DecodeString(693397392, typeof(Quanodex.DEMDataSet.DEMDataDataTable), 1, null), System.Windows.Forms.ToolBarButtonStyle.ToggleButton, true);
             devDept.Eyeshot.ToolBarButton toolBarButton3 = new devDept.Eyeshot.ToolBarButton(null, MainForm3.DecodeString(693397474, typeof(Quanodex.DEMDataSet.DEMDataDataTable), 8, null), MainForm3.DecodeString(693397474, typeof(Quanodex.DEMDataSet.BeltDataTable), 8, null), System.Windows.Forms.ToolBarButtonStyle.ToggleButton, true);
             devDept.Eyeshot.ToolBarButton toolBarButton4 = new devDept.Eyeshot.ToolBarButton(null, MainForm3.DecodeString(693397475, typeof(ModelImporter.EntitySites), 7, null), MainForm3.DecodeString(693397479, typeof(ThemeSettings), 3, null), System.Windows.Forms.ToolBarButtonStyle.ToggleButton, true);
@@ -189,7 +189,7 @@ namespace Licensing
             // 
             // fileMenuItem2
             // 
-            this.fileMenuItem2.Name = MainForm3.DecodeString(693397343, typeof(IDocumentProperties), 7, null);
+            this.fileMenuItem2.Name = MainForm3.DecodeString(693397343, typeof(NumberFormatter), 7, null);
             this.fileMenuItem2.Size = new System.Drawing.Size(172, 22);
             this.fileMenuItem2.Text = MainForm3.DecodeString(693397170, typeof(Quanodex.DEMDataSet.VerticeRow), 8, null);
             this.fileMenuItem2.Click += new System.EventHandler(this.OnLoadEntitiesClick);
@@ -248,7 +248,7 @@ namespace Licensing
             // 
             // helpSeparator
             // 
-            this.helpSeparator.Name = MainForm3.DecodeString(693396847, typeof(IStateFlags), 2, null);
+            this.helpSeparator.Name = MainForm3.DecodeString(693396847, typeof(ITessellation), 2, null);
             this.helpSeparator.Size = new System.Drawing.Size(169, 6);
             // 
             // unusedMenuItem
@@ -556,9 +556,9 @@ namespace Licensing
             this.shadedButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.shadedButton.Image = (System.Drawing.Image)ImageResources.GetImage13();
             this.shadedButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.shadedButton.Name = MainForm3.DecodeString(693396250, typeof(IContextHolder), 2, null);
+            this.shadedButton.Name = MainForm3.DecodeString(693396250, typeof(IFeatureHandle), 2, null);
             this.shadedButton.Size = new System.Drawing.Size(23, 22);
-            this.shadedButton.Text = MainForm3.DecodeString(693396324, typeof(IFactory), 6, null);
+            this.shadedButton.Text = MainForm3.DecodeString(693396324, typeof(IConfiguration), 6, null);
             this.shadedButton.Click += new System.EventHandler(this.OnShadingChanged);
             // 
             // mainToolStrip

@@ -10,7 +10,7 @@ namespace Licensing
         private string currentFileName;
         private string captionText;
         private LayoutSettings bootstrap;
-        private ColorHelper itemHelper;
+        private EntityFactory itemHelper;
         private System.Windows.Forms.TrackBar scaleTrackBar;
         private System.Windows.Forms.Label statusLabel;
         private System.ComponentModel.IContainer components;
@@ -102,14 +102,14 @@ namespace Licensing
             fileMenuItem2.Visible = license.CheckLicense(6);
             helpMenuItem2.Enabled = license.CheckLicense(5);
             fileMenuItem.Enabled = license.CheckLicense(4);
-            viewportHost.Viewing.OverlayEnabled(license.CheckLicense(3));
+            viewportHost.Viewing.OverlayEnabled = license.CheckLicense(3);
 
             FeatureKind kind;
             license.QueryFlags(out kind);
             // For these two feature kinds the viewport does not refresh on its own.
             if (kind == FeatureKind.Kind3 || kind == FeatureKind.Kind2)
             {
-                viewportHost.Viewing.AutoRefresh(false);
+                viewportHost.Viewing.AutoRefresh = false;
             }
 
             this.isoViewMenuItem.Checked = true;

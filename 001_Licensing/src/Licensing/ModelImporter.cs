@@ -122,7 +122,7 @@ namespace Licensing
 			// cancelled; nothing is imported then.
 			if (cmd.Options == null) return;
 
-			object handle = ((IModelInfo)cmd.Options).GetParentHandle();
+			object handle = ((IFeature)cmd.Options).GetParentHandle();
 			cmd.Entities = new List<Entity>();
 
 			autoBlocks = new List<Block>();
@@ -177,7 +177,7 @@ namespace Licensing
 					Array faces = ReadFaces((ITessellation)tessellation);
 					Color color = ToColor(solids[i], handle);
 
-					Entity mesh = CreateMesh(faces, points, color, ((IItemProvider)solids[i]).Name);
+					Entity mesh = CreateMesh(faces, points, color, ((LayerInfo)solids[i]).Name);
 					mesh.ColorMethod = colorMethodType.byLayer;
 					entities.Add(mesh);
 				}
@@ -186,7 +186,7 @@ namespace Licensing
 			}
 			else if (cmd.Options.GetStatus() == 2)
 			{
-				cmd.Entities.Add(BuildEntity(cmd.Options, (IAssemblyDocument)cmd.Options, f, worker, handle));
+				cmd.Entities.Add(BuildEntity(cmd.Options, (ICounter)cmd.Options, f, worker, handle));
 			}
 		}
 
@@ -231,13 +231,13 @@ namespace Licensing
 			}
 
 			// Without body-level values the colour falls back to the material of the owning item.
-			IFaceMaterial source = (IFaceMaterial)((IItemProvider)body).GetItem();
+			IPayloadHolder source = (IPayloadHolder)((LayerInfo)body).GetItem();
 			return ToColorFromNode(source, handle);
 		}
 
-		public static Color ToColorFromNode(IFaceMaterial source, object handle)
+		public static Color ToColorFromNode(IPayloadHolder source, object handle)
 		{
-			Array values = (Array)source.MaterialValues;
+			Array values = (Array)source.Payload;
 			// This fallback is returned when neither the material values nor the extension provide
 			// a colour.
 			Color color = AnimatedBlockReference.PickColor(511, 464);
@@ -249,8 +249,8 @@ namespace Licensing
 									  (int)(255.0 * (double)values.GetValue(2)));
 			}
 
-			IMaterialExtension extension = (IMaterialExtension)source.GetExtension();
-			Array properties = (Array)extension.GetValues(3, handle);
+			IValueApplier extension = (IValueApplier)source.FetchPayload();
+			Array properties = (Array)extension.Apply(3, handle);
 			// A negative first component means the extension has no colour.
 			if (properties != null && !((double)properties.GetValue(0) < 0.0))
 			{
@@ -264,14 +264,14 @@ namespace Licensing
 
 		public static Array ReadPoints(ITessellation tessellation, double factor)
 		{
-			int count = ((IStateFlags)tessellation).GetIndex();
+			int count = ((ITessellation)tessellation).GetIndex();
 			Array points = Array.CreateInstance(typeof(Point3D), count);
 
 			for (int i = 0; i < count; i++)
 			{
 				// Each vertex is copied and scaled by the same factor so the mesh keeps its
 				// proportions.
-				Point3D point = new Point3D((double[])((IStateFlags)tessellation).GetNamedItem(i));
+				Point3D point = new Point3D((double[])((ITessellation)tessellation).GetNamedItem(i));
 				point.X = factor * point.X;
 				point.Y = factor * point.Y;
 				point.Z = factor * point.Z;
@@ -283,17 +283,17 @@ namespace Licensing
 
 		public static Array ReadFaces(ITessellation tessellation)
 		{
-			int count = ((IStateFlags)tessellation).GetCount();
+			int count = ((ITessellation)tessellation).GetCount();
 			Array faces = Array.CreateInstance(typeof(IndexTriangle), count);
 
 			for (int i = 0; i < count; i++)
 			{
-				int[] fins = (int[])((IStateFlags)tessellation).GetItem(i);
+				int[] fins = (int[])((ITessellation)tessellation).GetItem(i);
 				// Each face lists three fins; the first entry of each fin's data is the index of
 				// its vertex in the point array returned by ReadPoints.
-				int[] first = (int[])((IStateFlags)tessellation).GetChild(fins[0]);
-				int[] second = (int[])((IStateFlags)tessellation).GetChild(fins[1]);
-				int[] third = (int[])((IStateFlags)tessellation).GetChild(fins[2]);
+				int[] first = (int[])((ITessellation)tessellation).GetChild(fins[0]);
+				int[] second = (int[])((ITessellation)tessellation).GetChild(fins[1]);
+				int[] third = (int[])((ITessellation)tessellation).GetChild(fins[2]);
 
 				IndexTriangle face = new IndexTriangle();
 				face.V1 = first[0];
@@ -329,10 +329,10 @@ namespace Licensing
 			return mesh;
 		}
 
-		public Entity BuildEntity(IFeature document, IAssemblyDocument assembly, double factor, BackgroundWorker worker, object handle)
+		public Entity BuildEntity(IFeature document, ICounter assembly, double factor, BackgroundWorker worker, object handle)
 		{
 			// Components must be fully loaded so their bodies and transforms can be read.
-			assembly.SetLightweight(false);
+			assembly.Compute(false);
 
 			bool visible = true;
 			long depth = 0;
@@ -349,7 +349,7 @@ namespace Licensing
 
 		public Entity BuildNode(NumberFormatter component, double factor, bool visible, long depth, BackgroundWorker worker, object handle)
 		{
-			string name = ((IDocumentProperties)component).Label;
+			string name = ((NumberFormatter)component).Label;
 			Block block = new Block(name);
 			// Every component, including each repeated occurrence, adds its own block and layer
 			// named after its label.
@@ -360,7 +360,7 @@ namespace Licensing
 			if (component.Priority == 0)
 				visible = false;
 
-			Array bodies = (Array)((IDocumentProperties)component).GetData(-1);
+			Array bodies = (Array)((NumberFormatter)component).GetData(-1);
 			if (bodies != null)
 			{
 				List<LayerInfo> solids = new List<LayerInfo>();
@@ -376,7 +376,7 @@ namespace Licensing
 				List<Entity> entities = new List<Entity>(solids.Count);
 				for (int i = 0; i < solids.Count; i++)
 				{
-					string text = solids.Count <= 1 ? name : ((IItemProvider)solids[i]).Name;
+					string text = solids.Count <= 1 ? name : ((LayerInfo)solids[i]).Name;
 					UpdateProgress(i, solids.Count, "" + text, worker);
 
 					object tessellation = GetTessellation(solids[i]);
@@ -395,12 +395,12 @@ namespace Licensing
 			depth++;
 			// Children are built recursively before this block's transform, so blocks are added to
 			// autoBlocks parent first.
-			Array children = (Array)((IDocumentProperties)component).GetTag();
+			Array children = (Array)((NumberFormatter)component).GetTag();
 			int childCount = children.Length;
 			for (int i = 0; i < childCount; i++)
 				block.Entities.Add(BuildNode((NumberFormatter)children.GetValue(i), factor, visible, depth, worker, handle));
 
-			IContextHolder source = component.Source;
+			IFeatureHandle source = component.Source;
 			double[] matrix = new double[16];
 			Transformation transformation;
 

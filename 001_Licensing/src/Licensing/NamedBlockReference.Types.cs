@@ -31,7 +31,7 @@ namespace Licensing
 		/// native code.
 		/// </summary>
 		[StructLayout(LayoutKind.Auto)]
-		internal struct ViewerMenuState
+		internal partial struct ViewerMenuState
 		{
 			/// <summary>
 			/// Copying this struct copies only references, so every copy points at the same
@@ -43,45 +43,45 @@ namespace Licensing
 
 			internal bool IsEnabled;
 
-			internal ToolStripMenuItem FileMenuItem;
+			internal ToolStripMenuItem mainMenuItem;
 
-			internal ToolStripMenuItem EditMenuItem;
+			internal ToolStripMenuItem refreshMenuItem;
 
-			internal ToolStripSeparator MenuSeparator;
+			internal ToolStripSeparator exportSeparator;
 
-			internal ToolStripMenuItem ViewMenuItem;
+			internal ToolStripMenuItem exportMenuItem;
 
-			internal ToolStripMenuItem HelpMenuItem;
+			internal ToolStripMenuItem blankMenuItem;
 
-			internal ToolStripMenuItem ToolsMenuItem;
+			internal ToolStripMenuItem unusedMenuItem;
 
-			internal ToolStripMenuItem WindowMenuItem;
+			internal ToolStripMenuItem saveImageMenuItem;
 
-			internal ToolStripSeparator ToolbarSeparator;
+			internal ToolStripSeparator closeSeparator;
 
-			internal ToolStripMenuItem ExportMenuItem;
+			internal ToolStripMenuItem editSettingsMenuItem;
 
-			internal ToolStripMenuItem PrintMenuItem;
+			internal ToolStripMenuItem optionsMenuItem;
 
-			internal ToolStripContainer ToolStripHost;
+			internal ToolStripContainer toolStripContainer;
 
-			internal ToolStripButton OpenButton;
+			internal ToolStripButton toggleButton;
 
-			internal ToolStripButton SaveButton;
+			internal ToolStripButton resetViewButton;
 
-			internal ToolStripButton ZoomInButton;
+			internal ToolStripButton frameRateButton;
 
-			internal ToolStripButton ZoomOutButton;
+			internal ToolStripButton topButton;
 
-			internal ToolStripButton FitButton;
+			internal ToolStripButton leftButton;
 
-			internal ToolStripButton RotateButton;
+			internal ToolStripButton bottomButton;
 
-			internal ToolStripButton HomeButton;
+			internal ToolStripButton fitAllButton;
 
-			internal AnimatedViewport Viewing;
+			internal AnimatedViewport viewportLayout;
 
-			internal EntityTreeView Exporting;
+			internal EntityTreeView entityTreeView;
 		}
 	}
 }

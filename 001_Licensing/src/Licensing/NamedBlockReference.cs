@@ -42,11 +42,5 @@ namespace Licensing
 			// Returns null for a root node, or when the parent is not a TreeListViewNode.
 			return ((TreeListViewNode)node).Parent as TreeListViewNode;
 		}
-
-		internal static void SaveView<T>(T layout, ref Camera camera, short x, short y) where T : ViewportLayout
-		{
-			// The camera is passed by ref so the saved view replaces the caller's Camera instance.
-			layout.SaveCurrentView(ref camera);
-		}
 	}
 }

@@ -13,7 +13,7 @@ namespace Licensing {
     /// Plain data holder with public fields and no validation, so any value, including negative
     /// sizes or zero scale, is stored as given.
     /// </summary>
-    public class ControlHelpers2 {
+    public partial class ControlHelpers2 {
         public string Title;
         public string Subtitle;
         public string Footer;

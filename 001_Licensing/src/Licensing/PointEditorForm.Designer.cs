@@ -2,7 +2,7 @@ namespace Licensing {
     using System;
     
     
-    public class PointEditorForm : System.Windows.Forms.Form {
+    public partial class PointEditorForm : System.Windows.Forms.Form {
         
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label originLabel;

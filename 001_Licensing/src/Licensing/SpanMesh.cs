@@ -7,7 +7,7 @@ namespace Licensing
     /// Mesh for a round span from Start to End; its geometry is rebuilt from both points whenever
     /// either one changes.
     /// </summary>
-    internal sealed class SpanMesh : Mesh
+    internal sealed partial class SpanMesh : Mesh
     {
         private Point3D P1;
         private Point3D P2;

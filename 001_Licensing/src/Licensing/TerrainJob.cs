@@ -116,13 +116,11 @@ namespace Licensing
 
     internal static void AnimateViewport<T0>(T0 viewport, int frame, short key1, short key2) where T0 : ViewportLayout
     {
+        // 37 sets the frame number; 38 starts the timer with that value as its interval.
         if ((key2 ^ key1) - 37 == 0)
-        {
-            // The frame number is assigned before the animation starts, and the same frame is
-            // passed to the start call.
             viewport.AnimationFrameNumber = frame;
+        else if ((key2 ^ key1) - 38 == 0)
             viewport.StartAnimation(frame);
-        }
     }
 
     internal static System.Data.XmlReadMode ReadDataSetXml<T0, T1>(T0 dataSet, T1 reader, char key1, int key2) where T0 : System.Data.DataSet where T1 : XmlReader

@@ -15,7 +15,7 @@ namespace Licensing
             System.Drawing.Point location = ControlHelpers2.GetLocation<Form>(form, 1007, 'Ϭ');
             int x = ControlHelper.GetX(ref location, 344, 287);
             parts[0] = x.ToString();
-            parts[1] = MainForm3.DecodeString(693395782, typeof(IDocumentContainer), 8, null);
+            parts[1] = MainForm3.DecodeString(693395782, typeof(ICadApplication), 8, null);
             System.Drawing.Point position = ControlHelpers2.GetLocation<Form>(form, 695, 'ʴ');
             int y = HostNameValidator.GetPointY(ref position, '¨', 132);
             parts[2] = y.ToString();
@@ -25,7 +25,7 @@ namespace Licensing
             parts[4] = width.ToString();
             parts[5] = MainForm3.DecodeString(693395788, typeof(ModelImporter.ItemSites), 2, null);
             System.Drawing.Size bounds = GetFormSize<Form>(form, 554, 'ɗ');
-            int height = ColorHelper.GetHeight(ref bounds, 'Ϫ', 'ΰ');
+            int height = EntityFactory.GetHeight(ref bounds, 'Ϫ', 'ΰ');
             parts[6] = height.ToString();
             parts[7] = MainForm3.DecodeString(693395788, typeof(Quanodex.DEMDataSet.ArcBoundaryRowChangeEvent), 2, null);
             // The enum name of the state is written, such as "Maximized", not its numeric value.
@@ -102,9 +102,20 @@ namespace Licensing
         [System.Security.SecuritySafeCritical]
         internal static void InitializeApp(short key, char seed)
         {
-            // This only takes effect if it is called before the first window or control is
-            // created.
-            System.Windows.Forms.Application.EnableVisualStyles();
+            switch (key ^ seed)
+            {
+                case 12:
+                    System.Diagnostics.Trace.Indent();
+                    break;
+                case 13:
+                    System.Diagnostics.Trace.Flush();
+                    break;
+                default:
+                    // This only takes effect if it is called before the first window or control is
+                    // created.
+                    System.Windows.Forms.Application.EnableVisualStyles();
+                    break;
+            }
         }
         [System.Security.SecuritySafeCritical]
         internal static System.Drawing.Size GetFormSize<T0>(T0 form, short key, char seed) where T0 : Form

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace Geometry {
 
-    internal sealed class ParticleSwarm {
+    internal sealed partial class ParticleSwarm {
 
         public string Label;
         public double BestValue;

@@ -25,7 +25,7 @@ namespace Geometry
 
         /// <summary> 获取当前对象的形状类型。 </summary>
         /// <returns> 返回当前对象的 ShapeKind 。 </returns>
-        public override ShapeKind GetShapeKind()
+        public override ShapeKind GetKind()
         {
             return ShapeKind.Capsule;
         }

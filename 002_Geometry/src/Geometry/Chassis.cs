@@ -23,9 +23,9 @@ namespace Geometry
 
 		internal sealed class Flags
 		{
-			internal bool Enabled;
+			internal bool ConvertUnits;
 
-			internal double Value;
+			internal double Minimum;
 
 			internal Flags()
 			{

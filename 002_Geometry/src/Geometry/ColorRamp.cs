@@ -38,7 +38,7 @@ namespace Geometry
         {
             return d2Center > UpperLimit && d2Center <= LowerLimit;
         }
-        public override ShapeKind GetMode()
+        public override ShapeKind GetKind()
         {
             return ShapeKind.Shell;
         }

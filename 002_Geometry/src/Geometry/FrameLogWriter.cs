@@ -2,7 +2,7 @@ using System.IO;
 
 namespace Geometry
 {
-    internal sealed class FrameLogWriter
+    internal sealed partial class FrameLogWriter
     {
         private BinaryWriter m_writer;
         private int m_timestepCount;
@@ -57,8 +57,6 @@ namespace Geometry
             {
                 energy /= 1000.0;
                 mass /= 1000.0;
-                this.m_limits.Minimum = this.m_limits.Minimum / 1000.0;
-                this.m_maxValue /= 1000.0;
             }
             this.m_writer.Write(energy);
             this.m_writer.Write(mass);
@@ -100,8 +98,8 @@ namespace Geometry
             object val2 = StringTables.DecodeString(255423887, 2, 9);
             this.m_writer.Write(val1 as string);
             this.m_writer.Write(val2 as string);
-            this.m_writer.Write(this.m_limits.Minimum);
-            this.m_writer.Write(this.m_maxValue);
+            this.m_writer.Write(this.m_limits.ConvertUnits ? this.m_limits.Minimum / 1000.0 : this.m_limits.Minimum);
+            this.m_writer.Write(this.m_limits.ConvertUnits ? this.m_maxValue / 1000.0 : this.m_maxValue);
             this.m_writer.Write(this.m_timestepCount);
             this.m_writer.Seek((int)offset, SeekOrigin.Begin);
         }

@@ -122,7 +122,7 @@ namespace Geometry
 			{
 				if (object.ReferenceEquals(link.Front, ramp) || object.ReferenceEquals(link.Rear, ramp))
 				{
-					link.SlotIndex(index);
+					link.SlotIndex = index;
 					return link;
 				}
 			}

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Geometry
 {
-    public class MainForm : Form
+    public partial class MainForm : Form
     {
         private bool fileLoaded;
         private SimulationRunner runner;
@@ -49,7 +49,7 @@ namespace Geometry
             OpenFileDialog dialog = new OpenFileDialog();
 
             dialog.Title = "Entrez le fichier DEM .dem";
-            dialog.Filter = "Digital Elevation Model (*.dem)|*.dem";
+            dialog.Filter = "DEM input (*.xml;*.xlsx)|*.xml;*.xlsx";
             if (dialog.ShowDialog() != DialogResult.OK) return;
 
             this.loadWorker.RunWorkerAsync(dialog.FileName);
@@ -195,7 +195,7 @@ namespace Geometry
             OpenFileDialog dialog = new OpenFileDialog();
 
             dialog.Title = "Entrez le fichier DEM .dem";
-            dialog.Filter = "Digital Elevation Model (*.dem)|*.dem";
+            dialog.Filter = "DEM input (*.xml;*.xlsx)|*.xml;*.xlsx";
             if (dialog.ShowDialog() != DialogResult.OK) return;
 
             this.loadWorker.RunWorkerAsync(dialog.FileName);
@@ -342,6 +342,7 @@ namespace Geometry
             this.stopButton.TabIndex = 9;
             this.stopButton.Text = "&Stop";
             this.stopButton.UseVisualStyleBackColor = true;
+            this.stopButton.Click += new System.EventHandler(this.stopButton_Click);
             this.controls.titleLabel.AutoSize = true;
             this.controls.titleLabel.Location = new System.Drawing.Point(14, 177);
             this.controls.titleLabel.Name = "label1";

@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace Geometry
 {
-	internal class Shape : DataRowHelper
+	internal partial class Shape : DataRowHelper
 	{
 		public double UpperLimit;
 

@@ -19,7 +19,7 @@ namespace Geometry
 		public Chassis CreateShape(int slot, DataRowHelper front, DataRowHelper rear)
 		{
 			Chassis chassis = new Chassis();
-			chassis.SlotIndex(slot);
+			chassis.SlotIndex = slot;
 			chassis.SetState(new Vector32(0.0, 0.0, 0.0));
 			chassis.Front = front;
 			chassis.Rear = rear;
@@ -31,7 +31,7 @@ namespace Geometry
 
 		public void RemoveById(int id)
 		{
-			this.entries.RemoveAll(chassis => !(chassis.SlotIndex() == id));
+			this.entries.RemoveAll(chassis => !(chassis.SlotIndex == id));
 		}
 	}
 }

@@ -246,7 +246,7 @@ namespace Geometry
 
           // Loops while the simulated time in layout.Width is below param.Friction. Each pass adds
           // param.Damping at the bottom, so a zero or negative step never ends the loop.
-          while (layout.Width < param.Friction)
+          while (layout.Width < param.Friction && !worker.CancellationPending)
           {
               // The elements advance in parallel, so Advance, Reset and ApplyMomentum must touch
               // only their own element. Each one is advanced by the step size before its state is
@@ -295,8 +295,8 @@ namespace Geometry
                   layout.Links[i].Step(step);
               }
 
-              // Registry entries keyed by this step are dropped once the interactions and link
-              // steps have used them.
+              // Registry entries not refreshed in this step (contacts that have ended) are dropped;
+              // those keyed by this step stay.
               registry.RemoveById(step);
 
               // Nodes run in parallel and each writes only its own spectrum slot by index.

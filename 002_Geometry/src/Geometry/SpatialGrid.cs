@@ -7,7 +7,7 @@ namespace Geometry
     using System.Threading.Tasks;
     using System.Windows.Forms;
 
-    internal sealed class SpatialGrid : ElementGroup
+    internal sealed partial class SpatialGrid : ElementGroup
     {
         #region Fields
 
@@ -81,7 +81,7 @@ namespace Geometry
 
         /// <summary>
         /// A candidate particle is refused when IsSeparated returns true against any particle in
-        /// the 27 cells around it. It is also refused when TryAdvance returns true for any boundary
+        /// the 27 cells around it. It is also refused when TryAdvance returns true for any wall
         /// registered in its own cell. The neighbour lookups at ±1 assume the candidate lies inside
         /// the padding layer.
         /// </summary>
@@ -108,7 +108,7 @@ namespace Geometry
             // being registered in every cell they come near, as done in AddWall and AddCapsule.
             foreach (Vector3 lane in Lanes[cx, cy, cz])
             {
-                if (Integrator.TryAdvance((SphereParticle)element, (ColorRamp)lane.Label, 0d))
+                if (lane.Label.GetKind() == ShapeKind.Wall && Integrator.TryAdvance((SphereParticle)element, (ColorRamp)lane.Label, 0d))
                     return false;
             }
             return true;
@@ -452,10 +452,11 @@ namespace Geometry
                                 ContactSolver.UpdateContact((SphereParticle)element, (SphereParticle)Buckets[cx, cy, cz][k], settings, registry, step);
                             }
                             double elapsed = step * settings.Damping;
+                            int created = 0, updated = 0;
                             foreach (Vector3 lane in Lanes[cx, cy, cz])
                             {
                                 if (lane.Label.GetKind() == ShapeKind.Wall)
-                                    Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Label, settings, registry, step, elapsed, ref x, ref y);
+                                    Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Label, settings, registry, step, elapsed, ref created, ref updated);
                                 else if (lane.Label.GetKind() == ShapeKind.Capsule)
                                     Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Label, settings, registry, step);
                                 else

@@ -160,7 +160,7 @@ namespace Geometry
         /// Recomputes from Radius and Density instead of returning the Mass field, so it differs
         /// from Mass if either changes after construction.
         /// </summary>
-        public double GetMass()
+        public override double GetMass()
         {
             return Math.PI * Radius * Radius * Radius * Density * 4.0 / 3.0;
         }

@@ -3,7 +3,7 @@ using System.IO;
 
 namespace Geometry
 {
-    internal sealed class TimeSeriesCache
+    internal sealed partial class TimeSeriesCache
     {
         public int GetCount()
         {

@@ -1,0 +1,36 @@
+namespace Licensing
+{
+    public partial class NamedBlockReference
+    {
+        /// <summary>
+        /// The names under which MainForm2's code reads the controls that its designer creates.
+        /// </summary>
+        internal partial struct ViewerMenuState
+        {
+            internal System.Windows.Forms.ToolStripButton OpenButton
+            {
+                get { return toggleButton; }
+            }
+
+            internal System.Windows.Forms.ToolStripButton ZoomInButton
+            {
+                get { return frameRateButton; }
+            }
+
+            internal AnimatedViewport Viewing
+            {
+                get { return viewportLayout; }
+            }
+
+            internal AnimatedViewport Viewport
+            {
+                get { return viewportLayout; }
+            }
+
+            internal EntityTreeView Exporting
+            {
+                get { return entityTreeView; }
+            }
+        }
+    }
+}
