@@ -34,7 +34,9 @@ namespace Licensing
         private static bool ReadPartRecord(ref string[] Collected_Data, ProjectCollections Project_Collections, StreamReader stream, int kind)
         {
             CultureInfo culture = CultureInfo.InvariantCulture;
-            if (Collected_Data[0] != PartCode(0) || Collected_Data[1] != PartCode(kind))
+            // A record starts, and the one before it ends, at the entity section's record code.
+            string recordCode = TextLookup.DecodeString(null, 331590592, 3);
+            if (Collected_Data[0] != recordCode || Collected_Data[1] != PartCode(kind))
             {
                 return false;
             }
@@ -43,7 +45,7 @@ namespace Licensing
             part.ScaleX = part.ScaleY = part.ScaleZ = 1.0;
             part.Opacity = 1.0;
             Collected_Data = ReadLinePair(stream);
-            while (Collected_Data[0] != PartCode(4))
+            while (Collected_Data[0] != recordCode)
             {
                 string code = Collected_Data[0];
                 string value = Collected_Data[1];

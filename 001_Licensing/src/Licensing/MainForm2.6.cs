@@ -39,8 +39,9 @@ namespace Licensing
 
         /// <summary>
         /// Writes the layers and the parts of the model to currentFileName as code/value line
-        /// pairs, with the codes that CadFileImporter.ImportFile reads: the layer section, then
-        /// the entity section with one part record per entity that carries part data.
+        /// pairs, with the codes that CadFileImporter.ImportFile reads: a layer section and an
+        /// entity section, each opened by the section pair, with one part record per entity that
+        /// carries part data, then the end marker.
         /// </summary>
         private void SaveCurrentFile()
         {
@@ -59,6 +60,7 @@ namespace Licensing
                     pair(TextLookup.DecodeString(null, 331590596, 7), string.Empty);
                 }
                 pair(string.Empty, TextLookup.DecodeString(null, 331588403, 1));
+                pair(TextLookup.DecodeString(null, 331590597, 6), ControlHelpers.DecodeString(null, 953851825, 7));
                 pair(ControlHelpers.DecodeString(null, 953851466, 2), Program.DecodeString(12L, 3, null, 5082104));
                 foreach (Entity entity in viewportHost.Viewing.Entities)
                 {

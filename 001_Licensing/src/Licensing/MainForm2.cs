@@ -91,6 +91,9 @@ namespace Licensing
             currentFileName = AnimatedBlockReference.DecodeString(6, 20, 1790994472);
             captionText = AnimatedBlockReference.DecodeString(4, 17, 1790994474);
             bootstrap = new LayoutSettings();
+            // The trace output of the imports goes to the log file that the log menu item opens.
+            System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Application.LocalUserAppDataPath + "\\obvimex.log"));
+            System.Diagnostics.Trace.AutoFlush = true;
 
             viewportHost.Exporting.ImageList = EntityTreeView.CreateIconList();
 

@@ -1,0 +1,266 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using devDept.Eyeshot.Entities;
+using Xunit;
+
+namespace Licensing.Tests
+{
+    /// <summary>
+    /// The results reader, playback and particle colours, behind the licence check: the classes
+    /// that MainForm2.OpenProfileClick joins, built directly.
+    /// </summary>
+    public class ViewportTests : IDisposable
+    {
+        private readonly string path = Path.GetTempFileName();
+
+        public void Dispose()
+        {
+            File.Delete(path);
+        }
+
+        // One particle: position, velocity, radius.
+        private static float[] P(float x, float y, float z, float vx, float radius = 0.5f)
+        {
+            return new[] { x, y, z, vx, 0f, 0f, radius };
+        }
+
+        /// <summary>
+        /// The first-version layout that EntityFactory.Load reads: the "DesignWorks" header and
+        /// a blank version (the hidden first-version key), whose bytes are also read as the two
+        /// leading doubles; then the frame count and per frame its particle count, its time and
+        /// 64-byte particles.
+        /// </summary>
+        private void WriteResults(params float[][][] frames)
+        {
+            using (BinaryWriter writer = new BinaryWriter(File.Create(path)))
+            {
+                writer.Write("DesignWorks");
+                writer.Write(string.Empty);
+                writer.Write(new byte[3]);
+                writer.Write(frames.Length);
+                for (int f = 0; f < frames.Length; f++)
+                {
+                    writer.Write(frames[f].Length);
+                    writer.Write(0.1 * f);
+                    for (int i = 0; i < frames[f].Length; i++)
+                    {
+                        float[] p = frames[f][i];
+                        writer.Write(i);
+                        for (int k = 0; k < 6; k++)
+                            writer.Write(p[k]);
+                        for (int k = 0; k < 6; k++)
+                            writer.Write(0f);
+                        writer.Write(p[6]);
+                        writer.Write(1000f);
+                        writer.Write(0f);
+                    }
+                }
+            }
+        }
+
+        private EntityFactory Load(params float[][][] frames)
+        {
+            WriteResults(frames);
+            EntityFactory data = new EntityFactory(path);
+            data.Load();
+            return data;
+        }
+
+        // Where the reference puts the particle block's centre.
+        private static double X(AnimatedBlockReference particle)
+        {
+            Joint centre = new Joint(0, 0, 0, 1, 1);
+            centre.TransformBy(particle.Transformation);
+            return centre.Vertices[0].X;
+        }
+
+        private static Color Ramp(float value)
+        {
+            float r, g, b;
+            AnimatedMesh.ProjectIsometric(value, out r, out g, out b);
+            return Color.FromArgb(255, (int)(r * 255f), (int)(g * 255f), (int)(b * 255f));
+        }
+
+        // --- the results reader ---
+
+        [Fact]
+        public void LoadReadsFramesParticlesAndBounds()
+        {
+            EntityFactory data = Load(
+                new[] { P(1, 2, 3, 1), P(-1, 0, 5, 2) },
+                new[] { P(4, 2, 3, 4) });
+
+            Assert.Equal(2, data.Frames.Count);
+            Assert.Equal(2, data.ParticleCount);
+            Assert.Equal(4.0, data.MaxValue, 5);
+            Assert.Equal(2.0, data.Frames[0].Scale, 5);
+            Assert.Equal(0.1, data.Frames[1].Weight, 5);
+            Assert.Equal(new[] { -1.0, 0, 3, 4, 2, 5 }, new[] { data.MinX, data.MinY, data.MinZ, data.MaxX, data.MaxY, data.MaxZ });
+            Assert.Equal(-1.0, data.GetPosition(0, 1).X, 5);
+            Assert.Equal(0.5f, data.GetScale(1, 0));
+            Assert.True(data.HasValue(1, 0));
+            Assert.False(data.HasValue(1, 1));
+        }
+
+        [Fact]
+        public void LoadRejectsACountLargerThanTheFile()
+        {
+            WriteResults(new[] { P(0, 0, 0, 1) });
+            using (FileStream stream = new FileStream(path, FileMode.Open))
+            {
+                stream.Seek(20, SeekOrigin.Begin);
+                stream.Write(BitConverter.GetBytes(1000), 0, 4);
+            }
+            Assert.Throws<InvalidDataException>(() => new EntityFactory(path).Load());
+        }
+
+        // --- colour mapping ---
+
+        [Fact]
+        public void ColourModesScaleBySpeedMaximumOfAllFramesOfTheFrameOrTheUser()
+        {
+            EntityFactory data = Load(new[] { P(0, 0, 0, 1), P(0, 0, 0, 2) }, new[] { P(0, 0, 0, 4) });
+
+            data.Mode = AnimatedMesh.RenderMode.Fixed;
+            Assert.Equal(Ramp(0.25f), data.GetColor(0, 0));
+            data.Mode = AnimatedMesh.RenderMode.PerFrame;
+            Assert.Equal(Ramp(0.5f), data.GetColor(0, 0));
+            data.Mode = AnimatedMesh.RenderMode.Smooth;
+            data.Scale = 8;
+            Assert.Equal(Ramp(0.125f), data.GetColor(0, 0));
+        }
+
+        [Fact]
+        public void ColoursOutsideTheScaleAreGreyAndAFrameAtRestIsPink()
+        {
+            EntityFactory data = Load(new[] { P(0, 0, 0, 4) }, new[] { P(0, 0, 0, 0) });
+            data.Mode = AnimatedMesh.RenderMode.Smooth;
+            data.Scale = 1;
+            Assert.Equal(Color.FromArgb(255, 127, 127, 127), data.GetColor(0, 0));
+            data.Mode = AnimatedMesh.RenderMode.PerFrame;
+            Assert.Equal(Color.FromArgb(255, 255, 127, 127), data.GetColor(1, 0));
+        }
+
+        [Fact]
+        public void LegendRampFollowsTheParticleColours()
+        {
+            Color[] ramp = AnimatedViewport.DefaultColorRamp;
+            Assert.Equal(17, ramp.Length);
+            Assert.Equal(Ramp(0f).ToArgb(), ramp[0].ToArgb());
+            Assert.Equal(Ramp(8f / 17).ToArgb(), ramp[8].ToArgb());
+        }
+
+        // --- playback ---
+
+        /// <summary>
+        /// A viewport holding one block reference per particle, as OpenProfileClick builds it
+        /// when the host has no OpenGL 1.3.
+        /// </summary>
+        private static AnimatedViewport Viewport(EntityFactory data)
+        {
+            AnimatedViewport viewport = new AnimatedViewport();
+            viewport.Blocks.Add(new JointBlock("particle"));
+            for (int i = 0; i < data.ParticleCount; i++)
+                viewport.Entities.Add(new AnimatedBlockReference("particle", data, i), "particles");
+            viewport.Frames = data.Frames;
+            viewport.FrameCount = data.Frames.Count;
+            return viewport;
+        }
+
+        [Fact]
+        public void SteppingMovesTheParticlesAndWrapsAtBothEnds()
+        {
+            EntityFactory data = Load(new[] { P(1, 0, 0, 1), P(2, 0, 0, 1) }, new[] { P(5, 0, 0, 1) }, new[] { P(7, 0, 0, 1) });
+            AnimatedViewport viewport = Viewport(data);
+            AnimatedBlockReference first = (AnimatedBlockReference)viewport.Entities[0];
+            AnimatedBlockReference second = (AnimatedBlockReference)viewport.Entities[1];
+
+            viewport.NextFrame();
+            Assert.Equal(1, viewport.AnimationFrameNumber);
+            Assert.Equal(5.0, X(first), 5);
+            Assert.False(second.Visible);
+
+            viewport.LastFrame();
+            viewport.NextFrame();
+            Assert.Equal(0, viewport.AnimationFrameNumber);
+            Assert.Equal(1.0, X(first), 5);
+            Assert.True(second.Visible);
+
+            viewport.PreviousFrame();
+            Assert.Equal(2, viewport.AnimationFrameNumber);
+            Assert.Equal(7.0, X(first), 5);
+        }
+
+        [Fact]
+        public void JumpingToTheLastFrameStartsNoPlayback()
+        {
+            AnimatedViewport viewport = Viewport(Load(new[] { P(1, 0, 0, 1) }, new[] { P(5, 0, 0, 1) }, new[] { P(7, 0, 0, 1) }));
+
+            viewport.LastFrame();
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < 200)
+                Application.DoEvents();
+
+            Assert.Equal(2, viewport.AnimationFrameNumber);
+        }
+
+        [Fact]
+        public void TimerPlaybackMovesTheParticles()
+        {
+            EntityFactory data = Load(new[] { P(1, 0, 0, 1) }, new[] { P(5, 0, 0, 1) }, new[] { P(7, 0, 0, 1) });
+            AnimatedViewport viewport = Viewport(data);
+            AnimatedBlockReference particle = (AnimatedBlockReference)viewport.Entities[0];
+
+            viewport.PlayForward(1);
+            Stopwatch watch = Stopwatch.StartNew();
+            while (X(particle) == 0 && watch.ElapsedMilliseconds < 5000)
+                Application.DoEvents();
+            viewport.StopAnimation();
+
+            Assert.Equal(5.0, X(particle), 5);
+        }
+
+        [Fact]
+        public void ShownPlaybackWrapsPastTheLastFrameWithThePerFrameLegend()
+        {
+            AnimatedViewport viewport = Viewport(Load(new[] { P(1, 0, 0, 1) }, new[] { P(5, 0, 0, 1) }));
+            viewport.ScalarMode = AnimatedMesh.RenderMode.PerFrame;
+            Exception failure = null;
+            ThreadExceptionEventHandler handler = (sender, e) => failure = e.Exception;
+            Application.ThreadException += handler;
+            using (Form form = new Form())
+            {
+                form.Controls.Add(viewport);
+                form.Show();
+                viewport.PlayForward(10);
+                Stopwatch watch = Stopwatch.StartNew();
+                while (watch.ElapsedMilliseconds < 500 && failure == null)
+                    Application.DoEvents();
+                viewport.StopAnimation();
+            }
+            Application.ThreadException -= handler;
+
+            Assert.Null(failure);
+        }
+
+        [Fact]
+        public void SaveImagePaintsTheLoadedFrameWithItsOverlay()
+        {
+            EntityFactory data = Load(new[] { P(1, 0, 0, 1) }, new[] { P(5, 0, 0, 1) });
+            AnimatedViewport viewport = Viewport(data);
+            viewport.Size = new Size(200, 150);
+            string image = path + ".png";
+
+            viewport.NextFrame();
+            viewport.WriteToFileRaster(1, image, System.Drawing.Imaging.ImageFormat.Png);
+
+            using (Bitmap saved = new Bitmap(image))
+                Assert.Equal(new Size(200, 150), saved.Size);
+            File.Delete(image);
+        }
+    }
+}
