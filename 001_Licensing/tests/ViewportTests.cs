@@ -23,7 +23,7 @@ namespace Licensing.Tests
         }
 
         // One particle: position, velocity, radius.
-        private static float[] P(float x, float y, float z, float vx, float radius = 0.5f)
+        internal static float[] P(float x, float y, float z, float vx, float radius = 0.5f)
         {
             return new[] { x, y, z, vx, 0f, 0f, radius };
         }
@@ -34,7 +34,7 @@ namespace Licensing.Tests
         /// leading doubles; then the frame count and per frame its particle count, its time and
         /// 64-byte particles.
         /// </summary>
-        private void WriteResults(params float[][][] frames)
+        internal static void WriteResults(string path, params float[][][] frames)
         {
             using (BinaryWriter writer = new BinaryWriter(File.Create(path)))
             {
@@ -64,14 +64,14 @@ namespace Licensing.Tests
 
         private EntityFactory Load(params float[][][] frames)
         {
-            WriteResults(frames);
+            WriteResults(path, frames);
             EntityFactory data = new EntityFactory(path);
             data.Load();
             return data;
         }
 
         // Where the reference puts the particle block's centre.
-        private static double X(AnimatedBlockReference particle)
+        internal static double X(AnimatedBlockReference particle)
         {
             Joint centre = new Joint(0, 0, 0, 1, 1);
             centre.TransformBy(particle.Transformation);
@@ -109,7 +109,7 @@ namespace Licensing.Tests
         [Fact]
         public void LoadRejectsACountLargerThanTheFile()
         {
-            WriteResults(new[] { P(0, 0, 0, 1) });
+            WriteResults(path, new[] { P(0, 0, 0, 1) });
             using (FileStream stream = new FileStream(path, FileMode.Open))
             {
                 stream.Seek(20, SeekOrigin.Begin);

@@ -405,9 +405,9 @@ namespace Licensing
             TreeListViewSubItem subItem = new TreeListViewSubItem();
             NumericUpDown control = new NumericUpDown();
 
-            // SortTag starts as the initial decimal so numeric cells sort by value rather than by
-            // their formatted content.
-            subItem.SortTag = value;
+            // SortTag starts as the initial value, as a double like an edit stores it, so numeric
+            // cells sort by value rather than by their formatted content.
+            subItem.SortTag = (double)value;
             control.Minimum = minimum;
             control.Maximum = maximum;
             // One decimal place is shown. Any increment finer than 0.1 is rounded in the display.
@@ -445,8 +445,6 @@ namespace Licensing
                 // link is how a value change finds the cell to update without searching the tree.
                 TreeListViewSubItem subItem = (TreeListViewSubItem)control.Tag;
                 subItem.Value = control.Value;
-                // SortTag is stored as a double here, but CreateNumericSubItem stores it as a
-                // decimal. Sorting after an edit therefore compares the double form.
                 subItem.SortTag = (double)control.Value;
             }
         }
