@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Geometry.Tests
@@ -148,6 +150,29 @@ namespace Geometry.Tests
 
             Assert.False(new SimulationRunner(Path.Combine(folder, "broken.xml")).RunJob(worker));
             Assert.False(new SimulationRunner(Path.Combine(folder, "missing.xlsx")).RunJob(worker));
+        }
+   
+        [Fact]
+        public void UnknownExtensionIsRefusedWithTheFileInAMessageBox()
+        {
+            string path = Path.Combine(folder, "case.dem");
+            File.WriteAllText(path, string.Empty);
+            bool? loaded = null;
+            Thread load = new Thread(() => loaded = new SimulationRunner(path).RunJob(Worker(new List<object>())));
+            load.Start();
+
+            // The box, captioned with the file, blocks the load worker until the user closes it.
+            Form box = null;
+            for (int i = 0; i < 1000 && box == null; i++)
+            {
+                Thread.Sleep(10);
+                box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Text == path);
+            }
+            Assert.NotNull(box);
+            box.Invoke(new Action(box.Close));
+
+            Assert.True(load.Join(5000));
+            Assert.False(loaded);
         }
     }
 }
