@@ -20,16 +20,7 @@ namespace Geometry
             {
                 return;
             }
-            Chassis contact = null;
-            foreach (Chassis link in a.Links)
-            {
-                if (object.ReferenceEquals(link.Front, b) || object.ReferenceEquals(link.Rear, b))
-                {
-                    contact = link;
-                    contact.SlotIndex = step;
-                    break;
-                }
-            }
+            Chassis contact = Integrator.FindExisting(a, b, r, step);
             if (contact == null)
             {
                 // The Counted phase runs pairs from parallel tasks; the registry list is shared.

@@ -116,7 +116,7 @@ namespace Geometry
 			return contact;
 		}
 
-		private static Chassis FindExisting(SphereParticle particle, ColorRamp ramp, ShapeRegistry registry, int index)
+		internal static Chassis FindExisting(SphereParticle particle, DataRowHelper ramp, ShapeRegistry registry, int index)
 		{
 			foreach (Chassis link in particle.Links)
 			{

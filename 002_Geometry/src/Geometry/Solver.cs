@@ -23,16 +23,7 @@ namespace Geometry
             Vector32 radial = p.Position - axisPoint;
             double radialLength = radial.Length();
 
-            Chassis contact = null;
-            foreach (Chassis link in p.Links)
-            {
-                if (object.ReferenceEquals(link.Front, c) || object.ReferenceEquals(link.Rear, c))
-                {
-                    contact = link;
-                    contact.SlotIndex = step;
-                    break;
-                }
-            }
+            Chassis contact = Integrator.FindExisting(p, c, r, step);
             if (contact == null)
             {
                 contact = r.CreateShape(step, p, c);
