@@ -7,7 +7,7 @@ namespace Geometry.Tests
     // The two input formats give the same objects through the one mapping from names to fields.
     public class LoaderTests
     {
-        static string Sample(string name)
+        internal static string Sample(string name)
         {
             DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!Directory.Exists(Path.Combine(dir.FullName, "samples"))) dir = dir.Parent;
@@ -46,22 +46,6 @@ namespace Geometry.Tests
             Sphere param; RecordPipeline pipeline; ColorRamp[] walls; Capsule[] rollers;
             bool loaded = new DemDataLoader().LoadData(Sample("sample.xlsx"), out param, out pipeline, out walls, out rollers);
             AssertSample(loaded, param, pipeline, walls, rollers);
-        }
-
-        [Theory]
-        [InlineData(".xml")]
-        [InlineData(".xlsx")]
-        public void FileThatDoesNotLoadGivesFalseAndIsClosed(string extension)
-        {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + extension);
-            File.WriteAllText(path, "<Scene><Sphere Damping=\"x\"");
-            Sphere param; RecordPipeline pipeline; ColorRamp[] walls; Capsule[] rollers;
-            bool loaded = extension == ".xml"
-                ? new SceneReader().ReadScene(path, out param, out pipeline, out walls, out rollers)
-                : new DemDataLoader().LoadData(path, out param, out pipeline, out walls, out rollers);
-            Assert.False(loaded);
-            new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
-            File.Delete(path);
         }
     }
 }

@@ -19,10 +19,8 @@ namespace Geometry.Tests
 
         string Sample(string name)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "samples", name))) dir = Path.GetDirectoryName(dir);
             string copy = Path.Combine(folder, name);
-            File.Copy(Path.Combine(dir, "samples", name), copy);
+            File.Copy(LoaderTests.Sample(name), copy);
             return copy;
         }
 
@@ -143,12 +141,15 @@ namespace Geometry.Tests
         }
 
         [Fact]
-        public void InputThatDoesNotLoadStopsTheLoad()
+        public void InputThatDoesNotLoadStopsTheLoadAndIsClosed()
         {
-            File.WriteAllText(Path.Combine(folder, "broken.xml"), "not a scene");
             BackgroundWorker worker = Worker(new List<object>());
-
-            Assert.False(new SimulationRunner(Path.Combine(folder, "broken.xml")).RunJob(worker));
+            foreach (string path in new[] { Path.Combine(folder, "broken.xml"), Path.Combine(folder, "broken.xlsx") })
+            {
+                File.WriteAllText(path, "<Scene><Sphere Damping=\"x\"");
+                Assert.False(new SimulationRunner(path).RunJob(worker));
+                new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+            }
             Assert.False(new SimulationRunner(Path.Combine(folder, "missing.xlsx")).RunJob(worker));
         }
    

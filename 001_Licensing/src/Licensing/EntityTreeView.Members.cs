@@ -1,28 +1,11 @@
 using System.Diagnostics;
 using System.Drawing;
-using devDept.Eyeshot;
-using devDept.Geometry;
 using LidorSystems.IntegralUI.Lists;
 
 namespace Licensing
 {
     partial class EntityTreeView
     {
-        public void PopulateLayers(EntityList entities, LayerList layers, BlockList blocks, bool append)
-        {
-            AddEntities(entities, layers, blocks, append);
-        }
-
-        public void PopulateBlocks(EntityList entities, LayerList layers, BlockList blocks, bool append)
-        {
-            AppendEntities(entities, layers, blocks, append);
-        }
-
-        public void SetUnits(unitSystemType unitSystem)
-        {
-            BuildColumns(unitSystem);
-        }
-
         /// <summary>
         /// A node named after the part's material with its four values in the data columns: width
         /// and depth, type, height. Without data the node has no data columns.

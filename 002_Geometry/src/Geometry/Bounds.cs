@@ -1,23 +1,15 @@
 namespace Geometry
 {
     /// <summary>A surface given by its vertices: nearest-point query and its inverse.</summary>
-    internal partial class Bounds
+    internal abstract partial class Bounds
     {
         internal Vector32[] Vertices;
         internal Vector32 Center;
         internal double Scale;
 
-        public virtual double Evaluate(Vector32 point, out Mode mode, out double[] parameters)
-        {
-            mode = Mode.None;
-            parameters = new double[0];
-            return 0.0;
-        }
+        public abstract double Evaluate(Vector32 point, out Mode mode, out double[] parameters);
 
-        public virtual Vector32 Transform(double[] parameters)
-        {
-            return new Vector32();
-        }
+        public abstract Vector32 Transform(double[] parameters);
 
         /// <summary>Axis-aligned box of the vertices.</summary>
         public void GetMinMax(out Vector32 min, out Vector32 max)

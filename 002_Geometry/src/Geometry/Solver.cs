@@ -16,10 +16,8 @@ namespace Geometry
                 return;
             }
             // Nearest axis point as in Capsule.Measure: an end point outside the segment.
-            Vector32 axis = c.End - c.Start;
-            double length = axis.Length();
-            double projection = System.Math.Max(0.0, System.Math.Min(length, Vector32.Dot(axis, p.Position - c.Start) / length));
-            Vector32 axisPoint = c.Start + (projection / length) * axis;
+            double projection = System.Math.Max(0.0, System.Math.Min(c.SegmentLength, Vector32.Dot(c.UnitAxis, p.Position - c.Start)));
+            Vector32 axisPoint = c.Start + projection * c.UnitAxis;
             Vector32 radial = p.Position - axisPoint;
             double radialLength = radial.Length();
 
