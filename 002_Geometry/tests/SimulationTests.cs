@@ -24,11 +24,11 @@ namespace Geometry.Tests
             return copy;
         }
 
-        // A scene without stages, walls or rollers: Δt 0.25, end 2, samples every 0.5, snapshots.
-        string EmptyScene()
+        // A scene without stages, walls or rollers: by default Δt 0.25, end 2, samples every 0.5, snapshots.
+        string EmptyScene(string times = "Damping='0.25' Friction='2' Temperature='0.5'")
         {
             string path = Path.Combine(folder, "empty.xml");
-            File.WriteAllText(path, "<Scene><Sphere Damping='0.25' Friction='2' Temperature='0.5' Tolerance='1' Energy='1' Velocity='1e4' Position='1e4' Volume='0.5' TimeStep='0.1'"
+            File.WriteAllText(path, "<Scene><Sphere " + times + " Tolerance='1' Energy='1' Velocity='1e4' Position='1e4' Volume='0.5' TimeStep='0.1'"
                 + " Next.X='1' Next.Y='1' Next.Z='1' Momentum.Z='-9.81' IsCollided='true' /></Scene>");
             return path;
         }
@@ -121,6 +121,24 @@ namespace Geometry.Tests
 
             Assert.Equal(new[] { 0, 0.75, 1.25, 1.75 }, Frames(path.Substring(0, path.Length - 4)).Select(frame => frame.Time));
             Assert.Equal("2", File.ReadAllLines(path + "_snapshot.txt")[1]);
+        }
+
+        [Fact]
+        public void RunEndsAndWritesItsOutputsWhenTheEndTimeIsNoExactMultipleOfTheInterval()
+        {
+            // 1.2 / 0.1 is 11.999… in double; the run still samples at 0 and after each of 12 intervals.
+            string path = EmptyScene("Damping='0.001' Friction='1.2' Temperature='0.1'");
+            BackgroundWorker worker = Worker(new List<object>());
+            var runner = new SimulationRunner(path);
+
+            Assert.True(runner.RunJob(worker));
+            runner.ProcessSteps(StepPhase.Final, worker);
+            runner.FlushAndClose(worker);
+
+            Assert.Equal(13, Frames(path.Substring(0, path.Length - 4)).Count);
+            Assert.Equal(13, File.ReadAllLines(path + "_monitor.txt").Length);
+            Assert.Equal(14, File.ReadAllLines(path).Length);
+            Assert.StartsWith("1.2", File.ReadAllLines(path + "_snapshot.txt")[1]);
         }
 
         [Fact]

@@ -21,9 +21,9 @@ namespace Geometry
             this.Step = step;
             this.count = 0;
             // One slot per step from 0 through Window inclusive, for example Window 10 and Step
-            // 0.5 gives 21 slots. Add has no bounds check, so more than capacity calls throw
-            // IndexOutOfRangeException.
-            this.capacity = (int)(this.Window / this.Step + 1.0);
+            // 0.5 gives 21 slots. The quotient is rounded up, so 1.2 / 0.1 (11.999… in double)
+            // still gives 13.
+            this.capacity = (int)(Math.Ceiling(this.Window / this.Step) + 1.0);
             this.values = new double[this.capacity];
             this.columns.Ⴍ = new int[this.capacity];
             this.times = new DateTime[this.capacity];
