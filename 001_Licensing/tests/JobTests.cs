@@ -58,28 +58,6 @@ namespace Licensing.Tests
         // --- toolbar ---
 
         [Fact]
-        public void BackwardPlayWrapsFromTheFirstToTheLastFrame()
-        {
-            AnimatedBlockReference particle;
-            AnimatedViewport viewport = Particles(out particle);
-            viewport.NextFrame();
-            List<double> seen = new List<double> { ViewportTests.X(particle) };
-
-            // OnFrameRateChanged at 60 frames a second.
-            viewport.StartAnimationAt((int)(1.0 / 60 * 1000.0));
-            RunUntil(() =>
-            {
-                double x = Math.Round(ViewportTests.X(particle), 5);
-                if (x != seen.Last())
-                    seen.Add(x);
-                return seen.Count == 3;
-            });
-            viewport.StopAnimation();
-
-            Assert.Equal(new[] { 5.0, 1, 7 }, seen);
-        }
-
-        [Fact]
         public void SpeedSliderRetimesPlaybackInBothDirectionsAndZeroPauses()
         {
             AnimatedBlockReference particle;

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using devDept.Eyeshot.Entities;
@@ -208,27 +210,19 @@ namespace Licensing.Tests
             Assert.Equal(2, viewport.AnimationFrameNumber);
         }
 
-        [Fact]
-        public void TimerPlaybackMovesTheParticles()
+        /// <summary>
+        /// Plays on the timer in a shown form and returns where the first particle stands in each
+        /// of the next six frames that are painted; fails at once when a paint throws.
+        /// </summary>
+        private static List<double> Play(AnimatedViewport viewport, Action start)
         {
-            EntityFactory data = Load(new[] { P(1, 0, 0, 1) }, new[] { P(5, 0, 0, 1) }, new[] { P(7, 0, 0, 1) });
-            AnimatedViewport viewport = Viewport(data);
             AnimatedBlockReference particle = (AnimatedBlockReference)viewport.Entities[0];
-
-            viewport.PlayForward(1);
-            Stopwatch watch = Stopwatch.StartNew();
-            while (X(particle) == 0 && watch.ElapsedMilliseconds < 5000)
-                Application.DoEvents();
-            viewport.StopAnimation();
-
-            Assert.Equal(5.0, X(particle), 5);
-        }
-
-        [Fact]
-        public void ShownPlaybackWrapsPastTheLastFrameWithThePerFrameLegend()
-        {
-            AnimatedViewport viewport = Viewport(Load(new[] { P(1, 0, 0, 1) }, new[] { P(5, 0, 0, 1) }));
-            viewport.ScalarMode = AnimatedMesh.RenderMode.PerFrame;
+            List<double> shown = new List<double>();
+            viewport.Paint += (sender, e) =>
+            {
+                if (shown.Count == 0 || X(particle) != shown.Last())
+                    shown.Add(X(particle));
+            };
             Exception failure = null;
             ThreadExceptionEventHandler handler = (sender, e) => failure = e.Exception;
             Application.ThreadException += handler;
@@ -236,15 +230,40 @@ namespace Licensing.Tests
             {
                 form.Controls.Add(viewport);
                 form.Show();
-                viewport.PlayForward(10);
+                Application.DoEvents();
+                shown.Clear();
+                start();
                 Stopwatch watch = Stopwatch.StartNew();
-                while (watch.ElapsedMilliseconds < 500 && failure == null)
+                while (shown.Count < 6 && watch.ElapsedMilliseconds < 5000 && failure == null)
                     Application.DoEvents();
                 viewport.StopAnimation();
             }
             Application.ThreadException -= handler;
-
             Assert.Null(failure);
+            return shown.Take(6).ToList();
+        }
+
+        private AnimatedViewport FourFrames()
+        {
+            return Viewport(Load(new[] { P(1, 0, 0, 1) }, new[] { P(2, 0, 0, 1) }, new[] { P(3, 0, 0, 1) }, new[] { P(4, 0, 0, 1) }));
+        }
+
+        [Fact]
+        public void ForwardPlayShowsEveryFrameInTurnAndWrapsToTheFirst()
+        {
+            AnimatedViewport viewport = FourFrames();
+            // OnDisplayModeChanged.
+            Assert.Equal(new[] { 2.0, 3, 4, 1, 2, 3 }, Play(viewport, () => viewport.PlayForward(20)));
+        }
+
+        [Fact]
+        public void BackwardPlayShowsEveryFrameInTurnAndWrapsToTheLastWithThePerFrameLegend()
+        {
+            AnimatedViewport viewport = FourFrames();
+            viewport.ScalarMode = AnimatedMesh.RenderMode.PerFrame;
+            viewport.LastFrame();
+            // OnFrameRateChanged.
+            Assert.Equal(new[] { 3.0, 2, 1, 4, 3, 2 }, Play(viewport, () => viewport.StartAnimationAt(20)));
         }
 
         [Fact]

@@ -346,22 +346,17 @@ namespace Licensing
 		protected override void OnAnimationTimerTick(object sender, EventArgs e)
 		{
 			base.OnAnimationTimerTick(sender, e);
-			// A frame number of -1 marks the end of a forward run.
+			// Playing backward past frame 0 wraps to the last frame.
 			if (this.AnimationFrameNumber == -1)
 			{
-				TerrainJob.AnimateViewport(this, this.FrameCount, 937, 908);
-				return;
+				TerrainJob.AnimateViewport(this, this.FrameCount - 1, 937, 908);
 			}
-			// When playing forward reaches the last frame, the frame number is set to -1 so the
-			// next tick takes the branch above and restarts from FrameCount.
-			if (this.AnimationFrameNumber >= this.FrameCount - 1 && base.AnimationStep == 1)
+			// Playing forward past the last frame wraps to frame 0.
+			if (this.AnimationFrameNumber >= this.FrameCount && base.AnimationStep == 1)
 			{
-				base.AnimationFrameNumber = -1;
+				base.AnimationFrameNumber = 0;
 			}
-			else
-			{
-				this.RefreshEntities();
-			}
+			this.RefreshEntities();
 		}
 
 		private static Color[] CreateColorRamp(int count)
@@ -418,8 +413,7 @@ namespace Licensing
 			}
 			Font font3 = new Font(MainForm3.DecodeString(693397953, typeof(Quanodex.DEMDataSet.LayersDataTable), 6, null), 15f);
 			this.DrawText(this.Width - ImageResources.GetImage06().Width - 50, 20 + ImageResources.GetImage06().Height, MainForm3.DecodeString(693397983, typeof(ModelImporter.DocumentSites), 0, null), font3, Color.Gray, ContentAlignment.BottomLeft);
-			// The frame number can be -1 after the forward wrap in the timer tick; clamping to 0
-			// keeps the Frames lookup below in range.
+			// A negative frame number is clamped to 0 to keep the Frames lookup below in range.
 			if (base.AnimationFrameNumber < 0)
 			{
 				base.AnimationFrameNumber = 0;

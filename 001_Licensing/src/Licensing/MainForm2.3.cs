@@ -153,6 +153,7 @@ namespace Licensing
             viewportHost.Viewport.FrameCount = (sampler as EntityFactory).Frames.Count;
             // This reapplies the currently checked colouring mode to the new entities.
             UpdateMenuState();
+            viewportHost.Viewport.ResetAnimation();
             viewportHost.Viewport.Refresh();
         }
 
