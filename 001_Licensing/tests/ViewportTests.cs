@@ -148,6 +148,33 @@ namespace Licensing.Tests
         }
 
         [Fact]
+        public void ParticlesOnTheBlockPathColourByTheViewportsMode()
+        {
+            // Speed 0.5 in a frame whose maximum is 1.5, in a file whose maximum is 10.
+            AnimatedViewport viewport = Viewport(Load(new[] { P(0, 0, 0, 0.5f), P(0, 0, 0, 1.5f) }, new[] { P(0, 0, 0, 10) }));
+
+            // The third menu's per-frame item.
+            viewport.ScalarMode = AnimatedMesh.RenderMode.PerFrame;
+            viewport.RefreshEntities();
+
+            Assert.Equal(Ramp(0.5f / 1.5f), ((AnimatedBlockReference)viewport.Entities[0]).Color);
+        }
+
+        [Fact]
+        public void OptionsUserScaleColoursTheParticlesAndIsReadBack()
+        {
+            AnimatedViewport viewport = Viewport(Load(new[] { P(0, 0, 0, 1) }, new[] { P(0, 0, 0, 4) }));
+
+            // The third menu's user-scale item, then OK in Options.
+            viewport.ScalarMode = AnimatedMesh.RenderMode.Smooth;
+            viewport.ScalarValue = 8;
+            viewport.RefreshEntities();
+
+            Assert.Equal(Ramp(0.125f), ((AnimatedBlockReference)viewport.Entities[0]).Color);
+            Assert.Equal(8, viewport.ScalarValue);
+        }
+
+        [Fact]
         public void LegendRampFollowsTheParticleColours()
         {
             Color[] ramp = AnimatedViewport.DefaultColorRamp;

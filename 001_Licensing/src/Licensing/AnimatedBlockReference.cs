@@ -9,14 +9,14 @@ namespace Licensing
 	/// </summary>
 	internal partial class AnimatedBlockReference : BlockReference
 	{
-		private readonly EntityFactory data;
+		internal readonly EntityFactory Data;
 
 		private readonly int particleIndex;
 
 		public AnimatedBlockReference(string blockName, EntityFactory data, int particleIndex)
 			: base(0.0, 0.0, 0.0, blockName, 1.0, 1.0, 1.0, 0.0)
 		{
-			this.data = data;
+			this.Data = data;
 			this.particleIndex = particleIndex;
 		}
 
@@ -25,15 +25,15 @@ namespace Licensing
 		/// </summary>
 		public void PlayAnimation(int frame)
 		{
-			this.Visible = this.data.HasValue(frame, this.particleIndex);
+			this.Visible = this.Data.HasValue(frame, this.particleIndex);
 			if (!this.Visible)
 			{
 				return;
 			}
-			Point3D position = this.data.GetPosition(frame, this.particleIndex);
-			double scale = this.data.GetScale(frame, this.particleIndex);
+			Point3D position = this.Data.GetPosition(frame, this.particleIndex);
+			double scale = this.Data.GetScale(frame, this.particleIndex);
 			this.Transformation = new Transformation(new double[] { scale, 0.0, 0.0, position.X, 0.0, scale, 0.0, position.Y, 0.0, 0.0, scale, position.Z, 0.0, 0.0, 0.0, 1.0 });
-			this.Color = this.data.GetColor(frame, this.particleIndex);
+			this.Color = this.Data.GetColor(frame, this.particleIndex);
 		}
 	}
 }

@@ -85,6 +85,10 @@ namespace Licensing
 				{
 					mesh.Mode = value;
 				}
+				foreach (AnimatedBlockReference reference in this.Entities.OfType<AnimatedBlockReference>())
+				{
+					reference.Data.Mode = value;
+				}
 			}
 		}
 
@@ -95,10 +99,10 @@ namespace Licensing
 				AnimatedMesh mesh = this.FindAnimatedMesh();
 				if (mesh == null)
 				{
-					return 0.0;
+					return this.scalarValue;
 				}
-				// The getter reads Duration from the mesh, not the stored scalarValue, and returns
-				// 0 when no animated mesh is present.
+				// The getter reads Duration from the mesh when there is one, and the stored
+				// scalarValue otherwise.
 				return mesh.Duration;
 			}
 			set
@@ -109,6 +113,10 @@ namespace Licensing
 				if (mesh != null)
 				{
 					mesh.Duration = value;
+				}
+				foreach (AnimatedBlockReference reference in this.Entities.OfType<AnimatedBlockReference>())
+				{
+					reference.Data.Scale = value;
 				}
 			}
 		}

@@ -38,7 +38,9 @@ namespace Licensing {
             return;
          }
          // Only the fast particle flag is written to the settings. The spacing goes straight to
-         // the viewport and is not persisted here.
+         // the viewport and is not persisted here. The settings are reloaded first, so the save
+         // keeps the wheel and projection choices that the dialog has just saved.
+         properties.Reload();
          properties.FastParticleDrawing = options.OptionEnabled;
          AboutBox.SaveSettings<SettingsBase>(properties, 630, 'ɴ');
          // This runs after the save, so it reads the settings just stored.

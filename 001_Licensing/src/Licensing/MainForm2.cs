@@ -154,9 +154,9 @@ namespace Licensing
                 viewportHost.ZoomTrackBar.TickStyle = System.Windows.Forms.TickStyle.Both;
                 viewportHost.ZoomTrackBar.Scroll += new System.EventHandler(this.OnTransparencyScroll);
                 // The stored setting is a fraction from 0 to 1, while the slider works in whole
-                // steps from 0 to 100. For example, 0.35 becomes 35, and the cast truncates any
-                // further decimals.
-                viewportHost.ZoomTrackBar.Value = (int)(ObviMex.Properties.Settings.Default.Transparency * 100d);
+                // steps from 0 to 100. For example, 0.35 becomes 35, rounded to the nearest step
+                // so that 0.29 (28.999… when multiplied) comes back as 29.
+                viewportHost.ZoomTrackBar.Value = (int)Math.Round(ObviMex.Properties.Settings.Default.Transparency * 100d);
             }
 
             this.mainToolStrip2.Items.Add(new System.Windows.Forms.ToolStripControlHost(viewportHost.ZoomTrackBar));
