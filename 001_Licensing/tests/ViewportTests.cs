@@ -120,6 +120,21 @@ namespace Licensing.Tests
             Assert.Throws<InvalidDataException>(() => new EntityFactory(path).Load());
         }
 
+        [Fact]
+        public void LoadKnowsTheEyeshotHeaderAndReadsNoUnknownVersion()
+        {
+            // The marker, a separator, an eight-character version and a separator. No version of
+            // this layout is known (the keys are hidden), so nothing is read.
+            File.WriteAllText(path, "EyeshotPRES 01.00.00 " + new string('\0', 64));
+            EntityFactory data = new EntityFactory(path);
+            // Off the UI thread: a missed header ends in the no-data message box, which waits.
+            Thread load = new Thread(data.Load) { IsBackground = true };
+            load.Start();
+
+            Assert.True(load.Join(5000));
+            Assert.Null(data.Records);
+        }
+
         // --- colour mapping ---
 
         [Fact]

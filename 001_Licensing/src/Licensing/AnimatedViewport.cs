@@ -413,14 +413,20 @@ namespace Licensing
 				Font font = new Font(MainForm3.DecodeString(693397958, typeof(Quanodex.DEMDataSet.DEMDataRowChangeEvent), 1, null), 25f);
 				this.DrawText((int)(0.5 * this.Width), (int)(0.5 * this.Height), ControlHelpers.DecodeString(null, 953848746, 1), font, TextLookup.PickColor(711, 750), ContentAlignment.MiddleCenter);
 				ViewportLayout.DrawImage(0, 0, (Bitmap)image);
+				font.Dispose();
+				pen.Dispose();
+				graphics.Dispose();
+				image.Dispose();
 			}
 			if (this.OverlayEnabled)
 			{
 				Font font2 = new Font(MainForm3.DecodeString(693397958, typeof(IValueApplier), 1, null), 25f);
 				this.DrawText(this.Width - ImageResources.GetImage06().Width - 50, 40 + ImageResources.GetImage06().Height, AnimatedBlockReference.DecodeString(0, 0, 1790992621), font2, Color.Gray, ContentAlignment.BottomLeft);
+				font2.Dispose();
 			}
 			Font font3 = new Font(MainForm3.DecodeString(693397953, typeof(Quanodex.DEMDataSet.LayersDataTable), 6, null), 15f);
 			this.DrawText(this.Width - ImageResources.GetImage06().Width - 50, 20 + ImageResources.GetImage06().Height, MainForm3.DecodeString(693397983, typeof(ModelImporter.DocumentSites), 0, null), font3, Color.Gray, ContentAlignment.BottomLeft);
+			font3.Dispose();
 			// A negative frame number is clamped to 0 to keep the Frames lookup below in range.
 			if (base.AnimationFrameNumber < 0)
 			{

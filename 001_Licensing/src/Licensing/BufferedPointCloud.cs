@@ -43,7 +43,8 @@ namespace Licensing
 			}
 			catch (NullReferenceException e)
 			{
-                MessageBox.Show(e.Message, "\n\nPossible cause:\nThe graphics card recognized may not support OpenGL version " + openGLversion.ToString() + ".\nInstall proper drivers or use another workstation.");
+                MessageBox.Show(e.Message + "\n\nPossible cause:\nThe graphics card recognized may not support OpenGL version " + openGLversion.ToString() + ".\nInstall proper drivers or use another workstation.");
+                throw;
 			}
 
 			gl.BindBufferARB(GL_ARRAY_BUFFER, BufferIds[vertsBufferIndex]);

@@ -22,11 +22,12 @@ namespace Licensing
             // Every decimal value in the file is parsed with this fixed culture, so the result
             // does not depend on the regional settings of the machine running the import.
             CultureInfo culture = new CultureInfo(TextLookup.DecodeString(null, 331590841, 6));
+            StreamReader reader = null;
             try
             {
-                // The reader is closed only on the success path; when an exception is thrown it is
-                // left open until it is collected.
-                StreamReader reader = new StreamReader(SourcePath);
+                // The reader is closed on the success path and, when an exception is thrown, in
+                // the finally block below.
+                reader = new StreamReader(SourcePath);
                 string[] pair = ReadLinePair(reader);
                 // The outer loop advances one pair per pass, and each section handler below also
                 // leaves the reader positioned on the pair that ended it. If the end marker is
@@ -370,6 +371,11 @@ namespace Licensing
                 // runs the worker.
                 MessageBox.Show(error.Message);
                 result = false;
+            }
+            finally
+            {
+                if (reader != null)
+                    reader.Close();
             }
             return result;
         }

@@ -146,7 +146,7 @@ namespace Licensing
 				return;
 			}
 			this.stream.Seek(0L, SeekOrigin.Begin);
-			string header = new string(reader.ReadChars(45));
+			string header = new string(reader.ReadChars(11));
 			string version;
 			if (header == "EyeshotPRES")
 			{
@@ -372,6 +372,7 @@ namespace Licensing
 			}
 			else
 			{
+				this.stream.Close();
 				return;
 			}
 			this.stream.Close();

@@ -42,7 +42,7 @@ namespace Licensing {
                 // 読み込みを開始する
                 TerrainJob work = new TerrainJob( dialog.FileName, AnimatedMesh.PickColor( 518, '\u0220' ) );
                 viewportHost.Viewing.StartWork( work );
-                currentFileName = dialog.SafeFileName;
+                openedFileName = dialog.SafeFileName;
                 UpdateTitle( );
             }
         }

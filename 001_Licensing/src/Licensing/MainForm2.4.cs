@@ -35,6 +35,7 @@ namespace Licensing {
          }
          // On cancel nothing is saved and the viewport keeps its spacing.
          if ( ProjectCollections.ShowModal<Form>(options, 'Ι', 997) != DialogResult.OK ) {
+            options.Dispose();
             return;
          }
          // Only the fast particle flag is written to the settings. The spacing goes straight to
@@ -53,6 +54,7 @@ namespace Licensing {
             viewportHost.Viewing.ScalarValue = options.SpacingValue * 12d / 60d;
          }
          viewportHost.Viewing.Refresh();
+         options.Dispose();
       }
 
       void ApplyViewSettings() {
@@ -70,6 +72,7 @@ namespace Licensing {
       void ShowOptionsDialog(object sender, EventArgs e) {
          AboutBox about = new AboutBox(TerrainJob.CanUseHardwareAcceleration<ViewportLayout>(viewportHost.Viewing, 310, 280));
          about.ShowDialog();
+         about.Dispose();
          return;
       }
 

@@ -218,7 +218,7 @@ namespace Licensing
 
         private void OnFrameRateChanged(object sender, EventArgs e)
         {
-            // Only the forward-play button stays checked, so the two play states are never both
+            // Only the backward-play button stays checked, so the two play states are never both
             // on.
             viewportHost.ZoomInButton.Checked = true;
             wireframeButton.Checked = false;
@@ -263,11 +263,11 @@ namespace Licensing
 
         private void OnDisplayModeChanged(object sender, EventArgs e)
         {
-            // Only the second play button stays checked, mirroring the forward-play handler.
+            // Only the forward-play button stays checked, mirroring the backward-play handler.
             viewportHost.ZoomInButton.Checked = false;
             wireframeButton.Checked = true;
             int interval;
-            // Same speed-to-interval rule as forward playback, so both directions run at the same
+            // Same speed-to-interval rule as backward playback, so both directions run at the same
             // rate for a given slider value.
             if (this.scaleTrackBar.Value == 0)
             {

@@ -26,8 +26,10 @@ namespace Licensing
 
 			RegistryKey software = Registry.CurrentUser.OpenSubKey("Software");
 			RegistryKey key = software.OpenSubKey(@"devDept Software\2_2", false);
+			software.Close();
 			if (key != null)
 			{
+				key.Close();
 				cmd.Options = SelectDocument();
 
 				if (cmd.Options == null) { throw new Exception("Error loading registry communication."); }
@@ -96,6 +98,8 @@ namespace Licensing
 				int errors = 0;
 				int warnings = 0;
 				document = application.SelectByPath(dialog.FileName, 1, 16, "", ref errors, ref warnings);
+				if (document == null)
+					return null;
 			}
 
 			object current = application.GetSelection();
@@ -118,8 +122,8 @@ namespace Licensing
 
 		protected override void DoWork(BackgroundWorker worker, DoWorkEventArgs e)
 		{
-			// Options is null when the registry key is missing or document selection was
-			// cancelled; nothing is imported then.
+			// Options is null when the registry key is missing; nothing is imported then. A
+			// cancelled document selection throws in the constructor instead.
 			if (cmd.Options == null) return;
 
 			object handle = ((IFeature)cmd.Options).GetParentHandle();
@@ -196,8 +200,11 @@ namespace Licensing
 			wu.Grid.Visible = false;
 			wu.CoordinateSystemIcon.Visible = false;
 			wu.Rendered.SilhouettesDrawingMode = silhouettesDrawingType.Never;
-			// Existing layers are cleared so only the layers collected during the import remain.
+			// Existing layers are cleared so only a default layer 0 and the layers collected during
+			// the import remain: part meshes keep layer 0, and each assembly mesh's LayerIndex
+			// (cmd.Layers.Count after its own layer is added) then names its own layer.
 			wu.Layers.Clear();
+			wu.Layers.Add(new Layer("Default"));
 
 			if (cmd.Layers != null) // Adding layers
 			{

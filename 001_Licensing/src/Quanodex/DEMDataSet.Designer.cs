@@ -933,7 +933,7 @@ namespace Quanodex {
             }
             
             public void SetOffsetNull() {
-                this[this.layersTable.XColumn] = global::System.Convert.DBNull;
+                this[this.layersTable.YColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsOffsetNull() {
@@ -941,7 +941,7 @@ namespace Quanodex {
             }
             
             public void SetThicknessNull() {
-                this[this.layersTable.YColumn] = global::System.Convert.DBNull;
+                this[this.layersTable.XColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -1781,19 +1781,19 @@ namespace Quanodex {
             }
             
             public bool IsEndXNull() {
-                return this.IsNull(this.arcBoundaryTable.ArcRadiusColumn);
-            }
-            
-            public void SetEndXNull() {
-                this[this.arcBoundaryTable.ArcRadiusColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsEndYNull() {
                 return this.IsNull(this.arcBoundaryTable.StartAngleColumn2);
             }
             
-            public void SetEndYNull() {
+            public void SetEndXNull() {
                 this[this.arcBoundaryTable.StartAngleColumn2] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsEndYNull() {
+                return this.IsNull(this.arcBoundaryTable.ArcRadiusColumn);
+            }
+            
+            public void SetEndYNull() {
+                this[this.arcBoundaryTable.ArcRadiusColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWidthNull() {
@@ -2340,8 +2340,17 @@ namespace Quanodex {
             }
             
             public double Capacity {
-                get;
-                set;
+                get {
+                    try {
+                        return ((double)(this[this.beltTable.BeltColumn2]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error in declaring variables", e);
+                    }
+                }
+                set {
+                    this[this.beltTable.BeltColumn2] = value;
+                }
             }
             
             public double Pitch {
@@ -2415,8 +2424,17 @@ namespace Quanodex {
             }
             
             public double Rate {
-                get;
-                set;
+                get {
+                    try {
+                        return ((double)(this[this.beltTable.BeltColumn8]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Error in declaring variables", e);
+                    }
+                }
+                set {
+                    this[this.beltTable.BeltColumn8] = value;
+                }
             }
             
             public double Torque {

@@ -120,6 +120,12 @@ namespace Quanodex {
                 }
             }
             
+            public global::System.Data.DataColumn BeltColumn2 {
+                get {
+                    return this.beltColumn2;
+                }
+            }
+            
             public global::System.Data.DataColumn BeltColumn3 {
                 get {
                     return this.beltColumn3;
@@ -147,6 +153,12 @@ namespace Quanodex {
             public global::System.Data.DataColumn BeltColumn7 {
                 get {
                     return this.beltColumn7;
+                }
+            }
+            
+            public global::System.Data.DataColumn BeltColumn8 {
+                get {
+                    return this.beltColumn8;
                 }
             }
             
