@@ -105,9 +105,9 @@ namespace Geometry
 
             closeMenuItem.Visible = true;
             openMenuItem.Enabled = true;
-            closeMenuItem.Enabled = true;
-            orderMenuItem.Enabled = true;
-            demMenuItem.Enabled = true;
+            closeMenuItem.Enabled = fileLoaded;
+            orderMenuItem.Enabled = fileLoaded;
+            demMenuItem.Enabled = fileLoaded;
         }
 
         private void exitMenuItem_Click(object sender, EventArgs e)
@@ -133,10 +133,11 @@ namespace Geometry
         private void loadWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The runner is taken from e.Result and becomes the job that Start and the menu items
-            // use afterwards.
-            runner = e.Result as SimulationRunner;
-            openButton.Enabled = false;
-            this.controls.actionButton.Enabled = true;
+            // use afterwards. A load that threw or returned false leaves Start off and Open on.
+            fileLoaded = e.Error == null && fileLoaded;
+            runner = fileLoaded ? e.Result as SimulationRunner : null;
+            openButton.Enabled = !fileLoaded;
+            this.controls.actionButton.Enabled = fileLoaded;
             this.stopButton.Enabled = true;
         }
 
@@ -178,13 +179,13 @@ namespace Geometry
         }
 
         /// <summary>
-        /// The bar is set to 100 and Open is enabled again. Start stays disabled until another load
-        /// completes.
+        /// After a run without error the bar is set to 100; an error shows its message. Open is
+        /// enabled again. Start stays disabled until another load completes.
         /// </summary>
         private void processWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            messageLabel.Text = "ProjectName no product have beem made.";
-            this.controls.progressBar.Value = 100;
+            messageLabel.Text = e.Error == null ? "ProjectName no product have beem made." : e.Error.Message;
+            if (e.Error == null) this.controls.progressBar.Value = 100;
             openButton.Enabled = true;
             this.controls.actionButton.Enabled = false;
             this.stopButton.Enabled = false;
@@ -201,6 +202,7 @@ namespace Geometry
             this.loadWorker.RunWorkerAsync(dialog.FileName);
             // The path label is set right away, while the load is still running in the background.
             this.controls.titleLabel.Text = "File Path: " + dialog.FileName;
+            openButton.Enabled = false;
             this.controls.actionButton.Enabled = false;
             this.stopButton.Enabled = true;
         }
@@ -328,6 +330,7 @@ namespace Geometry
             this.openButton.Text = "Rekorder";
             this.openButton.UseVisualStyleBackColor = true;
             this.openButton.Click += new System.EventHandler(this.openButton_Click);
+            this.controls.actionButton.Enabled = false;
             this.controls.actionButton.Location = new System.Drawing.Point(95, 227);
             this.controls.actionButton.Name = "Herrscher";
             this.controls.actionButton.Size = new System.Drawing.Size(75, 23);

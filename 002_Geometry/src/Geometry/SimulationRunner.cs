@@ -152,12 +152,14 @@ namespace Geometry
           try
           {
               // If the grid cannot be built, the error is shown and the run stops. The monitor
-              // file opened in setup stays open.
+              // file and the frame log opened in setup are closed.
               layout.Owner = new SpatialGrid(param.Previous, param.Next, param.TimeStep, worker);
           }
           catch (Exception ex)
           {
               MsgBox.Show(ex.Message, " @ somewhere in SAGE.singleRun");
+              dataMonitor.Close();
+              layout.Origin.Finish();
               return false;
           }
 
@@ -239,7 +241,7 @@ namespace Geometry
                                                  layout.Owner.CountItems(), Integrator.DecodeText(2090361584, 28, 6, null)));
 
           step = 0;
-          timeSeries.Add(layout.Width, layout.Owner.CountItems(), layout.Owner.SumEnergy(), layout.Owner.SumMass());
+          timeSeries.Add(layout.Width, layout.Owner.CountItems(), layout.Owner.SumEnergy() / (param.IsActive ? 1000d : 1d), layout.Owner.SumMass() / (param.IsActive ? 1000d : 1d));
 
           contacts = 0;
           overlaps = 0;
@@ -326,8 +328,8 @@ namespace Geometry
 
                   double energy = layout.Owner.SumEnergy();
                   double mass = layout.Owner.SumMass();
-                  // In active mode, energy and mass are divided by 1000 before they are stored.
-                  // The first sample, taken before the loop, is not scaled.
+                  // In active mode, energy and mass are divided by 1000 before they are stored,
+                  // as they are for the first sample, taken before the loop.
                   if (param.IsActive)
                   {
                       energy /= 1000d;

@@ -79,10 +79,10 @@ namespace Geometry
             this.metrics[this.count] = metric;
             this.columns.Ⴅ[this.count] = secondaryMetric;
             this.times[this.count] = ResourceText.GetTimestamp(609, '\u021F');
-            // Called before count is incremented, so the estimate only uses samples stored before
-            // this one plus the time and value just written at index count.
-            this.columns.Ⴃ[this.count] = this.EstimateCompletion();
+            // Called after count is incremented, so the estimate takes the sample just written as
+            // its newest one.
             this.count++;
+            this.columns.Ⴃ[this.count - 1] = this.EstimateCompletion();
         }
 
         public DateTime GetLastTime()

@@ -438,29 +438,29 @@ namespace Quanodex {
 
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.layerRowChangingHandler != null)) {
-                    this.layerRowChangingHandler(this, new LayersRowChangeEvent(((LayersRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
                 if ((this.layerRowChangedHandler != null)) {
                     this.layerRowChangedHandler(this, new LayersRowChangeEvent(((LayersRow)(e.Row)), e.Action));
                 }
             }
 
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.layerRowChangingHandler != null)) {
+                    this.layerRowChangingHandler(this, new LayersRowChangeEvent(((LayersRow)(e.Row)), e.Action));
+                }
+            }
+
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.layerRowDeletingHandler != null)) {
-                    this.layerRowDeletingHandler(this, new LayersRowChangeEvent(((LayersRow)(e.Row)), e.Action));
+                if ((this.layerRowDeletedHandler != null)) {
+                    this.layerRowDeletedHandler(this, new LayersRowChangeEvent(((LayersRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.layerRowDeletedHandler != null)) {
-                    this.layerRowDeletedHandler(this, new LayersRowChangeEvent(((LayersRow)(e.Row)), e.Action));
+                if ((this.layerRowDeletingHandler != null)) {
+                    this.layerRowDeletingHandler(this, new LayersRowChangeEvent(((LayersRow)(e.Row)), e.Action));
                 }
             }
 
@@ -1559,8 +1559,8 @@ namespace Quanodex {
             ///</summary>
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.beltRowChangingHandler != null)) {
-                    this.beltRowChangingHandler(this, new BeltRowChangeEvent(((BeltRow)(e.Row)), e.Action));
+                if ((this.beltRowChangedHandler != null)) {
+                    this.beltRowChangedHandler(this, new BeltRowChangeEvent(((BeltRow)(e.Row)), e.Action));
                 }
             }
             
@@ -1569,8 +1569,8 @@ namespace Quanodex {
             ///</summary>
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.beltRowChangedHandler != null)) {
-                    this.beltRowChangedHandler(this, new BeltRowChangeEvent(((BeltRow)(e.Row)), e.Action));
+                if ((this.beltRowChangingHandler != null)) {
+                    this.beltRowChangingHandler(this, new BeltRowChangeEvent(((BeltRow)(e.Row)), e.Action));
                 }
             }
             
@@ -2063,7 +2063,19 @@ namespace Quanodex {
                 }
             }
             
-            public double InjectionReading2 { get; set; }
+            public double InjectionReading2 {
+                get {
+                    try {
+                        return ((double)(this[this.injectionTable.Column06]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("InjectionReading2", e);
+                    }
+                }
+                set {
+                    this[this.injectionTable.Column06] = value;
+                }
+            }
             
             public double InjectionReading3 {
                 get {
@@ -2484,7 +2496,19 @@ namespace Quanodex {
                 }
             }
             
-            public double BeltReading8 { get; set; }
+            public double BeltReading8 {
+                get {
+                    try {
+                        return ((double)(this[this.beltTable.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("BeltReading8", e);
+                    }
+                }
+                set {
+                    this[this.beltTable.NoteColumn] = value;
+                }
+            }
             
             public double BeltReading5 {
                 get {

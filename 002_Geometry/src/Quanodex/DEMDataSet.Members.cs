@@ -69,6 +69,8 @@ namespace Quanodex {
             
             public global::System.Data.DataColumn Column05 { get; private set; }
             
+            public global::System.Data.DataColumn Column06 { get; private set; }
+            
             public global::System.Data.DataColumn Column07 { get; private set; }
             
             public global::System.Data.DataColumn Column08 { get; private set; }

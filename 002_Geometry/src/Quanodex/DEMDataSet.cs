@@ -393,13 +393,20 @@ namespace Quanodex {
                 }
             }
             /// <summary>
-            /// Extent is an auto-property held on the row object, not in any column. It is not
-            /// saved with the data set, not tracked by row versions or RejectChanges, and it has no
-            /// null test or clear method.
+            /// Reads and writes column ArcColumn04. It has no null test or clear method.
             /// </summary>
             public double Extent {
-                get;
-                set;
+                get {
+                    try {
+                        return ((double)(this[this.arcBoundaryTable.ArcColumn04]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Extent", e);
+                    }
+                }
+                set {
+                    this[this.arcBoundaryTable.ArcColumn04] = value;
+                }
             }
             public double StartY {
                 get {
