@@ -9,9 +9,9 @@ namespace Geometry
         [StructLayout(LayoutKind.Auto)]
         internal struct ColumnSet
         {
-            internal int[] Ⴍ;
-            internal DateTime[] Ⴃ;
-            internal double[] Ⴅ;
+            internal int[] Counts;
+            internal DateTime[] Completions;
+            internal double[] Masses;
         }
     }
 }

@@ -25,8 +25,8 @@ namespace Geometry
             Origin2.GetMinMax(out Position, out Offset);
             this.state.Initialized = false;
             // Initialized becomes true only if at least one point of the second cloud returns a
-            // positive ႭႠ(); otherwise FromValues always returns a default vector.
-            for (int p = 0; p < 3; p++) { if (cloud2[p].ႭႠ() > 0) { this.state.Initialized = true; } }
+            // positive Length(); otherwise FromValues always returns a default vector.
+            for (int p = 0; p < 3; p++) { if (cloud2[p].Length() > 0) { this.state.Initialized = true; } }
             ho = new List<Chassis>();
         }
         #region Functions inherited from Shape

@@ -25,11 +25,11 @@ namespace Geometry
             // still gives 13.
             this.capacity = (int)(Math.Ceiling(this.Window / this.Step) + 1.0);
             this.values = new double[this.capacity];
-            this.columns.Ⴍ = new int[this.capacity];
+            this.columns.Counts = new int[this.capacity];
             this.times = new DateTime[this.capacity];
-            this.columns.Ⴃ = new DateTime[this.capacity];
+            this.columns.Completions = new DateTime[this.capacity];
             this.metrics = new double[this.capacity];
-            this.columns.Ⴅ = new double[this.capacity];
+            this.columns.Masses = new double[this.capacity];
         }
 
         private DateTime EstimateCompletion()
@@ -75,20 +75,20 @@ namespace Geometry
         public void Add(double value, int iteration, double metric, double secondaryMetric)
         {
             this.values[this.count] = value;
-            this.columns.Ⴍ[this.count] = iteration;
+            this.columns.Counts[this.count] = iteration;
             this.metrics[this.count] = metric;
-            this.columns.Ⴅ[this.count] = secondaryMetric;
+            this.columns.Masses[this.count] = secondaryMetric;
             this.times[this.count] = ResourceText.GetTimestamp(609, '\u021F');
             // Called after count is incremented, so the estimate takes the sample just written as
             // its newest one.
             this.count++;
-            this.columns.Ⴃ[this.count - 1] = this.EstimateCompletion();
+            this.columns.Completions[this.count - 1] = this.EstimateCompletion();
         }
 
         public DateTime GetLastTime()
         {
             // Requires at least one Add; with count zero the index is -1 and throws.
-            return this.columns.Ⴃ[this.count - 1];
+            return this.columns.Completions[this.count - 1];
         }
 
         public string Describe()
@@ -102,11 +102,11 @@ namespace Geometry
                 RecordPipeline.DecodeString(null, 2, 313669644),
                 this.values[this.count - 1].ToString(RecordPipeline.DecodeString(null, 7, 313669660)),
                 RecordPipeline.DecodeString(null, 0, 313670112),
-                this.columns.Ⴍ[this.count - 1],
+                this.columns.Counts[this.count - 1],
                 ResourceText.DecodeString(2045402760, 12, null, 2),
                 this.metrics[this.count - 1].ToString(ResourceText.DecodeString(2045402773, 12, null, 6)),
                 ResourceText.DecodeString(2045402769, 7, null, 5),
-                this.columns.Ⴃ[this.count - 1],
+                this.columns.Completions[this.count - 1],
                 Integrator.DecodeText(2090361587, 12, 5, null)
             });
         }
@@ -120,11 +120,11 @@ namespace Geometry
             {
                 streamWriter.Write(i.ToString() + StringTables.DecodeString(255419551, 2, 3));
                 streamWriter.Write(this.values[i].ToString() + StringTables.DecodeString(255419541, 8, 6));
-                streamWriter.Write(this.columns.Ⴍ[i].ToString() + StringTables.DecodeString(255419544, 5, 12));
+                streamWriter.Write(this.columns.Counts[i].ToString() + StringTables.DecodeString(255419544, 5, 12));
                 streamWriter.Write(this.metrics[i].ToString() + StringTables.DecodeString(255419550, 3, 11));
-                streamWriter.Write(this.columns.Ⴅ[i].ToString() + StringTables.DecodeString(255419548, 1, 9));
+                streamWriter.Write(this.columns.Masses[i].ToString() + StringTables.DecodeString(255419548, 1, 9));
                 streamWriter.Write(this.times[i].ToString() + StringTables.DecodeString(255419549, 0, 3));
-                streamWriter.WriteLine(this.columns.Ⴃ[i].ToString());
+                streamWriter.WriteLine(this.columns.Completions[i].ToString());
             }
             streamWriter.Close();
         }

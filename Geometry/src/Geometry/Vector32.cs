@@ -43,12 +43,6 @@ namespace Geometry
             return Math.Sqrt(X * X + Y * Y + Z * Z);
         }
 
-        /// <summary>The length, under the name ColorRamp calls: positive for any non-zero vector.</summary>
-        public double ႭႠ()
-        {
-            return Length();
-        }
-
         /// <summary>Magnitude, as read from the gravity vector.</summary>
         public double GetValue()
         {
