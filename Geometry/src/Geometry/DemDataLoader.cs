@@ -16,7 +16,7 @@ namespace Geometry
         /// <summary>
         /// False when the file does not load; the file is closed either way.
         /// </summary>
-        public bool LoadData(string path, out Sphere param, out RecordPipeline pipeline, out ColorRamp[] nodes, out Capsule[] links)
+        public bool LoadData(string path, out Sphere param, out RecordPipeline pipeline, out ColorRamp[] walls, out Capsule[] rollers)
         {
             SceneReader scene = new SceneReader();
             bool loaded = false;
@@ -51,7 +51,7 @@ namespace Geometry
             catch (Exception)
             {
             }
-            return scene.TakeScene(loaded, out param, out pipeline, out nodes, out links);
+            return scene.TakeScene(loaded, out param, out pipeline, out walls, out rollers);
         }
 
         internal static XmlSchemaObjectCollection GetItems<T0>(T0 group, int key1, int key2) where T0 : XmlSchemaGroupBase

@@ -53,17 +53,17 @@ namespace Geometry
 		[StructLayout(LayoutKind.Auto)]
 		internal struct LayoutInfo
 		{
-			internal FrameLogWriter Origin;
+			internal FrameLogWriter FrameLog;
 
-			internal double Width;
+			internal double Time;
 
-			internal double Height;
+			internal double EnergyTimer;
 
-			internal ColorRamp[] Nodes;
+			internal ColorRamp[] Walls;
 
-			internal Capsule[] Links;
+			internal Capsule[] Rollers;
 
-			internal ElementGroup Owner;
+			internal ElementGroup Grid;
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace Geometry
         /// <summary>
         /// False when the file does not load; the file is closed either way.
         /// </summary>
-        public bool ReadScene(string path, out Sphere param, out RecordPipeline pipeline, out ColorRamp[] nodes, out Capsule[] links)
+        public bool ReadScene(string path, out Sphere param, out RecordPipeline pipeline, out ColorRamp[] walls, out Capsule[] rollers)
         {
             bool loaded = false;
             try
@@ -48,7 +48,7 @@ namespace Geometry
             catch (Exception)
             {
             }
-            return TakeScene(loaded, out param, out pipeline, out nodes, out links);
+            return TakeScene(loaded, out param, out pipeline, out walls, out rollers);
         }
 
         /// <summary>
@@ -81,14 +81,14 @@ namespace Geometry
         /// <summary>
         /// Hands out what was read; true only when the file loaded and held the run parameters.
         /// </summary>
-        internal bool TakeScene(bool loaded, out Sphere param, out RecordPipeline pipeline, out ColorRamp[] nodes, out Capsule[] links)
+        internal bool TakeScene(bool loaded, out Sphere param, out RecordPipeline pipeline, out ColorRamp[] walls, out Capsule[] rollers)
         {
             param = loaded ? sphere : null;
             pipeline = new RecordPipeline();
             pipeline.Stages = stages.ToArray();
             pipeline.ItemCount = stages.Count;
-            nodes = walls.ToArray();
-            links = rollers.ToArray();
+            walls = this.walls.ToArray();
+            rollers = this.rollers.ToArray();
             return param != null;
         }
 

@@ -20,7 +20,7 @@ namespace Geometry
 
         #region private property
 
-        string dispStreamFilePath;
+        string inputPath;
         StreamWriter dataMonitor;
         SpectrumTable spectrum;
         TimeSeriesCache timeSeries;
@@ -29,8 +29,8 @@ namespace Geometry
         double time;
         double snapshotTimer;
 
-        int nNodes;
-        int nLinks;
+        int nWalls;
+        int nRollers;
 
         RecordPipeline pipeline;
         Sphere param;
@@ -40,17 +40,17 @@ namespace Geometry
 
         #region public constructor
         /// <summary>Constructor accepts path to its data file.</summary>
-        public SimulationRunner( string xDocPath )
+        public SimulationRunner( string path )
         {
-            dispStreamFilePath = xDocPath;
-            layout.Width = 0;
+            inputPath = path;
+            layout.Time = 0;
             frameTimer = 0;
             sampleTimer = 0;
-            layout.Height = 0;
+            layout.EnergyTimer = 0;
             snapshotTimer = 0;
             time = 0;
-            nNodes = 0;
-            nLinks = 0;
+            nWalls = 0;
+            nRollers = 0;
         }
         #endregion
 
@@ -66,10 +66,10 @@ namespace Geometry
           worker.ReportProgress(100, "Initial Setup...");
           worker.ReportProgress(100, "Initial Setup...");
 
-          state = new FrameLogWriter(dispStreamFilePath, param.IsActive);
-          layout.Origin = state as FrameLogWriter;
+          state = new FrameLogWriter(inputPath, param.IsActive);
+          layout.FrameLog = state as FrameLogWriter;
 
-          dataMonitor = new StreamWriter(File.Open(dispStreamFilePath + "_monitor.txt", FileMode.Create));
+          dataMonitor = new StreamWriter(File.Open(inputPath + "_monitor.txt", FileMode.Create));
       }
       #endregion
 
@@ -85,19 +85,19 @@ namespace Geometry
       {
           // The file extension picks the loader. The match is case-sensitive, so ".XML" falls
           // through to the error box.
-          if (dispStreamFilePath.EndsWith(".xml"))
+          if (inputPath.EndsWith(".xml"))
           {
               SceneReader read = new SceneReader();
-              if (!(read).ReadScene(dispStreamFilePath, out param, out pipeline, out layout.Nodes, out layout.Links)) return false;
+              if (!(read).ReadScene(inputPath, out param, out pipeline, out layout.Walls, out layout.Rollers)) return false;
           }
-          else if (dispStreamFilePath.EndsWith(".xlsx"))
+          else if (inputPath.EndsWith(".xlsx"))
           {
               DemDataLoader getInput = new DemDataLoader();
-              if (!(getInput).LoadData(dispStreamFilePath, out param, out pipeline, out layout.Nodes, out layout.Links)) return false;
+              if (!(getInput).LoadData(inputPath, out param, out pipeline, out layout.Walls, out layout.Rollers)) return false;
           }
           else
           {
-              MsgBox.Show(Integrator.DecodeText(2090362345, 22, 1, null), dispStreamFilePath);
+              MsgBox.Show(Integrator.DecodeText(2090362345, 22, 1, null), inputPath);
               return false;
           }
 
@@ -140,7 +140,7 @@ namespace Geometry
               param.Density = minValue;
           }
 
-          param.Integrate(dispStreamFilePath);
+          param.Integrate(inputPath);
           timeSeries = new TimeSeriesCache(param.Friction, param.Temperature);
 
           // Setup needs param.IsActive, so it must run after the input is loaded. It creates the
@@ -153,51 +153,51 @@ namespace Geometry
           {
               // If the grid cannot be built, the error is shown and the run stops. The monitor
               // file and the frame log opened in setup are closed.
-              layout.Owner = new SpatialGrid(param.Previous, param.Next, param.TimeStep, worker);
+              layout.Grid = new SpatialGrid(param.Previous, param.Next, param.TimeStep, worker);
           }
           catch (Exception ex)
           {
               MsgBox.Show(ex.Message, " @ somewhere in SAGE.singleRun");
               dataMonitor.Close();
-              layout.Origin.Finish();
+              layout.FrameLog.Finish();
               return false;
           }
 
           worker.ReportProgress(100, Integrator.DecodeText(2090362279, 7, 7, null));
           worker.ReportProgress(100, StringTables.DecodeString(255423321, 5, 3));
 
-          nNodes = layout.Nodes.Length;
-          nLinks = layout.Links.Length;
+          nWalls = layout.Walls.Length;
+          nRollers = layout.Rollers.Length;
 
-          // Links are added to the grid before nodes.
-          for (int i = 0; i < nLinks; i++)
+          // Rollers are added to the grid before walls.
+          for (int i = 0; i < nRollers; i++)
           {
-              // With one item, the guard skips the progress report, because nLinks - 1 would be
+              // With one item, the guard skips the progress report, because nRollers - 1 would be
               // zero in the divisor. An item at i=2 of 5 reports 2*100/4 = 50.
-              if (nLinks > 1)
+              if (nRollers > 1)
               {
-                  worker.ReportProgress(i * 100 / (nLinks - 1), Integrator.DecodeText(2090362281, 0, 7, null));
+                  worker.ReportProgress(i * 100 / (nRollers - 1), Integrator.DecodeText(2090362281, 0, 7, null));
               }
-              layout.Owner.Add2((DataRowHelper)layout.Links[i]);
+              layout.Grid.Add2((DataRowHelper)layout.Rollers[i]);
           }
 
-          for (int i = 0; i < nNodes; i++)
+          for (int i = 0; i < nWalls; i++)
           {
-              if (nNodes > 1)
+              if (nWalls > 1)
               {
-                  worker.ReportProgress(i * 100 / (nNodes - 1), RecordPipeline.DecodeString(null, 6, 313667508));
+                  worker.ReportProgress(i * 100 / (nWalls - 1), RecordPipeline.DecodeString(null, 6, 313667508));
               }
-              layout.Owner.Add2((DataRowHelper)layout.Nodes[i]);
+              layout.Grid.Add2((DataRowHelper)layout.Walls[i]);
           }
 
-          layout.Owner.GetLabel();
-          worker.ReportProgress(100, string.Concat(layout.Owner.Level(), StringTables.DecodeString(255423873, 8, 4),
-                                                   layout.Owner.Rank(), RecordPipeline.DecodeString(null, 7, 313667480)));
+          layout.Grid.GetLabel();
+          worker.ReportProgress(100, string.Concat(layout.Grid.Level(), StringTables.DecodeString(255423873, 8, 4),
+                                                   layout.Grid.Rank(), RecordPipeline.DecodeString(null, 7, 313667480)));
 
-          spectrum = new SpectrumTable(nNodes, param.Friction, param.Temperature);
-          for (int i = 0; i < nNodes; i++)
+          spectrum = new SpectrumTable(nWalls, param.Friction, param.Temperature);
+          for (int i = 0; i < nWalls; i++)
           {
-              spectrum.SetLabel(i, ((Shape)layout.Nodes[i]).Label);
+              spectrum.SetLabel(i, ((Shape)layout.Walls[i]).Label);
           }
           spectrum.Initialize();
           worker.ReportProgress(100, Integrator.DecodeText(2090361462, 11, 1, null));
@@ -210,14 +210,14 @@ namespace Geometry
               worker.ReportProgress(100, Integrator.DecodeText(2090361368, 11, 0, null) + param.Label + StringTables.DecodeString(255423347, 5, 12));
           }
 
-          worker.ReportProgress(100, layout.Owner.CountItems().ToString() + RecordPipeline.DecodeString(null, 3, 313667484));
+          worker.ReportProgress(100, layout.Grid.CountItems().ToString() + RecordPipeline.DecodeString(null, 3, 313667484));
 
           worker.ReportProgress(0, Integrator.DecodeText(2090361399, 25, 8, null));
-          layout.Owner.Start(worker);
+          layout.Grid.Start(worker);
 
           worker.ReportProgress(0, Integrator.DecodeText(2090362277, 14, 5, null));
           // Saves the first frame at time zero, before any stepping.
-          layout.Origin.Save(layout.Owner, layout.Width);
+          layout.FrameLog.Save(layout.Grid, layout.Time);
 
           worker.ReportProgress(100, Integrator.DecodeText(2090361562, 12, 3, null));
           return true;
@@ -238,42 +238,42 @@ namespace Geometry
           int overlaps;
 
           worker.ReportProgress(0, string.Concat(ResourceText.DecodeString(2045401226, 25, null, 4),
-                                                 layout.Owner.CountItems(), Integrator.DecodeText(2090361584, 28, 6, null)));
+                                                 layout.Grid.CountItems(), Integrator.DecodeText(2090361584, 28, 6, null)));
 
           step = 0;
-          timeSeries.Add(layout.Width, layout.Owner.CountItems(), layout.Owner.SumEnergy() / (param.IsActive ? 1000d : 1d), layout.Owner.SumMass() / (param.IsActive ? 1000d : 1d));
+          timeSeries.Add(layout.Time, layout.Grid.CountItems(), layout.Grid.SumEnergy() / (param.IsActive ? 1000d : 1d), layout.Grid.SumMass() / (param.IsActive ? 1000d : 1d));
 
           contacts = 0;
           overlaps = 0;
 
-          // Loops while the simulated time in layout.Width is below param.Friction. Each pass adds
+          // Loops while the simulated time in layout.Time is below param.Friction. Each pass adds
           // param.Damping at the bottom, so a zero or negative step never ends the loop.
-          while (layout.Width < param.Friction && !worker.CancellationPending)
+          while (layout.Time < param.Friction && !worker.CancellationPending)
           {
               // The elements advance in parallel, so Advance, Reset and ApplyMomentum must touch
               // only their own element. Each one is advanced by the step size before its state is
               // cleared.
-              Parallel.For(0, layout.Owner.Elements.Count, index =>
+              Parallel.For(0, layout.Grid.Elements.Count, index =>
               {
-                  DataRowHelper element = layout.Owner.Elements[index] as DataRowHelper;
+                  DataRowHelper element = layout.Grid.Elements[index] as DataRowHelper;
                   element.Advance(param.Damping);
                   element.Reset();
                   element.ApplyMomentum(param.Momentum);
               });
 
-              for (int i = 0; i < nLinks; i++)
+              for (int i = 0; i < nRollers; i++)
               {
-                  layout.Links[i].Reset();
+                  layout.Rollers[i].Reset();
               }
 
               // The grid is restarted after the elements move and before the stages and
               // interactions run, so those work on this step's positions.
-              layout.Owner.Start(worker);
+              layout.Grid.Start(worker);
               try
               {
                   // Any exception from the stages is swallowed, and the step goes on with whatever
                   // state the stages left.
-                  pipeline.ProcessStages(layout.Width, layout.Owner, param);
+                  pipeline.ProcessStages(layout.Time, layout.Grid, param);
               }
               catch (Exception)
               {
@@ -282,32 +282,32 @@ namespace Geometry
               switch (phase)
               {
                   case StepPhase.Basic:
-                      layout.Owner.Apply(param, step, registry, layout.Width);
+                      layout.Grid.Apply(param, step, registry, layout.Time);
                       break;
                   case StepPhase.Counted:
-                      layout.Owner.Apply(param, step, registry, layout.Width, ref contacts, ref overlaps);
+                      layout.Grid.Apply(param, step, registry, layout.Time, ref contacts, ref overlaps);
                       break;
                   case StepPhase.Evaluated:
-                      layout.Owner.Evaluate(param, step, registry, layout.Width, ref contacts, ref overlaps);
+                      layout.Grid.Evaluate(param, step, registry, layout.Time, ref contacts, ref overlaps);
                       break;
               }
 
-              for (int i = 0; i < nLinks; i++)
+              for (int i = 0; i < nRollers; i++)
               {
-                  layout.Links[i].Step(step);
+                  layout.Rollers[i].Step(step);
               }
 
               // Registry entries not refreshed in this step (contacts that have ended) are dropped;
               // those keyed by this step stay.
               registry.RemoveById(step);
 
-              // Nodes run in parallel and each writes only its own spectrum slot by index.
-              // spectrum.Update runs after the loop ends, so it sees every node's value.
-              Parallel.For(0, nNodes, index =>
+              // Walls run in parallel and each writes only its own spectrum slot by index.
+              // spectrum.Update runs after the loop ends, so it sees every wall's value.
+              Parallel.For(0, nWalls, index =>
               {
-                  layout.Nodes[index].Step(step);
-                  spectrum.AddValue(index, layout.Nodes[index].Origin);
-                  layout.Nodes[index].Reset();
+                  layout.Walls[index].Step(step);
+                  spectrum.AddValue(index, layout.Walls[index].Origin);
+                  layout.Walls[index].Reset();
               });
               spectrum.Update();
 
@@ -324,10 +324,10 @@ namespace Geometry
                   contacts = 0;
                   overlaps = 0;
 
-                  layout.Origin.Save(layout.Owner, layout.Width);
+                  layout.FrameLog.Save(layout.Grid, layout.Time);
 
-                  double energy = layout.Owner.SumEnergy();
-                  double mass = layout.Owner.SumMass();
+                  double energy = layout.Grid.SumEnergy();
+                  double mass = layout.Grid.SumMass();
                   // In active mode, energy and mass are divided by 1000 before they are stored,
                   // as they are for the first sample, taken before the loop.
                   if (param.IsActive)
@@ -335,11 +335,11 @@ namespace Geometry
                       energy /= 1000d;
                       mass /= 1000d;
                   }
-                  timeSeries.Add(layout.Width, layout.Owner.CountItems(), energy, mass);
+                  timeSeries.Add(layout.Time, layout.Grid.CountItems(), energy, mass);
                   timeSeries.Describe();
 
                   ExceptionWrapper progress = new ExceptionWrapper();
-                  progress.Count = layout.Owner.CountItems();
+                  progress.Count = layout.Grid.CountItems();
                   progress.Samples = timeSeries.GetCount();
                   progress.Capacity = timeSeries.GetCapacity();
                   progress.LastTime = timeSeries.GetLastTime();
@@ -348,7 +348,7 @@ namespace Geometry
                   worker.ReportProgress((int)(timeSeries.GetCount() * 100d / timeSeries.GetCapacity()), progress);
 
                   sampleTimer -= param.Temperature;
-                  spectrum.RecordSample(layout.Width, param.IsActive);
+                  spectrum.RecordSample(layout.Time, param.IsActive);
               }
 
               if (frameTimer > param.Tolerance)
@@ -360,22 +360,22 @@ namespace Geometry
               // fractional overshoot.
               if (param.IsCollided && snapshotTimer > 1d)
               {
-                  Utilities.WriteLines(param.Name, layout.Width, layout.Owner.Elements);
+                  Utilities.WriteLines(param.Name, layout.Time, layout.Grid.Elements);
                   snapshotTimer--;
               }
 
-              if (layout.Height > param.Energy)
+              if (layout.EnergyTimer > param.Energy)
               {
-                  layout.Height -= param.Energy;
+                  layout.EnergyTimer -= param.Energy;
               }
 
               ++step;
               // All the timers move forward by the same step size, param.Damping, at the end of
               // the pass.
-              layout.Width += param.Damping;
+              layout.Time += param.Damping;
               sampleTimer += param.Damping;
               frameTimer += param.Damping;
-              layout.Height += param.Damping;
+              layout.EnergyTimer += param.Damping;
               snapshotTimer += param.Damping;
               time += param.Damping;
           }
@@ -388,11 +388,11 @@ namespace Geometry
           // The final snapshot is written regardless of the snapshot timer.
           if (param.IsCollided)
           {
-              Utilities.WriteLines(param.Name, layout.Width, layout.Owner.Elements);
+              Utilities.WriteLines(param.Name, layout.Time, layout.Grid.Elements);
           }
 
-          layout.Origin.Finish();
-          timeSeries.Save(dispStreamFilePath);
+          layout.FrameLog.Finish();
+          timeSeries.Save(inputPath);
 
           spectrum.WriteReport(dataMonitor);
           // Closing the monitor here releases the file handle, so this method should be called
