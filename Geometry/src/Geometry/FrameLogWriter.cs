@@ -23,13 +23,11 @@ namespace Geometry
             this.m_writer = new BinaryWriter(new FileStream(baseName + ResourceText.DecodeString(2045402706, 17, null, 1), FileMode.Create, FileAccess.Write, FileShare.Read));
             // Placeholder header of minimum, maximum and frame count, all zero until the first
             // Save rewrites them.
-            double num = 0.0;
-            int num2 = 0;
-            string s = Integrator.DecodeText(2090360849, 28, 8, null) as string;
+            string s = Integrator.DecodeText(2090360849, 28, 8, null);
             this.m_writer.Write(s);
-            this.m_writer.Write(num);
-            this.m_writer.Write(num);
-            this.m_writer.Write(num2);
+            this.m_writer.Write(0.0);
+            this.m_writer.Write(0.0);
+            this.m_writer.Write(0);
         }
 
         public void Save(ElementGroup group, double time)
@@ -94,10 +92,10 @@ namespace Geometry
             // overwrites the first frame.
             long offset = this.m_writer.Seek(0, SeekOrigin.Current);
             this.m_writer.Seek(0, SeekOrigin.Begin);
-            object val1 = ResourceText.DecodeString(2045402719, 20, null, 5);
-            object val2 = StringTables.DecodeString(255423887, 2, 9);
-            this.m_writer.Write(val1 as string);
-            this.m_writer.Write(val2 as string);
+            string val1 = ResourceText.DecodeString(2045402719, 20, null, 5);
+            string val2 = StringTables.DecodeString(255423887, 2, 9);
+            this.m_writer.Write(val1);
+            this.m_writer.Write(val2);
             this.m_writer.Write(this.m_limits.ConvertUnits ? this.m_limits.Minimum / 1000.0 : this.m_limits.Minimum);
             this.m_writer.Write(this.m_limits.ConvertUnits ? this.m_maxValue / 1000.0 : this.m_maxValue);
             this.m_writer.Write(this.m_timestepCount);

@@ -61,13 +61,10 @@ namespace Geometry
 
       void setup(BackgroundWorker worker)
       {
-          object state;
-
           worker.ReportProgress(100, "Initial Setup...");
           worker.ReportProgress(100, "Initial Setup...");
 
-          state = new FrameLogWriter(inputPath, param.IsActive);
-          layout.FrameLog = state as FrameLogWriter;
+          layout.FrameLog = new FrameLogWriter(inputPath, param.IsActive);
 
           dataMonitor = new StreamWriter(File.Open(inputPath + "_monitor.txt", FileMode.Create));
       }
@@ -88,12 +85,12 @@ namespace Geometry
           if (inputPath.EndsWith(".xml"))
           {
               SceneReader read = new SceneReader();
-              if (!(read).ReadScene(inputPath, out param, out pipeline, out layout.Walls, out layout.Rollers)) return false;
+              if (!read.ReadScene(inputPath, out param, out pipeline, out layout.Walls, out layout.Rollers)) return false;
           }
           else if (inputPath.EndsWith(".xlsx"))
           {
               DemDataLoader getInput = new DemDataLoader();
-              if (!(getInput).LoadData(inputPath, out param, out pipeline, out layout.Walls, out layout.Rollers)) return false;
+              if (!getInput.LoadData(inputPath, out param, out pipeline, out layout.Walls, out layout.Rollers)) return false;
           }
           else
           {
@@ -178,7 +175,7 @@ namespace Geometry
               {
                   worker.ReportProgress(i * 100 / (nRollers - 1), Integrator.DecodeText(2090362281, 0, 7, null));
               }
-              layout.Grid.Add2((DataRowHelper)layout.Rollers[i]);
+              layout.Grid.Add2(layout.Rollers[i]);
           }
 
           for (int i = 0; i < nWalls; i++)
@@ -187,7 +184,7 @@ namespace Geometry
               {
                   worker.ReportProgress(i * 100 / (nWalls - 1), RecordPipeline.DecodeString(null, 6, 313667508));
               }
-              layout.Grid.Add2((DataRowHelper)layout.Walls[i]);
+              layout.Grid.Add2(layout.Walls[i]);
           }
 
           layout.Grid.GetLabel();
@@ -197,7 +194,7 @@ namespace Geometry
           spectrum = new SpectrumTable(nWalls, param.Friction, param.Temperature);
           for (int i = 0; i < nWalls; i++)
           {
-              spectrum.SetLabel(i, ((Shape)layout.Walls[i]).Label);
+              spectrum.SetLabel(i, layout.Walls[i].Label);
           }
           spectrum.Initialize();
           worker.ReportProgress(100, Integrator.DecodeText(2090361462, 11, 1, null));
@@ -255,7 +252,7 @@ namespace Geometry
               // cleared.
               Parallel.For(0, layout.Grid.Elements.Count, index =>
               {
-                  DataRowHelper element = layout.Grid.Elements[index] as DataRowHelper;
+                  DataRowHelper element = layout.Grid.Elements[index];
                   element.Advance(param.Damping);
                   element.Reset();
                   element.ApplyMomentum(param.Momentum);
