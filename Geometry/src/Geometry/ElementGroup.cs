@@ -40,7 +40,7 @@ namespace Geometry
 			return false;
 		}
 
-		public virtual void Add2(DataRowHelper element)
+		public virtual void Add(DataRowHelper element)
 		{
 		}
 
@@ -85,20 +85,20 @@ namespace Geometry
 		}
 
 		/// <summary>
-		/// -1 is the value for "not set". Priority, Rank and Level all return it until a subclass
+		/// -1 is the value for "not set". The three counts below all return it until a subclass
 		/// overrides them.
 		/// </summary>
-		public virtual int Priority()
+		public virtual int CountContacts()
 		{
 			return -1;
 		}
 
-		public virtual int Rank()
+		public virtual int CountBoundaryEntries()
 		{
 			return -1;
 		}
 
-		public virtual int Level()
+		public virtual int CountBoundaryCells()
 		{
 			return -1;
 		}

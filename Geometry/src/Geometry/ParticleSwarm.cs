@@ -88,7 +88,7 @@ namespace Geometry {
                 particle.SetPosition(position);
 
                 if (group.Accepts(particle)) {
-                    group.Add2(particle);
+                    group.Add(particle);
                     // Only what is actually placed is added, which keeps the measured rate tied to
                     // placed particles. An inactive sphere weights the mass by its momentum value.
                     if (sphere.IsActive) {

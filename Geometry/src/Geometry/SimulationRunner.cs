@@ -175,7 +175,7 @@ namespace Geometry
               {
                   worker.ReportProgress(i * 100 / (nRollers - 1), Integrator.DecodeText(2090362281, 0, 7, null));
               }
-              layout.Grid.Add2(layout.Rollers[i]);
+              layout.Grid.Add(layout.Rollers[i]);
           }
 
           for (int i = 0; i < nWalls; i++)
@@ -184,12 +184,12 @@ namespace Geometry
               {
                   worker.ReportProgress(i * 100 / (nWalls - 1), RecordPipeline.DecodeString(null, 6, 313667508));
               }
-              layout.Grid.Add2(layout.Walls[i]);
+              layout.Grid.Add(layout.Walls[i]);
           }
 
           layout.Grid.GetLabel();
-          worker.ReportProgress(100, string.Concat(layout.Grid.Level(), StringTables.DecodeString(255423873, 8, 4),
-                                                   layout.Grid.Rank(), RecordPipeline.DecodeString(null, 7, 313667480)));
+          worker.ReportProgress(100, string.Concat(layout.Grid.CountBoundaryCells(), StringTables.DecodeString(255423873, 8, 4),
+                                                   layout.Grid.CountBoundaryEntries(), RecordPipeline.DecodeString(null, 7, 313667480)));
 
           spectrum = new SpectrumTable(nWalls, param.Friction, param.Temperature);
           for (int i = 0; i < nWalls; i++)

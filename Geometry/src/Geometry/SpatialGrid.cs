@@ -117,7 +117,7 @@ namespace Geometry
         /// <summary>
         /// Dispatches on the shape kind. Any other kind only shows a message and is not stored.
         /// </summary>
-        public override void Add2(DataRowHelper element)
+        public override void Add(DataRowHelper element)
         {
             ShapeKind kind = element.GetKind();
             if (kind == ShapeKind.Sphere)
@@ -355,7 +355,7 @@ namespace Geometry
         /// <summary>
         /// Returns the number of cells that hold at least one boundary entry.
         /// </summary>
-        public override int Level()
+        public override int CountBoundaryCells()
         {
             int sum = 0;
             for (int i = 0; i < countX.Index; i++)
@@ -376,7 +376,7 @@ namespace Geometry
         /// Returns the total number of boundary entries over all cells. A boundary counts once for
         /// each cell it touches.
         /// </summary>
-        public override int Rank()
+        public override int CountBoundaryEntries()
         {
             int sum = 0;
             for (int i = 0; i < countX.Index; i++)
@@ -395,7 +395,7 @@ namespace Geometry
         /// <summary>
         /// Returns the sum of contact counts over all particles.
         /// </summary>
-        public override int Priority()
+        public override int CountContacts()
         {
             int sum = 0;
             foreach (DataRowHelper i in Elements)
