@@ -22,8 +22,8 @@ namespace Geometry.Tests
         {
             Sphere s = Parameters();
             SphereParticle a = Particle(s, 0, 0, 0, 0), b = Particle(s, 1, 0.018, 0, 0);
-            Assert.True(ContactSolver.IsSeparated(a, b));
-            Assert.False(ContactSolver.IsSeparated(a, Particle(s, 2, 0.021, 0, 0)));
+            Assert.True(ContactSolver.Overlaps(a, b));
+            Assert.False(ContactSolver.Overlaps(a, Particle(s, 2, 0.021, 0, 0)));
 
             // b slides along y at 1 m/s: the tangential spring grows by k·v·Δt = 10 N a step up to
             // μ times the normal force k·δ/2 = 100 N.

@@ -4,7 +4,7 @@ namespace Geometry
     internal static partial class ContactSolver
     {
         /// <summary>True when the two spheres overlap (a candidate there is refused).</summary>
-        public static bool IsSeparated(SphereParticle a, SphereParticle b)
+        public static bool Overlaps(SphereParticle a, SphereParticle b)
         {
             return (b.Position - a.Position).Length() < a.Radius + b.Radius;
         }

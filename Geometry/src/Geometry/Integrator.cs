@@ -36,7 +36,7 @@ namespace Geometry
 		/// Cheap contact test: true only when the ramp is active at this time and the sphere
 		/// overlaps it; it builds no contact.
 		/// </summary>
-		public static bool TryAdvance(SphereParticle particle, ColorRamp ramp, double time)
+		public static bool Touches(SphereParticle particle, ColorRamp ramp, double time)
 		{
 			if (!ramp.IsInRange(time))
 			{
@@ -63,7 +63,7 @@ namespace Geometry
 			// Counts every attempt that passes the time check, even when no overlap follows, so
 			// created can exceed updated.
 			created++;
-			Chassis contact = CreateParticle(particle, ramp, registry, index);
+			Chassis contact = PrepareContact(particle, ramp, registry, index);
 			if (contact == null)
 			{
 				return false;
@@ -77,7 +77,7 @@ namespace Geometry
 			return true;
 		}
 
-		public static Chassis CreateParticle(SphereParticle particle, ColorRamp ramp, ShapeRegistry registry, int index)
+		public static Chassis PrepareContact(SphereParticle particle, ColorRamp ramp, ShapeRegistry registry, int index)
 		{
 			double[] values;
 			double distance = ramp.Measure(particle.Position, out values);

@@ -80,8 +80,8 @@ namespace Geometry
         }
 
         /// <summary>
-        /// A candidate particle is refused when IsSeparated returns true against any particle in
-        /// the 27 cells around it. It is also refused when TryAdvance returns true for any wall
+        /// A candidate particle is refused when Overlaps returns true against any particle in
+        /// the 27 cells around it. It is also refused when Touches returns true for any wall
         /// registered in its own cell. The neighbour lookups at ±1 assume the candidate lies inside
         /// the padding layer.
         /// </summary>
@@ -98,7 +98,7 @@ namespace Geometry
                     {
                         foreach (DataRowHelper other in Buckets[cx + dx, cy + dy, cz + dz])
                         {
-                            if (ContactSolver.IsSeparated((SphereParticle)element, (SphereParticle)other))
+                            if (ContactSolver.Overlaps((SphereParticle)element, (SphereParticle)other))
                                 return false;
                         }
                     }
@@ -108,7 +108,7 @@ namespace Geometry
             // being registered in every cell they come near, as done in AddWall and AddCapsule.
             foreach (Vector3 lane in Lanes[cx, cy, cz])
             {
-                if (lane.Label.GetKind() == ShapeKind.Wall && Integrator.TryAdvance((SphereParticle)element, (ColorRamp)lane.Label, 0d))
+                if (lane.Label.GetKind() == ShapeKind.Wall && Integrator.Touches((SphereParticle)element, (ColorRamp)lane.Label, 0d))
                     return false;
             }
             return true;
