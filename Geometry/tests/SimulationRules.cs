@@ -39,14 +39,14 @@ namespace Geometry.Tests
             Assert.Equal(100.0, b.Force.X, 6);
             Assert.Equal(50.0, a.Force.Y, 6);
             Assert.Equal(-50.0, b.Force.Y, 6);
-            Assert.Single(a.Links);
-            Assert.Same(a.Links[0], b.Links[0]);
+            Assert.Single(a.Contacts);
+            Assert.Same(a.Contacts[0], b.Contacts[0]);
 
             // Once apart, the contact is dropped and the next touch starts afresh.
             b.SetPosition(new Vector32(0.03, 0, 0));
             ContactSolver.UpdateContact(a, b, s, registry, 10);
             a.CompleteStep(11);
-            Assert.Empty(a.Links);
+            Assert.Empty(a.Contacts);
         }
 
         [Fact]

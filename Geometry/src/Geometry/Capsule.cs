@@ -57,7 +57,7 @@ namespace Geometry
         public Capsule()
         {
             UpperLimit = 0; LowerLimit = 0;
-            Parts = new System.Collections.Generic.List<Chassis>();
+            Contacts = new System.Collections.Generic.List<Chassis>();
             // This stays nonzero until Recalculate replaces it with the real endpoint distance.
             SegmentLength = 1;
             Start = new Vector32(); End = new Vector32(); Extent = new Vector32(); Position = new Vector32(); Offset = new Vector32();

@@ -27,7 +27,7 @@ namespace Geometry
             // Initialized becomes true only if at least one point of the second cloud returns a
             // positive Length(); otherwise FromValues always returns a default vector.
             for (int p = 0; p < 3; p++) { if (cloud2[p].Length() > 0) { this.state.Initialized = true; } }
-            ho = new List<Chassis>();
+            Contacts = new List<Chassis>();
         }
         #region Functions inherited from Shape
         /// <summary>

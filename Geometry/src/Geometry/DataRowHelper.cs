@@ -4,8 +4,8 @@ using System.IO;
 namespace Geometry
 {
     /// <summary>
-    /// Base of every simulated element (particles, walls, rollers). One contact list, under the
-    /// names its callers use; plain defaults that the elements override.
+    /// Base of every simulated element (particles, walls, rollers). One contact list; plain
+    /// defaults that the elements override.
     /// </summary>
     internal partial class DataRowHelper
     {
@@ -16,11 +16,6 @@ namespace Geometry
         public int IndexY;
         public int IndexZ;
         public List<Chassis> Contacts;
-
-        public List<Chassis> Attachments { get => Contacts; set => Contacts = value; }
-        public List<Chassis> Links { get => Contacts; set => Contacts = value; }
-        public List<Chassis> Parts { get => Contacts; set => Contacts = value; }
-        public List<Chassis> ho { get => Contacts; set => Contacts = value; }
 
         public virtual ShapeKind GetKind() => default(ShapeKind);
         public virtual double GetPositionX() => 0.0;

@@ -118,7 +118,7 @@ namespace Geometry
 
 		internal static Chassis FindExisting(SphereParticle particle, DataRowHelper ramp, ShapeRegistry registry, int index)
 		{
-			foreach (Chassis link in particle.Links)
+			foreach (Chassis link in particle.Contacts)
 			{
 				if (object.ReferenceEquals(link.Front, ramp) || object.ReferenceEquals(link.Rear, ramp))
 				{

@@ -29,9 +29,9 @@ namespace Geometry
 		{
 			UpperLimit = 0.0;
 			LowerLimit = 0.0;
-			// Created here because the registry adds each new link to both shapes' Attachments
+			// Created here because the registry adds each new link to both shapes' Contacts
 			// lists, so a shape without this list would fail when linked.
-			Attachments = new List<Chassis>();
+			Contacts = new List<Chassis>();
 			Position = new Vector32();
 			Offset = new Vector32();
 			Origin = new Vector32();

@@ -23,8 +23,8 @@ namespace Geometry
 			chassis.SetState(new Vector32(0.0, 0.0, 0.0));
 			chassis.Front = front;
 			chassis.Rear = rear;
-			front.Attachments.Add(chassis);
-			rear.Attachments.Add(chassis);
+			front.Contacts.Add(chassis);
+			rear.Contacts.Add(chassis);
 			this.entries.Add(chassis);
 			return chassis;
 		}
