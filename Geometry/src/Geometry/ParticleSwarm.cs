@@ -94,7 +94,7 @@ namespace Geometry {
                     if (sphere.IsActive) {
                         Accumulator += particle.GetMass();
                     } else {
-                        Accumulator += particle.GetMass() * sphere.Momentum.GetValue();
+                        Accumulator += particle.GetMass() * sphere.Momentum.Length();
                     }
                     return count;
                 }

@@ -43,12 +43,6 @@ namespace Geometry
             return Math.Sqrt(X * X + Y * Y + Z * Z);
         }
 
-        /// <summary>Magnitude, as read from the gravity vector.</summary>
-        public double GetValue()
-        {
-            return Length();
-        }
-
         public static double Dot(Vector32 a, Vector32 b)
         {
             return a.X * b.X + a.Y * b.Y + a.Z * b.Z;
