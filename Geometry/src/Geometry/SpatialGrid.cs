@@ -108,7 +108,7 @@ namespace Geometry
             // being registered in every cell they come near, as done in AddWall and AddCapsule.
             foreach (Vector3 lane in Lanes[cx, cy, cz])
             {
-                if (lane.Label.GetKind() == ShapeKind.Wall && Integrator.Touches((SphereParticle)element, (ColorRamp)lane.Label, 0d))
+                if (lane.Boundary.GetKind() == ShapeKind.Wall && Integrator.Touches((SphereParticle)element, (ColorRamp)lane.Boundary, 0d))
                     return false;
             }
             return true;
@@ -196,7 +196,7 @@ namespace Geometry
                         if (TouchesCell(i, j, k, wall))
                         {
                             Vector3 lane = new Vector3(i, j, k);
-                            lane.Label = wall;
+                            lane.Boundary = wall;
                             Lanes[i, j, k].Add(lane);
                         }
                     }
@@ -226,7 +226,7 @@ namespace Geometry
                         if (TouchesCell(i, j, k, capsule))
                         {
                             Vector3 lane = new Vector3(i, j, k);
-                            lane.Label = capsule;
+                            lane.Boundary = capsule;
                             Lanes[i, j, k].Add(lane);
                         }
                     }
@@ -281,10 +281,10 @@ namespace Geometry
                 double elapsed = step * settings.Damping;
                 foreach (Vector3 lane in Lanes[cx, cy, cz])
                 {
-                    if (lane.Label.GetKind() == ShapeKind.Wall)
-                        Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Label, settings, registry, step, elapsed, ref first, ref second);
-                    else if (lane.Label.GetKind() == ShapeKind.Capsule)
-                        Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Label, settings, registry, step);
+                    if (lane.Boundary.GetKind() == ShapeKind.Wall)
+                        Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Boundary, settings, registry, step, elapsed, ref first, ref second);
+                    else if (lane.Boundary.GetKind() == ShapeKind.Capsule)
+                        Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Boundary, settings, registry, step);
                     else
                         MessageBox.Show(Integrator.DecodeText(2090362395, 26, 0, null));
                 }
@@ -455,10 +455,10 @@ namespace Geometry
                             int created = 0, updated = 0;
                             foreach (Vector3 lane in Lanes[cx, cy, cz])
                             {
-                                if (lane.Label.GetKind() == ShapeKind.Wall)
-                                    Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Label, settings, registry, step, elapsed, ref created, ref updated);
-                                else if (lane.Label.GetKind() == ShapeKind.Capsule)
-                                    Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Label, settings, registry, step);
+                                if (lane.Boundary.GetKind() == ShapeKind.Wall)
+                                    Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Boundary, settings, registry, step, elapsed, ref created, ref updated);
+                                else if (lane.Boundary.GetKind() == ShapeKind.Capsule)
+                                    Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Boundary, settings, registry, step);
                                 else
                                     MessageBox.Show(Integrator.DecodeText(2090362394, 18, 1, null));
                             }
@@ -547,10 +547,10 @@ namespace Geometry
                 double elapsed = step * settings.Damping;
                 foreach (Vector3 lane in Lanes[cx, cy, cz])
                 {
-                    if (lane.Label.GetKind() == ShapeKind.Wall)
-                        Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Label, settings, registry, step, elapsed, ref first, ref second);
-                    else if (lane.Label.GetKind() == ShapeKind.Capsule)
-                        Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Label, settings, registry, step);
+                    if (lane.Boundary.GetKind() == ShapeKind.Wall)
+                        Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Boundary, settings, registry, step, elapsed, ref first, ref second);
+                    else if (lane.Boundary.GetKind() == ShapeKind.Capsule)
+                        Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Boundary, settings, registry, step);
                     else
                         MessageBox.Show(Integrator.DecodeText(2090362395, 7, 0, null));
                 }

@@ -9,7 +9,7 @@ namespace Geometry
         public int X;
         public int Y;
         public int Z;
-        public Shape Label;
+        public Shape Boundary;
 
         public Vector3(int x, int y, int z)
         {
