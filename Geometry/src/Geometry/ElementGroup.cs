@@ -26,7 +26,7 @@ namespace Geometry
 
 		internal double Scale;
 
-		internal int Capacity;
+		internal int CountZ;
 
 		public ElementGroup()
 		{

@@ -35,21 +35,21 @@ namespace Geometry
             // gives (int)(10 / 1 + 2) = 12 cells along that axis, indices 0 to 11.
             countX.Index = (int)((maxLen.X - minLen.X) / Scale + 2d);
             countY = (int)((maxLen.Y - minLen.Y) / Scale + 2d);
-            Capacity = (int)((maxLen.Z - minLen.Z) / Scale + 2d);
+            CountZ = (int)((maxLen.Z - minLen.Z) / Scale + 2d);
 
             Elements = new List<DataRowHelper>(10000);
-            Buckets = new List<DataRowHelper>[countX.Index, countY, Capacity];
+            Buckets = new List<DataRowHelper>[countX.Index, countY, CountZ];
 
             // This is the number of progress ticks, one per (i, j) column. The reported percent
             // therefore runs from 0 up to just under 100.
             long total = countX.Index * countY;
-            Lanes = new List<Vector3>[countX.Index, countY, Capacity];
+            Lanes = new List<Vector3>[countX.Index, countY, CountZ];
             for (int i = 0; i < countX.Index; i++)
             {
                 for (int j = 0; j < countY; j++)
                 {
                     bw.ReportProgress((int)((i * countY + j) * 100 / total), "初始化网格模型为列表...");
-                    for (int k = 0; k < Capacity; k++)
+                    for (int k = 0; k < CountZ; k++)
                     {
                         Buckets[i, j, k] = new List<DataRowHelper>();
                         Lanes[i, j, k] = new List<Vector3>();
@@ -70,7 +70,7 @@ namespace Geometry
             {
                 for (int j = 0; j < countY; j++)
                 {
-                    for (int k = 0; k < Capacity; k++)
+                    for (int k = 0; k < CountZ; k++)
                     {
                         Buckets[i, j, k].Clear();
                         Lanes[i, j, k].Clear();
@@ -182,7 +182,7 @@ namespace Geometry
                 MessageBox.Show(message);
                 return;
             }
-            if (maxX >= countX.Index || maxY >= countY || maxZ >= Capacity)
+            if (maxX >= countX.Index || maxY >= countY || maxZ >= CountZ)
             {
                 MessageBox.Show(Integrator.DecodeText(2090362480, 8, 7, null));
                 return;
@@ -344,7 +344,7 @@ namespace Geometry
             // particle entering that layer is flagged as removed instead of being stored. This
             // keeps every cx±1, cy±1, cz±1 lookup inside the arrays. Its entry in the old bucket
             // is already gone, and the flagged particle is dropped from Elements in Start.
-            if (newX < 1 || newX >= countX.Index - 1 || newY < 1 || newY >= countY - 1 || newZ < 1 || newZ >= Capacity - 1)
+            if (newX < 1 || newX >= countX.Index - 1 || newY < 1 || newY >= countY - 1 || newZ < 1 || newZ >= CountZ - 1)
             {
                 element.IsRemoved = true;
                 return;
@@ -362,7 +362,7 @@ namespace Geometry
             {
                 for (int j = 0; j < countY; j++)
                 {
-                    for (int k = 0; k < Capacity; k++)
+                    for (int k = 0; k < CountZ; k++)
                     {
                         if (Lanes[i, j, k].Count > 0)
                             sum++;
@@ -383,7 +383,7 @@ namespace Geometry
             {
                 for (int j = 0; j < countY; j++)
                 {
-                    for (int k = 0; k < Capacity; k++)
+                    for (int k = 0; k < CountZ; k++)
                     {
                         sum += Lanes[i, j, k].Count;
                     }
@@ -413,9 +413,9 @@ namespace Geometry
             {
                 for (int j = 0; j < countY; j++)
                 {
-                    // Each column starts with lowest = Capacity and highest = 0. A column holding
+                    // Each column starts with lowest = CountZ and highest = 0. A column holding
                     // no particles then has an empty z range and is skipped by the loops below.
-                    lowest[i, j] = Capacity;
+                    lowest[i, j] = CountZ;
                 }
             }
             foreach (DataRowHelper element in Elements)
@@ -484,7 +484,7 @@ namespace Geometry
             {
                 for (int j = 0; j < countY; j++)
                 {
-                    lowest[i, j] = Capacity;
+                    lowest[i, j] = CountZ;
                 }
             }
             foreach (DataRowHelper element in Elements)
