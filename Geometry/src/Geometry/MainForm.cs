@@ -137,7 +137,7 @@ namespace Geometry
             fileLoaded = e.Error == null && fileLoaded;
             runner = fileLoaded ? e.Result as SimulationRunner : null;
             openButton.Enabled = !fileLoaded;
-            this.controls.actionButton.Enabled = fileLoaded;
+            this.controls.startButton.Enabled = fileLoaded;
             this.stopButton.Enabled = true;
         }
 
@@ -187,7 +187,7 @@ namespace Geometry
             messageLabel.Text = e.Error == null ? "ProjectName no product have beem made." : e.Error.Message;
             if (e.Error == null) this.controls.progressBar.Value = 100;
             openButton.Enabled = true;
-            this.controls.actionButton.Enabled = false;
+            this.controls.startButton.Enabled = false;
             this.stopButton.Enabled = false;
         }
 
@@ -201,9 +201,9 @@ namespace Geometry
 
             this.loadWorker.RunWorkerAsync(dialog.FileName);
             // The path label is set right away, while the load is still running in the background.
-            this.controls.titleLabel.Text = "File Path: " + dialog.FileName;
+            this.controls.pathLabel.Text = "File Path: " + dialog.FileName;
             openButton.Enabled = false;
-            this.controls.actionButton.Enabled = false;
+            this.controls.startButton.Enabled = false;
             this.stopButton.Enabled = true;
         }
 
@@ -211,11 +211,11 @@ namespace Geometry
         /// Start and Open are disabled while processing runs, so they can't be pressed again until
         /// the completed handler re-enables Open.
         /// </summary>
-        private void actionButton_Click(object sender, EventArgs e)
+        private void startButton_Click(object sender, EventArgs e)
         {
             this.processWorker.RunWorkerAsync(runner);
             openButton.Enabled = false;
-            this.controls.actionButton.Enabled = false;
+            this.controls.startButton.Enabled = false;
             this.stopButton.Enabled = true;
         }
 
@@ -232,12 +232,12 @@ namespace Geometry
         private void InitializeComponent()
         {
             this.mainMenu = new System.Windows.Forms.MenuStrip();
-            this.controls.menuItemPrimary = new System.Windows.Forms.ToolStripMenuItem();
+            this.controls.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.closeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.orderMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.demMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.controls.menuItemSecondary = new System.Windows.Forms.ToolStripMenuItem();
+            this.controls.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.infoTextBox = new System.Windows.Forms.TextBox();
             this.loadWorker = new System.ComponentModel.BackgroundWorker();
             this.processWorker = new System.ComponentModel.BackgroundWorker();
@@ -245,28 +245,28 @@ namespace Geometry
             this.controls.statusLabel = new System.Windows.Forms.Label();
             this.timeLabel = new System.Windows.Forms.Label();
             this.openButton = new System.Windows.Forms.Button();
-            this.controls.actionButton = new System.Windows.Forms.Button();
+            this.controls.startButton = new System.Windows.Forms.Button();
             this.stopButton = new System.Windows.Forms.Button();
-            this.controls.titleLabel = new System.Windows.Forms.Label();
+            this.controls.pathLabel = new System.Windows.Forms.Label();
             this.messageLabel = new System.Windows.Forms.Label();
             this.mainMenu.SuspendLayout();
             this.SuspendLayout();
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.controls.menuItemPrimary});
+            this.controls.fileMenuItem});
             this.mainMenu.Location = new System.Drawing.Point(0, 0);
             this.mainMenu.Name = "Huptmeben";
             this.mainMenu.Size = new System.Drawing.Size(1065, 24);
             this.mainMenu.TabIndex = 0;
             this.mainMenu.Text = "menuStrip1";
-            this.controls.menuItemPrimary.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.controls.fileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.openMenuItem,
             this.closeMenuItem,
             this.orderMenuItem,
             this.demMenuItem,
-            this.controls.menuItemSecondary});
-            this.controls.menuItemPrimary.Name = "Datei";
-            this.controls.menuItemPrimary.Size = new System.Drawing.Size(37, 20);
-            this.controls.menuItemPrimary.Text = "&File";
+            this.controls.exitMenuItem});
+            this.controls.fileMenuItem.Name = "Datei";
+            this.controls.fileMenuItem.Size = new System.Drawing.Size(37, 20);
+            this.controls.fileMenuItem.Text = "&File";
             this.openMenuItem.Name = "openMenuItem";
             this.openMenuItem.Size = new System.Drawing.Size(158, 22);
             this.openMenuItem.Text = "&Öffne DGM ASCII";
@@ -287,10 +287,10 @@ namespace Geometry
             this.demMenuItem.Text = "&Open .dem";
             this.demMenuItem.Visible = false;
             this.demMenuItem.Click += new System.EventHandler(this.demMenuItem_Click);
-            this.controls.menuItemSecondary.Name = "Whoann";
-            this.controls.menuItemSecondary.Size = new System.Drawing.Size(158, 22);
-            this.controls.menuItemSecondary.Text = "&Number of cells";
-            this.controls.menuItemSecondary.Click += new System.EventHandler(this.exitMenuItem_Click);
+            this.controls.exitMenuItem.Name = "Whoann";
+            this.controls.exitMenuItem.Size = new System.Drawing.Size(158, 22);
+            this.controls.exitMenuItem.Text = "&Number of cells";
+            this.controls.exitMenuItem.Click += new System.EventHandler(this.exitMenuItem_Click);
             this.infoTextBox.Location = new System.Drawing.Point(17, 28);
             this.infoTextBox.Multiline = true;
             this.infoTextBox.Name = "result";
@@ -330,14 +330,14 @@ namespace Geometry
             this.openButton.Text = "Rekorder";
             this.openButton.UseVisualStyleBackColor = true;
             this.openButton.Click += new System.EventHandler(this.openButton_Click);
-            this.controls.actionButton.Enabled = false;
-            this.controls.actionButton.Location = new System.Drawing.Point(95, 227);
-            this.controls.actionButton.Name = "Herrscher";
-            this.controls.actionButton.Size = new System.Drawing.Size(75, 23);
-            this.controls.actionButton.TabIndex = 8;
-            this.controls.actionButton.Text = "&Start";
-            this.controls.actionButton.UseVisualStyleBackColor = true;
-            this.controls.actionButton.Click += new System.EventHandler(this.actionButton_Click);
+            this.controls.startButton.Enabled = false;
+            this.controls.startButton.Location = new System.Drawing.Point(95, 227);
+            this.controls.startButton.Name = "Herrscher";
+            this.controls.startButton.Size = new System.Drawing.Size(75, 23);
+            this.controls.startButton.TabIndex = 8;
+            this.controls.startButton.Text = "&Start";
+            this.controls.startButton.UseVisualStyleBackColor = true;
+            this.controls.startButton.Click += new System.EventHandler(this.startButton_Click);
             this.stopButton.Enabled = false;
             this.stopButton.Location = new System.Drawing.Point(176, 227);
             this.stopButton.Name = "stopButton";
@@ -346,12 +346,12 @@ namespace Geometry
             this.stopButton.Text = "&Stop";
             this.stopButton.UseVisualStyleBackColor = true;
             this.stopButton.Click += new System.EventHandler(this.stopButton_Click);
-            this.controls.titleLabel.AutoSize = true;
-            this.controls.titleLabel.Location = new System.Drawing.Point(14, 177);
-            this.controls.titleLabel.Name = "label1";
-            this.controls.titleLabel.Size = new System.Drawing.Size(48, 13);
-            this.controls.titleLabel.TabIndex = 10;
-            this.controls.titleLabel.Text = "File Path: ";
+            this.controls.pathLabel.AutoSize = true;
+            this.controls.pathLabel.Location = new System.Drawing.Point(14, 177);
+            this.controls.pathLabel.Name = "label1";
+            this.controls.pathLabel.Size = new System.Drawing.Size(48, 13);
+            this.controls.pathLabel.TabIndex = 10;
+            this.controls.pathLabel.Text = "File Path: ";
             this.messageLabel.AutoSize = true;
             this.messageLabel.Location = new System.Drawing.Point(14, 200);
             this.messageLabel.Name = "label4";
@@ -362,9 +362,9 @@ namespace Geometry
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1065, 309);
             this.Controls.Add(this.messageLabel);
-            this.Controls.Add(this.controls.titleLabel);
+            this.Controls.Add(this.controls.pathLabel);
             this.Controls.Add(this.stopButton);
-            this.Controls.Add(this.controls.actionButton);
+            this.Controls.Add(this.controls.startButton);
             this.Controls.Add(this.openButton);
             this.Controls.Add(this.timeLabel);
             this.Controls.Add(this.controls.statusLabel);

@@ -18,12 +18,12 @@ namespace Geometry
         internal struct FormControls
         {
             internal IContainer components;
-            internal ToolStripMenuItem menuItemPrimary;
-            internal ToolStripMenuItem menuItemSecondary;
+            internal ToolStripMenuItem fileMenuItem;
+            internal ToolStripMenuItem exitMenuItem;
             internal ProgressBar progressBar;
             internal Label statusLabel;
-            internal Label titleLabel;
-            internal Button actionButton;
+            internal Label pathLabel;
+            internal Button startButton;
         }
     }
 }
