@@ -3,7 +3,7 @@ using System.IO;
 namespace Geometry
 {
 	/// <summary>
-	/// Holds one body's motion state. Vectors are created in the constructor so the per-axis
+	/// Holds one contact's state. Vectors are created in the constructor so the per-axis
 	/// updates can run on a new instance without null checks.
 	/// </summary>
 	internal sealed class Chassis
@@ -36,41 +36,41 @@ namespace Geometry
 
 		public DataRowHelper Rear;
 
-		public Vector32 Velocity;
+		public Vector32 Displacement;
 
 		private int slotIndex;
 
-		public double Stiffness;
+		public double Distance;
 
-		public double Damping;
+		public double HalfOverlap;
 
-		public Vector32 Force;
+		public Vector32 Point;
 
-		public Vector32 Acceleration;
+		public Vector32 TangentialVelocity;
 
-		public Vector32 Impulse;
+		public Vector32 TangentialForce;
 
-		public Vector32 Torque;
+		public Vector32 DampingForce;
 
-		public Vector32 Drag;
+		public Vector32 ElasticForce;
 
 		public Vector32 Gravity;
 
-		public double[] Weights;
+		public double[] Parameters;
 
 		public Vector32 Offset;
 
 		public Vector32 Span;
 
-		public Vector32 Coefficients;
+		public Vector32 Normal;
 
-		public Vector32 Basis;
+		public Vector32 NormalVelocity;
 
-		public double Gain;
+		public double DampingCoefficient;
 
-		public double Limit;
+		public double Friction;
 
-		public double Tolerance;
+		public double Mass;
 
 		public double Bias;
 
@@ -90,103 +90,103 @@ namespace Geometry
 
 		public Chassis()
 		{
-			Velocity = new Vector32();
-			Force = new Vector32();
+			Displacement = new Vector32();
+			Point = new Vector32();
 			Span = new Vector32();
-			Coefficients = new Vector32();
-			Basis = new Vector32();
-			Acceleration = new Vector32();
-			Impulse = new Vector32();
-			Torque = new Vector32();
-			Drag = new Vector32();
+			Normal = new Vector32();
+			NormalVelocity = new Vector32();
+			TangentialVelocity = new Vector32();
+			TangentialForce = new Vector32();
+			DampingForce = new Vector32();
+			ElasticForce = new Vector32();
 			Gravity = new Vector32();
 			Offset = new Vector32();
 			SlotIndex = 0;
-			Velocity.X = 0.0;
-			Velocity.Y = 0.0;
-			Velocity.Z = 0.0;
-			// Holds one weight per axis.
-			Weights = new double[3];
+			Displacement.X = 0.0;
+			Displacement.Y = 0.0;
+			Displacement.Z = 0.0;
+			// Holds one parameter per axis.
+			Parameters = new double[3];
 		}
 
-		public void ComputeAxes()
+		public void ComputeDampingForce()
 		{
-			Torque.X = Gain * Basis.X;
-			Torque.Y = Gain * Basis.Y;
-			Torque.Z = Gain * Basis.Z;
+			DampingForce.X = DampingCoefficient * NormalVelocity.X;
+			DampingForce.Y = DampingCoefficient * NormalVelocity.Y;
+			DampingForce.Z = DampingCoefficient * NormalVelocity.Z;
 		}
 
 		public void SetState(Vector32 state)
 		{
-			Velocity = state;
+			Displacement = state;
 		}
 
-		public void ComputeDrag(Sphere sphere)
+		public void ComputeElasticForce(Sphere sphere)
 		{
-			Drag.X = -sphere.Velocity * Damping * Coefficients.X;
-			Drag.Y = -sphere.Velocity * Damping * Coefficients.Y;
-			Drag.Z = -sphere.Velocity * Damping * Coefficients.Z;
+			ElasticForce.X = -sphere.Velocity * HalfOverlap * Normal.X;
+			ElasticForce.Y = -sphere.Velocity * HalfOverlap * Normal.Y;
+			ElasticForce.Z = -sphere.Velocity * HalfOverlap * Normal.Z;
 		}
 
 		/// <summary>
-		/// Two steps: apply acceleration scaled by sphere.Damping, then clamp speed. The limit is
-		/// checked against the impulse (velocity times sphere.Velocity), not against velocity
-		/// alone.
+		/// Two steps: apply the tangential velocity scaled by sphere.Damping, then clamp the
+		/// displacement. The limit is checked against the tangential force (displacement times
+		/// sphere.Velocity), not against the displacement alone.
 		/// </summary>
-		public void Advance(Sphere sphere)
+		public void ComputeTangentialForce(Sphere sphere)
 		{
-			Velocity.X += sphere.Damping * Acceleration.X;
-			Velocity.Y += sphere.Damping * Acceleration.Y;
-			Velocity.Z += sphere.Damping * Acceleration.Z;
-			Impulse.X = Velocity.X * sphere.Velocity;
-			Impulse.Y = Velocity.Y * sphere.Velocity;
-			Impulse.Z = Velocity.Z * sphere.Velocity;
-			double magnitude = Impulse.Length();
-			// Example: Limit 2, sphere.Velocity 0.5 and Damping 1 give a maximum of 1. An impulse
-			// of length 4 scales the velocity by 0.25.
-			double maximum = Limit * sphere.Velocity * Damping;
+			Displacement.X += sphere.Damping * TangentialVelocity.X;
+			Displacement.Y += sphere.Damping * TangentialVelocity.Y;
+			Displacement.Z += sphere.Damping * TangentialVelocity.Z;
+			TangentialForce.X = Displacement.X * sphere.Velocity;
+			TangentialForce.Y = Displacement.Y * sphere.Velocity;
+			TangentialForce.Z = Displacement.Z * sphere.Velocity;
+			double magnitude = TangentialForce.Length();
+			// Example: Friction 2, sphere.Velocity 0.5 and HalfOverlap 1 give a maximum of 1. A force
+			// of length 4 scales the displacement by 0.25.
+			double maximum = Friction * sphere.Velocity * HalfOverlap;
 			if (magnitude > maximum)
 			{
 				// This runs only when magnitude exceeds maximum, so the divisor is never zero when
 				// maximum is non-negative. Direction is kept and only the length shrinks.
-				Velocity.X *= maximum / magnitude;
-				Velocity.Y *= maximum / magnitude;
-				Velocity.Z *= maximum / magnitude;
-				// The impulse is recomputed so it matches the clamped velocity.
-				Impulse.X = Velocity.X * sphere.Velocity;
-				Impulse.Y = Velocity.Y * sphere.Velocity;
-				Impulse.Z = Velocity.Z * sphere.Velocity;
+				Displacement.X *= maximum / magnitude;
+				Displacement.Y *= maximum / magnitude;
+				Displacement.Z *= maximum / magnitude;
+				// The force is recomputed so it matches the clamped displacement.
+				TangentialForce.X = Displacement.X * sphere.Velocity;
+				TangentialForce.Y = Displacement.Y * sphere.Velocity;
+				TangentialForce.Z = Displacement.Z * sphere.Velocity;
 			}
 		}
 
 		/// <summary>
-		/// Does ComputeDrag, ComputeAxes and Advance in one call, in that order. Keep it in step if
+		/// Does the three Compute methods above in one call, in that order. Keep it in step if
 		/// any of those three changes.
 		/// </summary>
 		public void Integrate(Sphere sphere)
 		{
-			Drag.X = -sphere.Velocity * Damping * Coefficients.X;
-			Drag.Y = -sphere.Velocity * Damping * Coefficients.Y;
-			Drag.Z = -sphere.Velocity * Damping * Coefficients.Z;
-			Torque.X = Gain * Basis.X;
-			Torque.Y = Gain * Basis.Y;
-			Torque.Z = Gain * Basis.Z;
-			Velocity.X += sphere.Damping * Acceleration.X;
-			Velocity.Y += sphere.Damping * Acceleration.Y;
-			Velocity.Z += sphere.Damping * Acceleration.Z;
-			Impulse.X = Velocity.X * sphere.Velocity;
-			Impulse.Y = Velocity.Y * sphere.Velocity;
-			Impulse.Z = Velocity.Z * sphere.Velocity;
-			double magnitude = Impulse.Length();
-			double maximum = Limit * sphere.Velocity * Damping;
+			ElasticForce.X = -sphere.Velocity * HalfOverlap * Normal.X;
+			ElasticForce.Y = -sphere.Velocity * HalfOverlap * Normal.Y;
+			ElasticForce.Z = -sphere.Velocity * HalfOverlap * Normal.Z;
+			DampingForce.X = DampingCoefficient * NormalVelocity.X;
+			DampingForce.Y = DampingCoefficient * NormalVelocity.Y;
+			DampingForce.Z = DampingCoefficient * NormalVelocity.Z;
+			Displacement.X += sphere.Damping * TangentialVelocity.X;
+			Displacement.Y += sphere.Damping * TangentialVelocity.Y;
+			Displacement.Z += sphere.Damping * TangentialVelocity.Z;
+			TangentialForce.X = Displacement.X * sphere.Velocity;
+			TangentialForce.Y = Displacement.Y * sphere.Velocity;
+			TangentialForce.Z = Displacement.Z * sphere.Velocity;
+			double magnitude = TangentialForce.Length();
+			double maximum = Friction * sphere.Velocity * HalfOverlap;
 			if (magnitude > maximum)
 			{
-				Velocity.X *= maximum / magnitude;
-				Velocity.Y *= maximum / magnitude;
-				Velocity.Z *= maximum / magnitude;
-				Impulse.X = Velocity.X * sphere.Velocity;
-				Impulse.Y = Velocity.Y * sphere.Velocity;
-				Impulse.Z = Velocity.Z * sphere.Velocity;
+				Displacement.X *= maximum / magnitude;
+				Displacement.Y *= maximum / magnitude;
+				Displacement.Z *= maximum / magnitude;
+				TangentialForce.X = Displacement.X * sphere.Velocity;
+				TangentialForce.Y = Displacement.Y * sphere.Velocity;
+				TangentialForce.Z = Displacement.Z * sphere.Velocity;
 			}
 		}
 

@@ -29,10 +29,10 @@ namespace Geometry
                     contact = r.CreateShape(step, a, b);
                 }
                 // Reduced-mass damping: c = ca·cb/√(ca² + cb²), since c grows with √m.
-                contact.Gain = a.DampingCoefficient * b.DampingCoefficient
+                contact.DampingCoefficient = a.DampingCoefficient * b.DampingCoefficient
                     / System.Math.Sqrt(a.DampingCoefficient * a.DampingCoefficient + b.DampingCoefficient * b.DampingCoefficient);
-                contact.Tolerance = a.Mass * b.Mass / (a.Mass + b.Mass);
-                contact.Limit = s.Weight;
+                contact.Mass = a.Mass * b.Mass / (a.Mass + b.Mass);
+                contact.Friction = s.Weight;
             }
             else if (!object.ReferenceEquals(contact.Front, a))
             {
@@ -43,35 +43,35 @@ namespace Geometry
 
             Vector32 d = b.Position - a.Position;
             double distance = d.Length();
-            contact.Coefficients = new Vector32(d.X / distance, d.Y / distance, d.Z / distance);
+            contact.Normal = new Vector32(d.X / distance, d.Y / distance, d.Z / distance);
             // From each centre to the middle of the overlap.
-            Vector32 offsetA = (a.Radius - overlap * 0.5) * contact.Coefficients;
-            Vector32 offsetB = (overlap * 0.5 - b.Radius) * contact.Coefficients;
+            Vector32 offsetA = (a.Radius - overlap * 0.5) * contact.Normal;
+            Vector32 offsetB = (overlap * 0.5 - b.Radius) * contact.Normal;
             contact.Offset = offsetA;
-            contact.Force = a.Position + offsetA;
-            contact.Damping = overlap * 0.5;
-            contact.Stiffness = distance;
+            contact.Point = a.Position + offsetA;
+            contact.HalfOverlap = overlap * 0.5;
+            contact.Distance = distance;
 
             Vector32 relative = (b.GetExtrapolatedVelocity() + Vector32.Cross(offsetB, b.AngularVelocity))
                 - (a.GetExtrapolatedVelocity() + Vector32.Cross(offsetA, a.AngularVelocity));
-            double normal = Vector32.Dot(relative, contact.Coefficients);
-            contact.Basis = normal * contact.Coefficients;
-            contact.Acceleration = relative - contact.Basis;
+            double normal = Vector32.Dot(relative, contact.Normal);
+            contact.NormalVelocity = normal * contact.Normal;
+            contact.TangentialVelocity = relative - contact.NormalVelocity;
             contact.Integrate(s);
 
-            Vector32 force = contact.Drag + contact.Torque + contact.Impulse;
+            Vector32 force = contact.ElasticForce + contact.DampingForce + contact.TangentialForce;
             a.Force += force;
             b.Force -= force;
-            a.Torque += Vector32.Cross(contact.Impulse, offsetA);
-            b.Torque -= Vector32.Cross(contact.Impulse, offsetB);
-            a.Averages.X += contact.Drag.X * offsetA.X / a.Volume;
-            a.Averages.Y += contact.Drag.Y * offsetA.Y / a.Volume;
-            a.Averages.Z += contact.Drag.Z * offsetA.Z / a.Volume;
-            b.Averages.X -= contact.Drag.X * offsetB.X / b.Volume;
-            b.Averages.Y -= contact.Drag.Y * offsetB.Y / b.Volume;
-            b.Averages.Z -= contact.Drag.Z * offsetB.Z / b.Volume;
-            a.Power += 0.5 * s.Velocity * contact.Damping * contact.Damping;
-            b.Power += 0.5 * s.Velocity * contact.Damping * contact.Damping;
+            a.Torque += Vector32.Cross(contact.TangentialForce, offsetA);
+            b.Torque -= Vector32.Cross(contact.TangentialForce, offsetB);
+            a.Averages.X += contact.ElasticForce.X * offsetA.X / a.Volume;
+            a.Averages.Y += contact.ElasticForce.Y * offsetA.Y / a.Volume;
+            a.Averages.Z += contact.ElasticForce.Z * offsetA.Z / a.Volume;
+            b.Averages.X -= contact.ElasticForce.X * offsetB.X / b.Volume;
+            b.Averages.Y -= contact.ElasticForce.Y * offsetB.Y / b.Volume;
+            b.Averages.Z -= contact.ElasticForce.Z * offsetB.Z / b.Volume;
+            a.Power += 0.5 * s.Velocity * contact.HalfOverlap * contact.HalfOverlap;
+            b.Power += 0.5 * s.Velocity * contact.HalfOverlap * contact.HalfOverlap;
         }
     }
 }

@@ -96,23 +96,23 @@ namespace Geometry
 			if (contact == null)
 			{
 				contact = registry.CreateShape(index, particle, ramp);
-				contact.Tolerance = particle.Mass;
-				contact.Gain = particle.DampingCoefficient;
-				contact.Limit = ramp.Weight;
+				contact.Mass = particle.Mass;
+				contact.DampingCoefficient = particle.DampingCoefficient;
+				contact.Friction = ramp.Weight;
 			}
 			Vector32 point = ramp.Origin2.Transform(values);
 			Vector32 offset = point - particle.Position;
 			// Unit normal from sphere centre to surface point; distance of zero divides by zero
 			// here.
-			contact.Coefficients.X = offset.X / distance;
-			contact.Coefficients.Y = offset.Y / distance;
-			contact.Coefficients.Z = offset.Z / distance;
+			contact.Normal.X = offset.X / distance;
+			contact.Normal.Y = offset.Y / distance;
+			contact.Normal.Z = offset.Z / distance;
 			contact.Offset = offset;
-			contact.Force = point;
+			contact.Point = point;
 			// Half the overlap, e.g. radius 1.0 at distance 0.8 gives 0.1.
-			contact.Damping = overlap * 0.5;
-			contact.Stiffness = distance;
-			contact.Weights = values;
+			contact.HalfOverlap = overlap * 0.5;
+			contact.Distance = distance;
+			contact.Parameters = values;
 			return contact;
 		}
 
@@ -131,25 +131,25 @@ namespace Geometry
 
 		public static void UpdateVelocity(SphereParticle particle, ColorRamp ramp, Chassis contact)
 		{
-			Vector32 relative = ramp.FromValues(contact.Weights) - (particle.GetExtrapolatedVelocity() + Vector32.Cross(contact.Offset, particle.AngularVelocity));
-			double normal = Vector32.Dot(relative, contact.Coefficients);
-			contact.Basis.X = normal * contact.Coefficients.X;
-			contact.Basis.Y = normal * contact.Coefficients.Y;
-			contact.Basis.Z = normal * contact.Coefficients.Z;
+			Vector32 relative = ramp.FromValues(contact.Parameters) - (particle.GetExtrapolatedVelocity() + Vector32.Cross(contact.Offset, particle.AngularVelocity));
+			double normal = Vector32.Dot(relative, contact.Normal);
+			contact.NormalVelocity.X = normal * contact.Normal.X;
+			contact.NormalVelocity.Y = normal * contact.Normal.Y;
+			contact.NormalVelocity.Z = normal * contact.Normal.Z;
 			// Tangential part: relative velocity minus its projection on the normal.
-			contact.Acceleration = relative - contact.Basis;
+			contact.TangentialVelocity = relative - contact.NormalVelocity;
 		}
 
 		public static void ApplyForces(ref SphereParticle particle, ref ColorRamp ramp, Chassis contact, Sphere sphere)
 		{
-			particle.Force += contact.Drag + contact.Torque + contact.Impulse;
-			particle.Torque += Vector32.Cross(contact.Impulse, contact.Offset);
+			particle.Force += contact.ElasticForce + contact.DampingForce + contact.TangentialForce;
+			particle.Torque += Vector32.Cross(contact.TangentialForce, contact.Offset);
 			// The surface receives the opposite of the force added to the particle.
-			ramp.Origin -= contact.Drag + contact.Torque + contact.Impulse;
-			particle.Averages.X += contact.Drag.X * contact.Offset.X / particle.Volume;
-			particle.Averages.Y += contact.Drag.Y * contact.Offset.Y / particle.Volume;
-			particle.Averages.Z += contact.Drag.Z * contact.Offset.Z / particle.Volume;
-			particle.Power += 0.5 * sphere.Velocity * contact.Damping * contact.Damping;
+			ramp.Origin -= contact.ElasticForce + contact.DampingForce + contact.TangentialForce;
+			particle.Averages.X += contact.ElasticForce.X * contact.Offset.X / particle.Volume;
+			particle.Averages.Y += contact.ElasticForce.Y * contact.Offset.Y / particle.Volume;
+			particle.Averages.Z += contact.ElasticForce.Z * contact.Offset.Z / particle.Volume;
+			particle.Power += 0.5 * sphere.Velocity * contact.HalfOverlap * contact.HalfOverlap;
 		}
 	}
 }

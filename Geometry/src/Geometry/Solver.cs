@@ -25,33 +25,33 @@ namespace Geometry
             if (contact == null)
             {
                 contact = r.CreateShape(step, p, c);
-                contact.Tolerance = p.Mass;
-                contact.Gain = p.DampingCoefficient;
-                contact.Limit = c.Weight;
+                contact.Mass = p.Mass;
+                contact.DampingCoefficient = p.DampingCoefficient;
+                contact.Friction = c.Weight;
             }
             // Unit normal from the particle's centre towards the roller's axis.
-            contact.Coefficients = (-1.0 / radialLength) * radial;
-            Vector32 offset = distance * contact.Coefficients;
+            contact.Normal = (-1.0 / radialLength) * radial;
+            Vector32 offset = distance * contact.Normal;
             Vector32 point = p.Position + offset;
             contact.Offset = offset;
-            contact.Force = point;
-            contact.Damping = overlap * 0.5;
-            contact.Stiffness = distance;
+            contact.Point = point;
+            contact.HalfOverlap = overlap * 0.5;
+            contact.Distance = distance;
 
             Vector32 relative = c.ComputeOffset(point - axisPoint) - (p.GetExtrapolatedVelocity() + Vector32.Cross(offset, p.AngularVelocity));
-            double normal = Vector32.Dot(relative, contact.Coefficients);
-            contact.Basis = normal * contact.Coefficients;
-            contact.Acceleration = relative - contact.Basis;
+            double normal = Vector32.Dot(relative, contact.Normal);
+            contact.NormalVelocity = normal * contact.Normal;
+            contact.TangentialVelocity = relative - contact.NormalVelocity;
             contact.Integrate(s);
 
-            Vector32 force = contact.Drag + contact.Torque + contact.Impulse;
+            Vector32 force = contact.ElasticForce + contact.DampingForce + contact.TangentialForce;
             p.Force += force;
-            p.Torque += Vector32.Cross(contact.Impulse, offset);
+            p.Torque += Vector32.Cross(contact.TangentialForce, offset);
             c.Origin -= force;
-            p.Averages.X += contact.Drag.X * offset.X / p.Volume;
-            p.Averages.Y += contact.Drag.Y * offset.Y / p.Volume;
-            p.Averages.Z += contact.Drag.Z * offset.Z / p.Volume;
-            p.Power += 0.5 * s.Velocity * contact.Damping * contact.Damping;
+            p.Averages.X += contact.ElasticForce.X * offset.X / p.Volume;
+            p.Averages.Y += contact.ElasticForce.Y * offset.Y / p.Volume;
+            p.Averages.Z += contact.ElasticForce.Z * offset.Z / p.Volume;
+            p.Power += 0.5 * s.Velocity * contact.HalfOverlap * contact.HalfOverlap;
         }
     }
 }
