@@ -15,28 +15,28 @@ namespace Geometry
     {
         public Bounds Origin2; public Bounds Target;
         private TimeSeriesCache.StaticState state = new TimeSeriesCache.StaticState();
-        public ColorRamp(Vector32[] cloud1, Vector32[] cloud2, double wallZ, double radius, string hashCode, double R_m, Color color)
+        public ColorRamp(Vector32[] corners, Vector32[] velocities, double activeAfter, double activeUntil, string label, double friction, Color color)
         {
             base.FillColor = color;
-            Origin2 = new TriangleProjector(cloud1[0], cloud1[1], cloud1[2]);
-            UpperLimit = wallZ; Label = hashCode; LowerLimit = radius; this.Weight = R_m;
-            Target = new TriangleProjector(cloud2[0], cloud2[1], cloud2[2]);
+            Origin2 = new TriangleProjector(corners[0], corners[1], corners[2]);
+            UpperLimit = activeAfter; Label = label; LowerLimit = activeUntil; this.Weight = friction;
+            Target = new TriangleProjector(velocities[0], velocities[1], velocities[2]);
             // Position and Offset come from the first triangle only.
             Origin2.GetMinMax(out Position, out Offset);
             this.state.Initialized = false;
-            // Initialized becomes true only if at least one point of the second cloud returns a
+            // Initialized becomes true only if at least one of the corner velocities returns a
             // positive Length(); otherwise FromValues always returns a default vector.
-            for (int p = 0; p < 3; p++) { if (cloud2[p].Length() > 0) { this.state.Initialized = true; } }
+            for (int p = 0; p < 3; p++) { if (velocities[p].Length() > 0) { this.state.Initialized = true; } }
             Contacts = new List<Chassis>();
         }
         #region Functions inherited from Shape
         /// <summary>
-        /// Open below, closed above: a distance equal to UpperLimit is out of range, one equal to
+        /// Open below, closed above: a time equal to UpperLimit is out of range, one equal to
         /// LowerLimit is in range.
         /// </summary>
-        public override bool IsInRange(double d2Center)
+        public override bool IsInRange(double time)
         {
-            return d2Center > UpperLimit && d2Center <= LowerLimit;
+            return time > UpperLimit && time <= LowerLimit;
         }
         public override ShapeKind GetKind()
         {
@@ -49,15 +49,15 @@ namespace Geometry
             if (state.Initialized == false) return new Vector32();
             return Target.Transform(data);
         }
-        public override double Measure(Vector32 dp)
+        public override double Measure(Vector32 point)
         {
-            Mode reason; double[] minPro0;
-            return Origin2.Evaluate(dp, out reason, out minPro0);
+            Mode mode; double[] parameters;
+            return Origin2.Evaluate(point, out mode, out parameters);
         }
-        public override double Measure(Vector32 dp, out double[] minPro0)
+        public override double Measure(Vector32 point, out double[] parameters)
         {
-            Mode reason;
-            return Origin2.Evaluate(dp, out reason, out minPro0);
+            Mode mode;
+            return Origin2.Evaluate(point, out mode, out parameters);
         }
         #endregion
     }
