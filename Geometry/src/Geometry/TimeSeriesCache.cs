@@ -28,7 +28,7 @@ namespace Geometry
             this.columns.Counts = new int[this.capacity];
             this.times = new DateTime[this.capacity];
             this.columns.Completions = new DateTime[this.capacity];
-            this.metrics = new double[this.capacity];
+            this.energies = new double[this.capacity];
             this.columns.Masses = new double[this.capacity];
         }
 
@@ -72,12 +72,12 @@ namespace Geometry
             return firstTime.Add(new TimeSpan((long)((this.Window - firstValue) * (this.Window - firstValue) * quadratic + (this.Window - firstValue) * linear)));
         }
 
-        public void Add(double value, int iteration, double metric, double secondaryMetric)
+        public void Add(double time, int particleCount, double energy, double mass)
         {
-            this.values[this.count] = value;
-            this.columns.Counts[this.count] = iteration;
-            this.metrics[this.count] = metric;
-            this.columns.Masses[this.count] = secondaryMetric;
+            this.values[this.count] = time;
+            this.columns.Counts[this.count] = particleCount;
+            this.energies[this.count] = energy;
+            this.columns.Masses[this.count] = mass;
             this.times[this.count] = ResourceText.GetTimestamp(609, '\u021F');
             // Called after count is incremented, so the estimate takes the sample just written as
             // its newest one.
@@ -104,7 +104,7 @@ namespace Geometry
                 RecordPipeline.DecodeString(null, 0, 313670112),
                 this.columns.Counts[this.count - 1],
                 ResourceText.DecodeString(2045402760, 12, null, 2),
-                this.metrics[this.count - 1].ToString(ResourceText.DecodeString(2045402773, 12, null, 6)),
+                this.energies[this.count - 1].ToString(ResourceText.DecodeString(2045402773, 12, null, 6)),
                 ResourceText.DecodeString(2045402769, 7, null, 5),
                 this.columns.Completions[this.count - 1],
                 Integrator.DecodeText(2090361587, 12, 5, null)
@@ -121,7 +121,7 @@ namespace Geometry
                 streamWriter.Write(i.ToString() + StringTables.DecodeString(255419551, 2, 3));
                 streamWriter.Write(this.values[i].ToString() + StringTables.DecodeString(255419541, 8, 6));
                 streamWriter.Write(this.columns.Counts[i].ToString() + StringTables.DecodeString(255419544, 5, 12));
-                streamWriter.Write(this.metrics[i].ToString() + StringTables.DecodeString(255419550, 3, 11));
+                streamWriter.Write(this.energies[i].ToString() + StringTables.DecodeString(255419550, 3, 11));
                 streamWriter.Write(this.columns.Masses[i].ToString() + StringTables.DecodeString(255419548, 1, 9));
                 streamWriter.Write(this.times[i].ToString() + StringTables.DecodeString(255419549, 0, 3));
                 streamWriter.WriteLine(this.columns.Completions[i].ToString());
@@ -137,7 +137,7 @@ namespace Geometry
 
         private DateTime[] times;
 
-        private double[] metrics;
+        private double[] energies;
 
         public double Window;
 
