@@ -58,8 +58,8 @@ namespace Geometry.Tests
             SphereParticle p = Particle(s, 0, -0.5, -0.5, 0.008);
             int created = 0, updated = 0;
 
-            Assert.False(Integrator.RunSteps(p, floor, s, new ShapeRegistry(10), 0, 1.0, ref created, ref updated));
-            Assert.True(Integrator.RunSteps(p, floor, s, new ShapeRegistry(10), 0, 1.5, ref created, ref updated));
+            Assert.False(Integrator.UpdateContact(p, floor, s, new ShapeRegistry(10), 0, 1.0, ref created, ref updated));
+            Assert.True(Integrator.UpdateContact(p, floor, s, new ShapeRegistry(10), 0, 1.5, ref created, ref updated));
             Assert.Equal(100.0, p.Force.Z, 6);
             Assert.Equal(-100.0, floor.Origin.Z, 6);
         }
@@ -72,7 +72,7 @@ namespace Geometry.Tests
             roller.Recalculate();
             SphereParticle p = Particle(s, 0, 0, 0, 0.108);
 
-            Solver.AdvanceBody(p, roller, s, new ShapeRegistry(10), 0);
+            Solver.UpdateContact(p, roller, s, new ShapeRegistry(10), 0);
             // Normal k·δ/2 = 100 N; the surface moves at ω·r = 1 m/s along y, so the tangential
             // spring pulls with k·v·Δt = 10 N that way.
             Assert.Equal(100.0, p.Force.Z, 6);
@@ -81,7 +81,7 @@ namespace Geometry.Tests
 
             p.ClearForces();
             roller.LowerLimit = 0;
-            Solver.AdvanceBody(p, roller, s, new ShapeRegistry(10), 1);
+            Solver.UpdateContact(p, roller, s, new ShapeRegistry(10), 1);
             Assert.Equal(0.0, p.Force.Z);
         }
 

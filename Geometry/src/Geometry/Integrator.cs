@@ -54,7 +54,7 @@ namespace Geometry
 			return true;
 		}
 
-		public static bool RunSteps(SphereParticle particle, ColorRamp ramp, Sphere sphere, ShapeRegistry registry, int index, double time, ref int created, ref int updated)
+		public static bool UpdateContact(SphereParticle particle, ColorRamp ramp, Sphere sphere, ShapeRegistry registry, int index, double time, ref int created, ref int updated)
 		{
 			if (!ramp.IsInRange(time))
 			{

@@ -1,9 +1,9 @@
 namespace Geometry
 {
-    /// <summary>Particle–roller contact: the roller version of Integrator.RunSteps.</summary>
+    /// <summary>Particle–roller contact: the roller version of Integrator.UpdateContact.</summary>
     internal static partial class Solver
     {
-        public static void AdvanceBody(SphereParticle p, Capsule c, Sphere s, ShapeRegistry r, int step)
+        public static void UpdateContact(SphereParticle p, Capsule c, Sphere s, ShapeRegistry r, int step)
         {
             if (!c.IsInRange(step * s.Damping))
             {

@@ -282,9 +282,9 @@ namespace Geometry
                 foreach (Vector3 lane in Lanes[cx, cy, cz])
                 {
                     if (lane.Boundary.GetKind() == ShapeKind.Wall)
-                        Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Boundary, settings, registry, step, elapsed, ref first, ref second);
+                        Integrator.UpdateContact((SphereParticle)element, (ColorRamp)lane.Boundary, settings, registry, step, elapsed, ref first, ref second);
                     else if (lane.Boundary.GetKind() == ShapeKind.Capsule)
-                        Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Boundary, settings, registry, step);
+                        Solver.UpdateContact((SphereParticle)element, (Capsule)lane.Boundary, settings, registry, step);
                     else
                         MessageBox.Show(Integrator.DecodeText(2090362395, 26, 0, null));
                 }
@@ -456,9 +456,9 @@ namespace Geometry
                             foreach (Vector3 lane in Lanes[cx, cy, cz])
                             {
                                 if (lane.Boundary.GetKind() == ShapeKind.Wall)
-                                    Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Boundary, settings, registry, step, elapsed, ref created, ref updated);
+                                    Integrator.UpdateContact((SphereParticle)element, (ColorRamp)lane.Boundary, settings, registry, step, elapsed, ref created, ref updated);
                                 else if (lane.Boundary.GetKind() == ShapeKind.Capsule)
-                                    Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Boundary, settings, registry, step);
+                                    Solver.UpdateContact((SphereParticle)element, (Capsule)lane.Boundary, settings, registry, step);
                                 else
                                     MessageBox.Show(Integrator.DecodeText(2090362394, 18, 1, null));
                             }
@@ -548,9 +548,9 @@ namespace Geometry
                 foreach (Vector3 lane in Lanes[cx, cy, cz])
                 {
                     if (lane.Boundary.GetKind() == ShapeKind.Wall)
-                        Integrator.RunSteps((SphereParticle)element, (ColorRamp)lane.Boundary, settings, registry, step, elapsed, ref first, ref second);
+                        Integrator.UpdateContact((SphereParticle)element, (ColorRamp)lane.Boundary, settings, registry, step, elapsed, ref first, ref second);
                     else if (lane.Boundary.GetKind() == ShapeKind.Capsule)
-                        Solver.AdvanceBody((SphereParticle)element, (Capsule)lane.Boundary, settings, registry, step);
+                        Solver.UpdateContact((SphereParticle)element, (Capsule)lane.Boundary, settings, registry, step);
                     else
                         MessageBox.Show(Integrator.DecodeText(2090362395, 7, 0, null));
                 }
