@@ -99,7 +99,7 @@ namespace Geometry
           }
 
           // A diameter of zero means none was given. The bounds are then taken from the pipeline
-          // stages: the smallest Start, the largest End, and the smallest and largest Value. With
+          // stages: the smallest Origin, the largest Limit, and the smallest and largest Rate. With
           // no stages, they default to 10, 10, 1 and 1.
           if (param.Diameter == 0d)
           {
@@ -117,17 +117,17 @@ namespace Geometry
               }
               else
               {
-                  minStart = pipeline.Stages[0].Start;
-                  maxEnd = pipeline.Stages[0].End;
-                  minValue = pipeline.Stages[0].Value;
-                  maxValue = pipeline.Stages[0].Value;
+                  minStart = pipeline.Stages[0].Origin;
+                  maxEnd = pipeline.Stages[0].Limit;
+                  minValue = pipeline.Stages[0].Rate;
+                  maxValue = pipeline.Stages[0].Rate;
 
                   for (int i = 1; i < pipeline.ItemCount; i++)
                   {
-                      minStart = minStart < pipeline.Stages[i].Start ? minStart : pipeline.Stages[i].Start;
-                      maxEnd = maxEnd > pipeline.Stages[i].End ? maxEnd : pipeline.Stages[i].End;
-                      minValue = minValue < pipeline.Stages[i].Value ? minValue : pipeline.Stages[i].Value;
-                      maxValue = maxValue > pipeline.Stages[i].Value ? maxValue : pipeline.Stages[i].Value;
+                      minStart = minStart < pipeline.Stages[i].Origin ? minStart : pipeline.Stages[i].Origin;
+                      maxEnd = maxEnd > pipeline.Stages[i].Limit ? maxEnd : pipeline.Stages[i].Limit;
+                      minValue = minValue < pipeline.Stages[i].Rate ? minValue : pipeline.Stages[i].Rate;
+                      maxValue = maxValue > pipeline.Stages[i].Rate ? maxValue : pipeline.Stages[i].Rate;
                   }
               }
 
