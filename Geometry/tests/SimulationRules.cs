@@ -94,11 +94,11 @@ namespace Geometry.Tests
             // One particle of 0.0838 kg; at 1.1 it makes 0.0838 / 0.1 · 3.6 = 3.0 t/h, at 1.5 0.6.
             var stage = new ParticleSwarm { Position = new Vector32(0.2, 0.2, 0.2), Target = new Vector32(0.8, 0.8, 0.8), Origin = 1, Limit = 2, BestValue = 0.02, CurrentValue = 0.02, Rate = 2500, Threshold = 2 };
 
-            Assert.Equal(0, stage.Simulate(0.5, grid, s, 0));
-            Assert.Equal(0, stage.Simulate(2.0, grid, s, 0));
-            Assert.Equal(1, stage.Simulate(1.1, grid, s, 0));
-            Assert.Equal(1, stage.Simulate(1.1, grid, s, 1));
-            Assert.Equal(2, stage.Simulate(1.5, grid, s, 1));
+            Assert.Equal(0, stage.Inject(0.5, grid, s, 0));
+            Assert.Equal(0, stage.Inject(2.0, grid, s, 0));
+            Assert.Equal(1, stage.Inject(1.1, grid, s, 0));
+            Assert.Equal(1, stage.Inject(1.1, grid, s, 1));
+            Assert.Equal(2, stage.Inject(1.5, grid, s, 1));
             Assert.Equal(2, grid.Elements.Count);
         }
     }

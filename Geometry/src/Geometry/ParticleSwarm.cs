@@ -38,7 +38,7 @@ namespace Geometry {
         /// Adds at most one particle per call and returns the next free id; the count passed in is
         /// returned unchanged whenever nothing is added.
         /// </summary>
-        public int Simulate(double time, ElementGroup group, Sphere sphere, int count) {
+        public int Inject(double time, ElementGroup group, Sphere sphere, int count) {
             // Only acts inside the window [Origin, Limit).
             if (time < Origin) {
                 return count;
@@ -72,10 +72,10 @@ namespace Geometry {
                 radius = BestValue;
             }
 
-            // The flag is true with chance Probability, since NextDouble lies in [0, 1).
-            bool flag = Utilities.NextDouble(randomState.Random, 696, 766) <= Probability;
+            // isRigid is true with chance Probability, since NextDouble lies in [0, 1).
+            bool isRigid = Utilities.NextDouble(randomState.Random, 696, 766) <= Probability;
             // count++ reserves the id here and is undone below if no spot is found.
-            SphereParticle particle = new SphereParticle(radius, Rate, count++, sphere, flag);
+            SphereParticle particle = new SphereParticle(radius, Rate, count++, sphere, isRigid);
 
             int attempts = 0;
             Vector32 position = new Vector32();

@@ -137,7 +137,7 @@ namespace Geometry
               param.Density = minValue;
           }
 
-          param.Integrate(inputPath);
+          param.SetDefaults(inputPath);
           timeSeries = new TimeSeriesCache(param.Friction, param.Temperature);
 
           // Setup needs param.IsActive, so it must run after the input is loaded. It creates the

@@ -34,7 +34,7 @@ namespace Geometry
         /// <summary>
         /// Runs once after loading. A snapshot without a name goes beside the input.
         /// </summary>
-        public void Integrate(string path)
+        public void SetDefaults(string path)
         {
             if (IsCollided && string.IsNullOrEmpty(Name))
             {
