@@ -26,7 +26,7 @@ namespace Geometry
                 // The Counted phase runs pairs from parallel tasks; the registry list is shared.
                 lock (r)
                 {
-                    contact = r.CreateShape(step, a, b);
+                    contact = r.CreateContact(step, a, b);
                 }
                 // Reduced-mass damping: c = ca·cb/√(ca² + cb²), since c grows with √m.
                 contact.DampingCoefficient = a.DampingCoefficient * b.DampingCoefficient

@@ -95,7 +95,7 @@ namespace Geometry
 			Chassis contact = FindExisting(particle, ramp, registry, index);
 			if (contact == null)
 			{
-				contact = registry.CreateShape(index, particle, ramp);
+				contact = registry.CreateContact(index, particle, ramp);
 				contact.Mass = particle.Mass;
 				contact.DampingCoefficient = particle.DampingCoefficient;
 				contact.Friction = ramp.Weight;
@@ -116,11 +116,11 @@ namespace Geometry
 			return contact;
 		}
 
-		internal static Chassis FindExisting(SphereParticle particle, DataRowHelper ramp, ShapeRegistry registry, int index)
+		internal static Chassis FindExisting(SphereParticle particle, DataRowHelper other, ShapeRegistry registry, int index)
 		{
 			foreach (Chassis link in particle.Contacts)
 			{
-				if (object.ReferenceEquals(link.Front, ramp) || object.ReferenceEquals(link.Rear, ramp))
+				if (object.ReferenceEquals(link.Front, other) || object.ReferenceEquals(link.Rear, other))
 				{
 					link.SlotIndex = index;
 					return link;

@@ -16,7 +16,7 @@ namespace Geometry
 			entries = new List<Chassis>(capacity);
 		}
 
-		public Chassis CreateShape(int slot, DataRowHelper front, DataRowHelper rear)
+		public Chassis CreateContact(int slot, DataRowHelper front, DataRowHelper rear)
 		{
 			Chassis chassis = new Chassis();
 			chassis.SlotIndex = slot;
@@ -29,9 +29,9 @@ namespace Geometry
 			return chassis;
 		}
 
-		public void RemoveById(int id)
+		public void KeepOnly(int step)
 		{
-			this.entries.RemoveAll(chassis => !(chassis.SlotIndex == id));
+			this.entries.RemoveAll(chassis => !(chassis.SlotIndex == step));
 		}
 	}
 }

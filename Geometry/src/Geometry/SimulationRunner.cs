@@ -296,7 +296,7 @@ namespace Geometry
 
               // Registry entries not refreshed in this step (contacts that have ended) are dropped;
               // those keyed by this step stay.
-              registry.RemoveById(step);
+              registry.KeepOnly(step);
 
               // Walls run in parallel and each writes only its own spectrum slot by index.
               // spectrum.Update runs after the loop ends, so it sees every wall's value.

@@ -24,7 +24,7 @@ namespace Geometry
             Chassis contact = Integrator.FindExisting(p, c, r, step);
             if (contact == null)
             {
-                contact = r.CreateShape(step, p, c);
+                contact = r.CreateContact(step, p, c);
                 contact.Mass = p.Mass;
                 contact.DampingCoefficient = p.DampingCoefficient;
                 contact.Friction = c.Weight;
