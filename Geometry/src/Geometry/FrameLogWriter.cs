@@ -34,10 +34,10 @@ namespace Geometry
         {
             // The first pass counts elements and widens the value range. The count is written
             // ahead of the records so a reader knows how many follow.
-            int num = 0;
+            int count = 0;
             foreach (DataRowHelper element in group.Elements)
             {
-                num++;
+                count++;
                 if (element.GetAverage() > this.m_maxValue)
                 {
                     this.m_maxValue = element.GetAverage();
@@ -47,7 +47,7 @@ namespace Geometry
                     this.m_limits.Minimum = element.GetAverage();
                 }
             }
-            this.m_writer.Write(num);
+            this.m_writer.Write(count);
             this.m_writer.Write(time);
             double energy = group.SumEnergy();
             double mass = group.SumMass();

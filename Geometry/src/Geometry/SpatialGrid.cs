@@ -20,22 +20,22 @@ namespace Geometry
 
         public SpatialGrid() { }
 
-        public SpatialGrid(Vector32 minLen, Vector32 maxLen, double GridSize, BackgroundWorker bw)
+        public SpatialGrid(Vector32 minCorner, Vector32 maxCorner, double cellSize, BackgroundWorker bw)
         {
-            Origin = minLen;
-            Target = maxLen;
-            Scale = GridSize;
+            Origin = minCorner;
+            Target = maxCorner;
+            Scale = cellSize;
             // Scale is the divisor for every cell count below, so a zero size is rejected before
             // any division.
-            if (GridSize == 0d)
+            if (cellSize == 0d)
             {
                 throw new Exception(RecordPipeline.DecodeString(null, 1, 313665775));
             }
             // Adding 2 leaves room for the padding layer. For example, a span of 10 with Scale 1
             // gives (int)(10 / 1 + 2) = 12 cells along that axis, indices 0 to 11.
-            countX.Index = (int)((maxLen.X - minLen.X) / Scale + 2d);
-            countY = (int)((maxLen.Y - minLen.Y) / Scale + 2d);
-            CountZ = (int)((maxLen.Z - minLen.Z) / Scale + 2d);
+            countX.Index = (int)((maxCorner.X - minCorner.X) / Scale + 2d);
+            countY = (int)((maxCorner.Y - minCorner.Y) / Scale + 2d);
+            CountZ = (int)((maxCorner.Z - minCorner.Z) / Scale + 2d);
 
             Elements = new List<DataRowHelper>(10000);
             Buckets = new List<DataRowHelper>[countX.Index, countY, CountZ];
