@@ -4,8 +4,6 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using MsgBox = System.Windows.Forms.MessageBox;
-
 namespace Geometry
 {
 
@@ -94,7 +92,7 @@ namespace Geometry
           }
           else
           {
-              MsgBox.Show(Integrator.DecodeText(2090362345, 22, 1, null), inputPath);
+              MessageBox.Show(Integrator.DecodeText(2090362345, 22, 1, null), inputPath);
               return false;
           }
 
@@ -154,7 +152,7 @@ namespace Geometry
           }
           catch (Exception ex)
           {
-              MsgBox.Show(ex.Message, " @ somewhere in SAGE.singleRun");
+              MessageBox.Show(ex.Message, " @ somewhere in SAGE.singleRun");
               dataMonitor.Close();
               layout.FrameLog.Finish();
               return false;
