@@ -4,8 +4,8 @@ namespace Geometry
     internal abstract partial class Bounds
     {
         internal Vector32[] Vertices;
-        internal Vector32 Center;
-        internal double Scale;
+        internal Vector32 Corner;
+        internal double Edge1Squared;
 
         public abstract double Evaluate(Vector32 point, out Mode mode, out double[] parameters);
 

@@ -563,8 +563,8 @@ namespace Geometry
         [StructLayout(LayoutKind.Auto)]
         internal struct Extent
         {
-            internal double Lower;
-            internal double Upper;
+            internal double Edge0Squared;
+            internal double InverseDeterminant;
         }
     }
 }

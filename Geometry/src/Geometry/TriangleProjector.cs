@@ -13,21 +13,21 @@ namespace Geometry
     private SpatialGrid.Extent extent;
 
     /// <summary>
-    /// A collinear or repeated vertex makes determinant zero, so extent.Upper becomes infinity and
+    /// A collinear or repeated vertex makes determinant zero, so its inverse becomes infinity and
     /// the face branch yields non-finite values.
     /// </summary>
     public TriangleProjector(Vector32 a, Vector32 b, Vector32 c)
     {
       this.Vertices = new Vector32[3]{ a, b, c };
-      this.Center = this.Vertices[0];
-      this.edge0 = this.Vertices[1] - this.Center;
-      this.edge1 = this.Vertices[2] - this.Center;
-      this.extent.Lower = Vector32.Dot(this.edge0, this.edge0);
+      this.Corner = this.Vertices[0];
+      this.edge0 = this.Vertices[1] - this.Corner;
+      this.edge1 = this.Vertices[2] - this.Corner;
+      this.extent.Edge0Squared = Vector32.Dot(this.edge0, this.edge0);
       this.edgeDot = Vector32.Dot(this.edge0, this.edge1);
-      base.Scale = Vector32.Dot(this.edge1, this.edge1);
+      base.Edge1Squared = Vector32.Dot(this.edge1, this.edge1);
       // Gram determinant |e0|^2*|e1|^2 - (e0.e1)^2; e.g. e0=(1,0,0), e1=(0,1,0) gives 1*1-0=1.
-      this.determinant = this.extent.Lower * base.Scale - this.edgeDot * this.edgeDot;
-      this.extent.Upper = 1.0 / this.determinant;
+      this.determinant = this.extent.Edge0Squared * base.Edge1Squared - this.edgeDot * this.edgeDot;
+      this.extent.InverseDeterminant = 1.0 / this.determinant;
     }
 
     public override double Evaluate(Vector32 point, out Mode mode, out double[] parameters)
@@ -35,14 +35,14 @@ namespace Geometry
       mode = Mode.None;
       // Vector runs from the point to A, so b0 and b1 are negated projections and c is the squared
       // distance to A.
-      Vector32 diff = this.Center - point;
+      Vector32 diff = this.Corner - point;
       double b0 = Vector32.Dot(this.edge0, diff);
       double b1 = Vector32.Dot(this.edge1, diff);
       double c = Vector32.Dot(diff, diff);
       // s and t are scaled by determinant here; the face region divides by it only after the
       // region tests pass.
-      double s = this.edgeDot * b1 - base.Scale * b0;
-      double t = this.edgeDot * b0 - this.extent.Lower * b1;
+      double s = this.edgeDot * b1 - base.Edge1Squared * b0;
+      double t = this.edgeDot * b0 - this.extent.Edge0Squared * b1;
       double sqrDistance;
       // s+t <= determinant means the unconstrained minimum lies on A's side of edge BC.
       if (s + t <= this.determinant)
@@ -58,14 +58,14 @@ namespace Geometry
             {
               t = 0.0;
               // Parameter is clamped to [0,1]; -b0 >= |e0|^2 means the projection passes B.
-              if (-b0 >= this.extent.Lower)
+              if (-b0 >= this.extent.Edge0Squared)
               {
                 s = 1.0;
-                sqrDistance = this.extent.Lower + 2.0 * b0 + c;
+                sqrDistance = this.extent.Edge0Squared + 2.0 * b0 + c;
               }
               else
               {
-                s = -b0 / this.extent.Lower;
+                s = -b0 / this.extent.Edge0Squared;
                 sqrDistance = b0 * s + c;
               }
             }
@@ -77,14 +77,14 @@ namespace Geometry
                 t = 0.0;
                 sqrDistance = c;
               }
-              else if (-b1 >= base.Scale)
+              else if (-b1 >= base.Edge1Squared)
               {
                 t = 1.0;
-                sqrDistance = base.Scale + 2.0 * b1 + c;
+                sqrDistance = base.Edge1Squared + 2.0 * b1 + c;
               }
               else
               {
-                t = -b1 / base.Scale;
+                t = -b1 / base.Edge1Squared;
                 sqrDistance = b1 * t + c;
               }
             }
@@ -98,14 +98,14 @@ namespace Geometry
               t = 0.0;
               sqrDistance = c;
             }
-            else if (-b1 >= base.Scale)
+            else if (-b1 >= base.Edge1Squared)
             {
               t = 1.0;
-              sqrDistance = base.Scale + 2.0 * b1 + c;
+              sqrDistance = base.Edge1Squared + 2.0 * b1 + c;
             }
             else
             {
-              t = -b1 / base.Scale;
+              t = -b1 / base.Edge1Squared;
               sqrDistance = b1 * t + c;
             }
           }
@@ -119,23 +119,23 @@ namespace Geometry
             s = 0.0;
             sqrDistance = c;
           }
-          else if (-b0 >= this.extent.Lower)
+          else if (-b0 >= this.extent.Edge0Squared)
           {
             s = 1.0;
-            sqrDistance = this.extent.Lower + 2.0 * b0 + c;
+            sqrDistance = this.extent.Edge0Squared + 2.0 * b0 + c;
           }
           else
           {
-            s = -b0 / this.extent.Lower;
+            s = -b0 / this.extent.Edge0Squared;
             sqrDistance = b0 * s + c;
           }
         }
         else
         {
           // Inside the face: multiply by 1/determinant to get true barycentric s and t.
-          s *= this.extent.Upper;
-          t *= this.extent.Upper;
-          sqrDistance = s * (this.extent.Lower * s + this.edgeDot * t + 2.0 * b0) + t * (this.edgeDot * s + base.Scale * t + 2.0 * b1) + c;
+          s *= this.extent.InverseDeterminant;
+          t *= this.extent.InverseDeterminant;
+          sqrDistance = s * (this.extent.Edge0Squared * s + this.edgeDot * t + 2.0 * b0) + t * (this.edgeDot * s + base.Edge1Squared * t + 2.0 * b1) + c;
           mode = Mode.Face;
         }
       }
@@ -145,24 +145,24 @@ namespace Geometry
         {
           mode = Mode.VertexC;
           double tmp0 = this.edgeDot + b0;
-          double tmp1 = base.Scale + b1;
+          double tmp1 = base.Edge1Squared + b1;
           if (tmp1 > tmp0)
           {
             double numer = tmp1 - tmp0;
             // |B-C|^2; zero only when B and C coincide.
-            double denom = this.extent.Lower - 2.0 * this.edgeDot + base.Scale;
+            double denom = this.extent.Edge0Squared - 2.0 * this.edgeDot + base.Edge1Squared;
             // numer >= denom means the minimum on BC lies beyond B, so clamp to s=1, t=0.
             if (numer >= denom)
             {
               s = 1.0;
               t = 0.0;
-              sqrDistance = this.extent.Lower + 2.0 * b0 + c;
+              sqrDistance = this.extent.Edge0Squared + 2.0 * b0 + c;
             }
             else
             {
               s = numer / denom;
               t = 1.0 - s;
-              sqrDistance = s * (this.extent.Lower * s + this.edgeDot * t + 2.0 * b0) + t * (this.edgeDot * s + base.Scale * t + 2.0 * b1) + c;
+              sqrDistance = s * (this.extent.Edge0Squared * s + this.edgeDot * t + 2.0 * b0) + t * (this.edgeDot * s + base.Edge1Squared * t + 2.0 * b1) + c;
             }
           }
           else
@@ -171,7 +171,7 @@ namespace Geometry
             if (tmp1 <= 0.0)
             {
               t = 1.0;
-              sqrDistance = base.Scale + 2.0 * b1 + c;
+              sqrDistance = base.Edge1Squared + 2.0 * b1 + c;
             }
             else if (b1 >= 0.0)
             {
@@ -180,7 +180,7 @@ namespace Geometry
             }
             else
             {
-              t = -b1 / base.Scale;
+              t = -b1 / base.Edge1Squared;
               sqrDistance = b1 * t + c;
             }
           }
@@ -189,22 +189,22 @@ namespace Geometry
         {
           mode = Mode.VertexB;
           double tmp0 = this.edgeDot + b1;
-          double tmp1 = this.extent.Lower + b0;
+          double tmp1 = this.extent.Edge0Squared + b0;
           if (tmp1 > tmp0)
           {
             double numer = tmp1 - tmp0;
-            double denom = this.extent.Lower - 2.0 * this.edgeDot + base.Scale;
+            double denom = this.extent.Edge0Squared - 2.0 * this.edgeDot + base.Edge1Squared;
             if (numer >= denom)
             {
               t = 1.0;
               s = 0.0;
-              sqrDistance = base.Scale + 2.0 * b1 + c;
+              sqrDistance = base.Edge1Squared + 2.0 * b1 + c;
             }
             else
             {
               t = numer / denom;
               s = 1.0 - t;
-              sqrDistance = s * (this.extent.Lower * s + this.edgeDot * t + 2.0 * b0) + t * (this.edgeDot * s + base.Scale * t + 2.0 * b1) + c;
+              sqrDistance = s * (this.extent.Edge0Squared * s + this.edgeDot * t + 2.0 * b0) + t * (this.edgeDot * s + base.Edge1Squared * t + 2.0 * b1) + c;
             }
           }
           else
@@ -213,7 +213,7 @@ namespace Geometry
             if (tmp1 <= 0.0)
             {
               s = 1.0;
-              sqrDistance = this.extent.Lower + 2.0 * b0 + c;
+              sqrDistance = this.extent.Edge0Squared + 2.0 * b0 + c;
             }
             else if (b0 >= 0.0)
             {
@@ -222,7 +222,7 @@ namespace Geometry
             }
             else
             {
-              s = -b0 / this.extent.Lower;
+              s = -b0 / this.extent.Edge0Squared;
               sqrDistance = b0 * s + c;
             }
           }
@@ -231,27 +231,27 @@ namespace Geometry
         {
           mode = Mode.EdgeBC;
           // Minimisation along BC, where s+t=1; a non-positive numerator clamps to C.
-          double numer = base.Scale + b1 - this.edgeDot - b0;
+          double numer = base.Edge1Squared + b1 - this.edgeDot - b0;
           if (numer <= 0.0)
           {
             s = 0.0;
             t = 1.0;
-            sqrDistance = base.Scale + 2.0 * b1 + c;
+            sqrDistance = base.Edge1Squared + 2.0 * b1 + c;
           }
           else
           {
-            double denom = this.extent.Lower - 2.0 * this.edgeDot + base.Scale;
+            double denom = this.extent.Edge0Squared - 2.0 * this.edgeDot + base.Edge1Squared;
             if (numer >= denom)
             {
               s = 1.0;
               t = 0.0;
-              sqrDistance = this.extent.Lower + 2.0 * b0 + c;
+              sqrDistance = this.extent.Edge0Squared + 2.0 * b0 + c;
             }
             else
             {
               s = numer / denom;
               t = 1.0 - s;
-              sqrDistance = s * (this.extent.Lower * s + this.edgeDot * t + 2.0 * b0) + t * (this.edgeDot * s + base.Scale * t + 2.0 * b1) + c;
+              sqrDistance = s * (this.extent.Edge0Squared * s + this.edgeDot * t + 2.0 * b0) + t * (this.edgeDot * s + base.Edge1Squared * t + 2.0 * b1) + c;
             }
           }
         }
@@ -271,7 +271,7 @@ namespace Geometry
     {
       // Same form as the parameterisation, so Transform(parameters) reproduces the nearest point
       // found by Evaluate.
-      return this.Center + parameters[0] * this.edge0 + parameters[1] * this.edge1;
+      return this.Corner + parameters[0] * this.edge0 + parameters[1] * this.edge1;
     }
   }
 }
