@@ -54,7 +54,7 @@ namespace Geometry
 			return true;
 		}
 
-		public static bool UpdateContact(SphereParticle particle, ColorRamp ramp, Sphere sphere, ShapeRegistry registry, int index, double time, ref int created, ref int updated)
+		public static bool UpdateContact(SphereParticle particle, ColorRamp ramp, Sphere sphere, ShapeRegistry registry, int step, double time, ref int created, ref int updated)
 		{
 			if (!ramp.IsInRange(time))
 			{
@@ -63,7 +63,7 @@ namespace Geometry
 			// Counts every attempt that passes the time check, even when no overlap follows, so
 			// created can exceed updated.
 			created++;
-			Chassis contact = PrepareContact(particle, ramp, registry, index);
+			Chassis contact = PrepareContact(particle, ramp, registry, step);
 			if (contact == null)
 			{
 				return false;
@@ -77,7 +77,7 @@ namespace Geometry
 			return true;
 		}
 
-		public static Chassis PrepareContact(SphereParticle particle, ColorRamp ramp, ShapeRegistry registry, int index)
+		public static Chassis PrepareContact(SphereParticle particle, ColorRamp ramp, ShapeRegistry registry, int step)
 		{
 			double[] values;
 			double distance = ramp.Measure(particle.Position, out values);
@@ -92,10 +92,10 @@ namespace Geometry
 			{
 				return new Chassis();
 			}
-			Chassis contact = FindExisting(particle, ramp, registry, index);
+			Chassis contact = FindExisting(particle, ramp, registry, step);
 			if (contact == null)
 			{
-				contact = registry.CreateContact(index, particle, ramp);
+				contact = registry.CreateContact(step, particle, ramp);
 				contact.Mass = particle.Mass;
 				contact.DampingCoefficient = particle.DampingCoefficient;
 				contact.Friction = ramp.Weight;
@@ -116,13 +116,13 @@ namespace Geometry
 			return contact;
 		}
 
-		internal static Chassis FindExisting(SphereParticle particle, DataRowHelper other, ShapeRegistry registry, int index)
+		internal static Chassis FindExisting(SphereParticle particle, DataRowHelper other, ShapeRegistry registry, int step)
 		{
 			foreach (Chassis link in particle.Contacts)
 			{
 				if (object.ReferenceEquals(link.Front, other) || object.ReferenceEquals(link.Rear, other))
 				{
-					link.SlotIndex = index;
+					link.SlotIndex = step;
 					return link;
 				}
 			}
