@@ -15,15 +15,15 @@ namespace Geometry
             return this.capacity;
         }
 
-        public TimeSeriesCache(double window, double step)
+        public TimeSeriesCache(double endTime, double interval)
         {
-            this.Window = window;
-            this.Step = step;
+            this.EndTime = endTime;
+            this.Interval = interval;
             this.count = 0;
-            // One slot per step from 0 through Window inclusive, for example Window 10 and Step
+            // One slot per interval from 0 through EndTime inclusive, for example EndTime 10 and Interval
             // 0.5 gives 21 slots. The quotient is rounded up, so 1.2 / 0.1 (11.999… in double)
             // still gives 13.
-            this.capacity = (int)(Math.Ceiling(this.Window / this.Step) + 1.0);
+            this.capacity = (int)(Math.Ceiling(this.EndTime / this.Interval) + 1.0);
             this.values = new double[this.capacity];
             this.columns.Counts = new int[this.capacity];
             this.times = new DateTime[this.capacity];
@@ -34,9 +34,9 @@ namespace Geometry
 
         private DateTime EstimateCompletion()
         {
-            // Looks back about 1/Step samples from the newest one. With Step 0.1 and count 25 this
+            // Looks back about 1/Interval samples from the newest one. With Interval 0.1 and count 25 this
             // gives index 14, clamped to 0 when fewer samples exist.
-            int first = (int)(this.count - 1 - 1.0 / this.Step);
+            int first = (int)(this.count - 1 - 1.0 / this.Interval);
             if (first < 0)
             {
                 first = 0;
@@ -67,9 +67,9 @@ namespace Geometry
             // chosen samples make a denominator zero and yield infinity or NaN.
             double quadratic = (timeSpan.Ticks - middleDelta * timeSpan2.Ticks / lastDelta) / (middleDelta * middleDelta - middleDelta * lastDelta);
             double linear = (timeSpan2.Ticks - lastDelta * lastDelta * quadratic) / lastDelta;
-            // Extrapolates to the value equal to Window. Example: first value 2, Window 10,
+            // Extrapolates to the value equal to EndTime. Example: first value 2, EndTime 10,
             // quadratic 0 and linear 1000 gives first time plus 8000 ticks.
-            return firstTime.Add(new TimeSpan((long)((this.Window - firstValue) * (this.Window - firstValue) * quadratic + (this.Window - firstValue) * linear)));
+            return firstTime.Add(new TimeSpan((long)((this.EndTime - firstValue) * (this.EndTime - firstValue) * quadratic + (this.EndTime - firstValue) * linear)));
         }
 
         public void Add(double time, int particleCount, double energy, double mass)
@@ -139,9 +139,9 @@ namespace Geometry
 
         private double[] energies;
 
-        public double Window;
+        public double EndTime;
 
-        public double Step;
+        public double Interval;
 
         private ColorFactory.ColumnSet columns;
     }
