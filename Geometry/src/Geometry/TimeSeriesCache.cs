@@ -58,15 +58,15 @@ namespace Geometry
             DateTime firstTime = this.times[first];
             DateTime middleTime = this.times[middle];
             DateTime lastTime = this.times[this.count - 1];
-            TimeSpan timeSpan = middleTime.Subtract(firstTime);
-            TimeSpan timeSpan2 = lastTime.Subtract(firstTime);
+            TimeSpan middleSpan = middleTime.Subtract(firstTime);
+            TimeSpan lastSpan = lastTime.Subtract(firstTime);
             double middleDelta = middleValue - firstValue;
             double lastDelta = lastValue - firstValue;
             // Fits elapsed ticks as a quadratic in value through three samples: t = quadratic*d^2
             // + linear*d, where d is value minus the first sample's value. Equal values at the
             // chosen samples make a denominator zero and yield infinity or NaN.
-            double quadratic = (timeSpan.Ticks - middleDelta * timeSpan2.Ticks / lastDelta) / (middleDelta * middleDelta - middleDelta * lastDelta);
-            double linear = (timeSpan2.Ticks - lastDelta * lastDelta * quadratic) / lastDelta;
+            double quadratic = (middleSpan.Ticks - middleDelta * lastSpan.Ticks / lastDelta) / (middleDelta * middleDelta - middleDelta * lastDelta);
+            double linear = (lastSpan.Ticks - lastDelta * lastDelta * quadratic) / lastDelta;
             // Extrapolates to the value equal to EndTime. Example: first value 2, EndTime 10,
             // quadratic 0 and linear 1000 gives first time plus 8000 ticks.
             return firstTime.Add(new TimeSpan((long)((this.EndTime - firstValue) * (this.EndTime - firstValue) * quadratic + (this.EndTime - firstValue) * linear)));
