@@ -23,7 +23,7 @@ namespace Licensing.Tests
     /// </summary>
     public class JobTests
     {
-        // Three frames of one particle, at x = 1, 5 and 7, as MainForm2.OpenProfileClick lays them out.
+        // Three frames of one particle, at x = 1, 5 and 7, as MainForm2.OpenResultsClick lays them out.
         private static AnimatedViewport Particles(out AnimatedBlockReference particle)
         {
             string path = Path.GetTempFileName();

@@ -13,7 +13,7 @@ namespace Licensing.Tests
 {
     /// <summary>
     /// The results reader, playback and particle colours, behind the licence check: the classes
-    /// that MainForm2.OpenProfileClick joins, built directly.
+    /// that MainForm2.OpenResultsClick joins, built directly.
     /// </summary>
     public class ViewportTests : IDisposable
     {
@@ -201,7 +201,7 @@ namespace Licensing.Tests
         // --- playback ---
 
         /// <summary>
-        /// A viewport holding one block reference per particle, as OpenProfileClick builds it
+        /// A viewport holding one block reference per particle, as OpenResultsClick builds it
         /// when the host has no OpenGL 1.3.
         /// </summary>
         private static AnimatedViewport Viewport(EntityFactory data)

@@ -57,33 +57,33 @@ namespace Licensing
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm2));
             this.mainMenu = new System.Windows.Forms.MenuStrip();
             this.viewportHost.mainMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewportHost.refreshMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.viewportHost.newMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileMenuSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.importMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.stepImportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cadImportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewportHost.exportSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.viewportHost.exportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.newMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveAsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.logMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.aboutMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.openResultsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewportHost.blankMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.viewportHost.unusedMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewportHost.saveImageMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewportHost.closeSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.frontViewMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.closeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.settingsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.viewportHost.editSettingsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.isoViewMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.zoomMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.aboutMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewportHost.optionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.colorMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.globalMaximumMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.frameMaximumMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.userScaleMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.optionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.viewportHost.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewportHost.toolStripContainer = new System.Windows.Forms.ToolStripContainer();
             this.mainSplitter = new System.Windows.Forms.SplitContainer();
             this.viewportHost.entityTreeView = new EntityTreeView();
@@ -127,9 +127,9 @@ namespace Licensing
             // 
             this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.viewportHost.mainMenuItem,
-                this.frontViewMenuItem,
-                this.openMenuItem,
-                this.aboutMenuItem2});
+                this.settingsMenu,
+                this.colorMenu,
+                this.helpMenu});
             this.mainMenu.Location = new System.Drawing.Point(0, 0);
             this.mainMenu.Name = Program.DecodeString(3L, 8, null, 5079924);
             this.mainMenu.Size = new System.Drawing.Size(941, 24);
@@ -139,67 +139,67 @@ namespace Licensing
             // mainMenuItem
             // 
             this.viewportHost.mainMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.viewportHost.refreshMenuItem,
+                this.viewportHost.newMenuItem,
                 this.fileMenuSeparator,
-                this.fileMenu,
-                this.fileMenuItem,
-                this.fileMenuItem2,
-                this.helpMenuItem2,
+                this.openMenuItem,
+                this.importMenuItem,
+                this.stepImportMenuItem,
+                this.cadImportMenuItem,
                 this.viewportHost.exportSeparator,
                 this.viewportHost.exportMenuItem,
-                this.exitMenuItem,
-                this.newMenuItem,
+                this.saveAsMenuItem,
+                this.logMenuItem,
                 this.menuSeparator,
-                this.aboutMenuItem3,
+                this.openResultsMenuItem,
                 this.viewportHost.blankMenuItem,
                 this.helpSeparator,
                 this.viewportHost.unusedMenuItem,
                 this.viewportHost.saveImageMenuItem,
                 this.viewportHost.closeSeparator,
-                this.aboutMenuItem});
+                this.closeMenuItem});
             this.viewportHost.mainMenuItem.Name = ControlHelpers.DecodeString(null, 953850169, 6);
             this.viewportHost.mainMenuItem.Size = new System.Drawing.Size(37, 20);
             this.viewportHost.mainMenuItem.Text = ControlHelpers.DecodeString(null, 953850310, 1);
             // 
-            // refreshMenuItem
+            // newMenuItem
             // 
-            this.viewportHost.refreshMenuItem.Name = MainForm3.DecodeString(693397440, typeof(StringTable), 7, null);
-            this.viewportHost.refreshMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.viewportHost.refreshMenuItem.Text = MainForm3.DecodeString(693397290, typeof(IMeshData), 6, null);
-            this.viewportHost.refreshMenuItem.Click += new System.EventHandler(this.OnRefreshClick);
+            this.viewportHost.newMenuItem.Name = MainForm3.DecodeString(693397440, typeof(StringTable), 7, null);
+            this.viewportHost.newMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.viewportHost.newMenuItem.Text = MainForm3.DecodeString(693397290, typeof(IMeshData), 6, null);
+            this.viewportHost.newMenuItem.Click += new System.EventHandler(this.OnNewClick);
             // 
             // fileMenuSeparator
             // 
             this.fileMenuSeparator.Name = MainForm3.DecodeString(693397282, typeof(Quanodex.DEMDataSet.ArcBoundaryRow), 3, null);
             this.fileMenuSeparator.Size = new System.Drawing.Size(169, 6);
             // 
-            // fileMenu
+            // openMenuItem
             // 
-            this.fileMenu.Name = MainForm3.DecodeString(693397260, typeof(NumberFormatter), 7, null);
-            this.fileMenu.Size = new System.Drawing.Size(172, 22);
-            this.fileMenu.Text = ControlHelpers.DecodeString(null, 953850218, 2);
-            this.fileMenu.Click += new System.EventHandler(this.OnOpenClick);
+            this.openMenuItem.Name = MainForm3.DecodeString(693397260, typeof(NumberFormatter), 7, null);
+            this.openMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.openMenuItem.Text = ControlHelpers.DecodeString(null, 953850218, 2);
+            this.openMenuItem.Click += new System.EventHandler(this.OnOpenClick);
             // 
-            // fileMenuItem
+            // importMenuItem
             // 
-            this.fileMenuItem.Name = MainForm3.DecodeString(693397358, typeof(FileLoader), 2, null);
-            this.fileMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.fileMenuItem.Text = MainForm3.DecodeString(693397322, typeof(ConfigurationScope), 0, null);
-            this.fileMenuItem.Click += new System.EventHandler(this.OnImportClick);
+            this.importMenuItem.Name = MainForm3.DecodeString(693397358, typeof(FileLoader), 2, null);
+            this.importMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.importMenuItem.Text = MainForm3.DecodeString(693397322, typeof(ConfigurationScope), 0, null);
+            this.importMenuItem.Click += new System.EventHandler(this.OnImportClick);
             // 
-            // fileMenuItem2
+            // stepImportMenuItem
             // 
-            this.fileMenuItem2.Name = MainForm3.DecodeString(693397343, typeof(NumberFormatter), 7, null);
-            this.fileMenuItem2.Size = new System.Drawing.Size(172, 22);
-            this.fileMenuItem2.Text = MainForm3.DecodeString(693397170, typeof(Quanodex.DEMDataSet.VerticeRow), 8, null);
-            this.fileMenuItem2.Click += new System.EventHandler(this.OnLoadEntitiesClick);
+            this.stepImportMenuItem.Name = MainForm3.DecodeString(693397343, typeof(NumberFormatter), 7, null);
+            this.stepImportMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.stepImportMenuItem.Text = MainForm3.DecodeString(693397170, typeof(Quanodex.DEMDataSet.VerticeRow), 8, null);
+            this.stepImportMenuItem.Click += new System.EventHandler(this.OnLoadEntitiesClick);
             // 
-            // helpMenuItem2
+            // cadImportMenuItem
             // 
-            this.helpMenuItem2.Name = MainForm3.DecodeString(693397134, typeof(TextLookup), 2, null);
-            this.helpMenuItem2.Size = new System.Drawing.Size(172, 22);
-            this.helpMenuItem2.Text = MainForm3.DecodeString(693397226, typeof(ExportScope), 2, null);
-            this.helpMenuItem2.Click += new System.EventHandler(this.OnResetClick);
+            this.cadImportMenuItem.Name = MainForm3.DecodeString(693397134, typeof(TextLookup), 2, null);
+            this.cadImportMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.cadImportMenuItem.Text = MainForm3.DecodeString(693397226, typeof(ExportScope), 2, null);
+            this.cadImportMenuItem.Click += new System.EventHandler(this.OnCadImportClick);
             // 
             // exportSeparator
             // 
@@ -213,31 +213,31 @@ namespace Licensing
             this.viewportHost.exportMenuItem.Text = TextLookup.DecodeString(null, 331590535, 6);
             this.viewportHost.exportMenuItem.Click += new System.EventHandler(this.OnExportClick);
             // 
-            // exitMenuItem
+            // saveAsMenuItem
             // 
-            this.exitMenuItem.Name = MainForm3.DecodeString(693397007, typeof(ModelImporter.IndexSites), 7, null);
-            this.exitMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.exitMenuItem.Text = MainForm3.DecodeString(693397094, typeof(Quanodex.DEMDataSet.VerticeRow), 1, null);
-            this.exitMenuItem.Click += new System.EventHandler(this.OnSaveClick);
+            this.saveAsMenuItem.Name = MainForm3.DecodeString(693397007, typeof(ModelImporter.IndexSites), 7, null);
+            this.saveAsMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.saveAsMenuItem.Text = MainForm3.DecodeString(693397094, typeof(Quanodex.DEMDataSet.VerticeRow), 1, null);
+            this.saveAsMenuItem.Click += new System.EventHandler(this.OnSaveClick);
             // 
-            // newMenuItem
+            // logMenuItem
             // 
-            this.newMenuItem.Name = MainForm3.DecodeString(693397111, typeof(Program), 3, null);
-            this.newMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.newMenuItem.Text = MainForm3.DecodeString(693396911, typeof(Quanodex.DEMDataSet.FlatBoundariesRowChangeEventHandler), 7, null);
-            this.newMenuItem.Click += new System.EventHandler(this.OnOpenHelpClick);
+            this.logMenuItem.Name = MainForm3.DecodeString(693397111, typeof(Program), 3, null);
+            this.logMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.logMenuItem.Text = MainForm3.DecodeString(693396911, typeof(Quanodex.DEMDataSet.FlatBoundariesRowChangeEventHandler), 7, null);
+            this.logMenuItem.Click += new System.EventHandler(this.OnShowLogClick);
             // 
             // menuSeparator
             // 
             this.menuSeparator.Name = MainForm3.DecodeString(693396912, typeof(SpanMesh), 8, null);
             this.menuSeparator.Size = new System.Drawing.Size(169, 6);
             // 
-            // aboutMenuItem3
+            // openResultsMenuItem
             // 
-            this.aboutMenuItem3.Name = MainForm3.DecodeString(693396870, typeof(StringTable), 4, null);
-            this.aboutMenuItem3.Size = new System.Drawing.Size(172, 22);
-            this.aboutMenuItem3.Text = MainForm3.DecodeString(693396960, typeof(NumberFormatter), 0, null);
-            this.aboutMenuItem3.Click += new System.EventHandler(this.OpenProfileClick);
+            this.openResultsMenuItem.Name = MainForm3.DecodeString(693396870, typeof(StringTable), 4, null);
+            this.openResultsMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.openResultsMenuItem.Text = MainForm3.DecodeString(693396960, typeof(NumberFormatter), 0, null);
+            this.openResultsMenuItem.Click += new System.EventHandler(this.OpenResultsClick);
             // 
             // blankMenuItem
             // 
@@ -270,20 +270,20 @@ namespace Licensing
             this.viewportHost.closeSeparator.Name = MainForm3.DecodeString(693396700, typeof(Quanodex.DEMDataSet.InjectionRowChangeEvent), 2, null);
             this.viewportHost.closeSeparator.Size = new System.Drawing.Size(169, 6);
             // 
-            // aboutMenuItem
+            // closeMenuItem
             // 
-            this.aboutMenuItem.Name = MainForm3.DecodeString(693396539, typeof(TerrainJob), 0, null);
-            this.aboutMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.aboutMenuItem.Text = MainForm3.DecodeString(693396481, typeof(IFeature), 2, null);
-            this.aboutMenuItem.Click += new System.EventHandler(this.CloseFormClick);
+            this.closeMenuItem.Name = MainForm3.DecodeString(693396539, typeof(TerrainJob), 0, null);
+            this.closeMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.closeMenuItem.Text = MainForm3.DecodeString(693396481, typeof(IFeature), 2, null);
+            this.closeMenuItem.Click += new System.EventHandler(this.CloseFormClick);
             // 
-            // frontViewMenuItem
+            // settingsMenu
             // 
-            this.frontViewMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.settingsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.viewportHost.editSettingsMenuItem});
-            this.frontViewMenuItem.Name = Program.DecodeString(11L, 4, null, 5079771);
-            this.frontViewMenuItem.Size = new System.Drawing.Size(39, 20);
-            this.frontViewMenuItem.Text = Program.DecodeString(13L, 4, null, 5079603);
+            this.settingsMenu.Name = Program.DecodeString(11L, 4, null, 5079771);
+            this.settingsMenu.Size = new System.Drawing.Size(39, 20);
+            this.settingsMenu.Text = Program.DecodeString(13L, 4, null, 5079603);
             // 
             // editSettingsMenuItem
             // 
@@ -292,59 +292,59 @@ namespace Licensing
             this.viewportHost.editSettingsMenuItem.Text = TextLookup.DecodeString(null, 331590172, 3);
             this.viewportHost.editSettingsMenuItem.Click += new System.EventHandler(this.EditSettingsClick);
             // 
-            // openMenuItem
+            // colorMenu
             // 
-            this.openMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.isoViewMenuItem,
-                this.fitMenuItem,
-                this.zoomMenuItem,
-                this.helpMenuItem});
-            this.openMenuItem.Name = Program.DecodeString(10L, 1, null, 5079679);
-            this.openMenuItem.Size = new System.Drawing.Size(44, 20);
-            this.openMenuItem.Text = Program.DecodeString(9L, 7, null, 5079633);
+            this.colorMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.globalMaximumMenuItem,
+                this.frameMaximumMenuItem,
+                this.userScaleMenuItem,
+                this.optionsMenuItem});
+            this.colorMenu.Name = Program.DecodeString(10L, 1, null, 5079679);
+            this.colorMenu.Size = new System.Drawing.Size(44, 20);
+            this.colorMenu.Text = Program.DecodeString(9L, 7, null, 5079633);
             // 
-            // isoViewMenuItem
+            // globalMaximumMenuItem
             // 
-            this.isoViewMenuItem.Name = TextLookup.DecodeString(null, 331590185, 3);
-            this.isoViewMenuItem.Size = new System.Drawing.Size(165, 22);
-            this.isoViewMenuItem.Text = TextLookup.DecodeString(null, 331590073, 6);
-            this.isoViewMenuItem.Click += new System.EventHandler(this.ShowUnitsMenuClick);
+            this.globalMaximumMenuItem.Name = TextLookup.DecodeString(null, 331590185, 3);
+            this.globalMaximumMenuItem.Size = new System.Drawing.Size(165, 22);
+            this.globalMaximumMenuItem.Text = TextLookup.DecodeString(null, 331590073, 6);
+            this.globalMaximumMenuItem.Click += new System.EventHandler(this.GlobalMaximumClick);
             // 
-            // fitMenuItem
+            // frameMaximumMenuItem
             // 
-            this.fitMenuItem.Name = TextLookup.DecodeString(null, 331590085, 2);
-            this.fitMenuItem.Size = new System.Drawing.Size(165, 22);
-            this.fitMenuItem.Text = TextLookup.DecodeString(null, 331590098, 8);
-            this.fitMenuItem.Click += new System.EventHandler(this.ShowImperialMenuClick);
+            this.frameMaximumMenuItem.Name = TextLookup.DecodeString(null, 331590085, 2);
+            this.frameMaximumMenuItem.Size = new System.Drawing.Size(165, 22);
+            this.frameMaximumMenuItem.Text = TextLookup.DecodeString(null, 331590098, 8);
+            this.frameMaximumMenuItem.Click += new System.EventHandler(this.FrameMaximumClick);
             // 
-            // zoomMenuItem
+            // userScaleMenuItem
             // 
-            this.zoomMenuItem.Name = TextLookup.DecodeString(null, 331590122, 1);
-            this.zoomMenuItem.Size = new System.Drawing.Size(165, 22);
-            this.zoomMenuItem.Text = TextLookup.DecodeString(null, 331589903, 1);
-            this.zoomMenuItem.Click += new System.EventHandler(this.ShowMetricMenuClick);
-            // 
-            // helpMenuItem
-            // 
-            this.helpMenuItem.Name = TextLookup.DecodeString(null, 331589919, 0);
-            this.helpMenuItem.Size = new System.Drawing.Size(165, 22);
-            this.helpMenuItem.Text = TextLookup.DecodeString(null, 331589948, 0);
-            this.helpMenuItem.Click += new System.EventHandler(this.EditSettings);
-            // 
-            // aboutMenuItem2
-            // 
-            this.aboutMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.viewportHost.optionsMenuItem});
-            this.aboutMenuItem2.Name = ControlHelpers.DecodeString(null, 953850068, 7);
-            this.aboutMenuItem2.Size = new System.Drawing.Size(44, 20);
-            this.aboutMenuItem2.Text = ControlHelpers.DecodeString(null, 953850110, 5);
+            this.userScaleMenuItem.Name = TextLookup.DecodeString(null, 331590122, 1);
+            this.userScaleMenuItem.Size = new System.Drawing.Size(165, 22);
+            this.userScaleMenuItem.Text = TextLookup.DecodeString(null, 331589903, 1);
+            this.userScaleMenuItem.Click += new System.EventHandler(this.UserScaleClick);
             // 
             // optionsMenuItem
             // 
-            this.viewportHost.optionsMenuItem.Name = MainForm3.DecodeString(693396380, typeof(Quanodex.DEMDataSet.LayersRowChangeEvent), 5, null);
-            this.viewportHost.optionsMenuItem.Size = new System.Drawing.Size(107, 22);
-            this.viewportHost.optionsMenuItem.Text = MainForm3.DecodeString(693396455, typeof(LengthUnit), 7, null);
-            this.viewportHost.optionsMenuItem.Click += new System.EventHandler(this.ShowOptionsDialog);
+            this.optionsMenuItem.Name = TextLookup.DecodeString(null, 331589919, 0);
+            this.optionsMenuItem.Size = new System.Drawing.Size(165, 22);
+            this.optionsMenuItem.Text = TextLookup.DecodeString(null, 331589948, 0);
+            this.optionsMenuItem.Click += new System.EventHandler(this.EditSettings);
+            // 
+            // helpMenu
+            // 
+            this.helpMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.viewportHost.aboutMenuItem});
+            this.helpMenu.Name = ControlHelpers.DecodeString(null, 953850068, 7);
+            this.helpMenu.Size = new System.Drawing.Size(44, 20);
+            this.helpMenu.Text = ControlHelpers.DecodeString(null, 953850110, 5);
+            // 
+            // aboutMenuItem
+            // 
+            this.viewportHost.aboutMenuItem.Name = MainForm3.DecodeString(693396380, typeof(Quanodex.DEMDataSet.LayersRowChangeEvent), 5, null);
+            this.viewportHost.aboutMenuItem.Size = new System.Drawing.Size(107, 22);
+            this.viewportHost.aboutMenuItem.Text = MainForm3.DecodeString(693396455, typeof(LengthUnit), 7, null);
+            this.viewportHost.aboutMenuItem.Click += new System.EventHandler(this.ShowAboutBox);
             // 
             // toolStripContainer
             // 

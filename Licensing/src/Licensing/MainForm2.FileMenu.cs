@@ -78,7 +78,7 @@ namespace Licensing {
         /// <summary>
         /// 新規メニュー処理本体
         /// </summary>
-        private void OnResetClick( object sender, EventArgs e ) {
+        private void OnCadImportClick( object sender, EventArgs e ) {
             try {
                 // The importer is created before the controls are reset, so if its construction
                 // throws, the current model stays on screen.
@@ -187,7 +187,7 @@ namespace Licensing {
         /// <summary>
         /// ログ表示
         /// </summary>
-        private void OnOpenHelpClick( object sender, EventArgs e ) {
+        private void OnShowLogClick( object sender, EventArgs e ) {
             System.Diagnostics.Process p = new System.Diagnostics.Process( );
             System.Diagnostics.ProcessStartInfo psInfo = p.StartInfo;      //  プロセス情報のStartInfo プロパティを取得する。
             psInfo.FileName = Application.LocalUserAppDataPath + "\\obvimex.log";

@@ -69,7 +69,7 @@ namespace Licensing {
          }
       }
 
-      void ShowOptionsDialog(object sender, EventArgs e) {
+      void ShowAboutBox(object sender, EventArgs e) {
          AboutBox about = new AboutBox(TerrainJob.CanUseHardwareAcceleration<ViewportLayout>(viewportHost.Viewing, 310, 280));
          about.ShowDialog();
          about.Dispose();

@@ -11,7 +11,7 @@ namespace Licensing
 {
     public partial class MainForm2 : Form
     {
-        private void OpenProfileClick(object sender, EventArgs e)
+        private void OpenResultsClick(object sender, EventArgs e)
         {
             EntityTreeView.LogMessage(TextLookup.DecodeString(null, 331590605, 6), 55, 18);
             OpenFileDialog openDialog = new OpenFileDialog();
@@ -152,7 +152,7 @@ namespace Licensing
             // the data or stop short of its end.
             viewportHost.Viewport.FrameCount = (sampler as EntityFactory).Frames.Count;
             // This reapplies the currently checked colouring mode to the new entities.
-            UpdateMenuState();
+            ApplyColorMode();
             viewportHost.Viewport.ResetAnimation();
             viewportHost.Viewport.Refresh();
         }
@@ -206,45 +206,45 @@ namespace Licensing
         }
 
         /// <summary>
-        /// Each of the three handlers checks exactly one of the three items, so UpdateMenuState
+        /// Each of the three handlers checks exactly one of the three items, so ApplyColorMode
         /// always sees a single mode.
         /// </summary>
-        private void ShowUnitsMenuClick(object sender, EventArgs e)
+        private void GlobalMaximumClick(object sender, EventArgs e)
         {
-            isoViewMenuItem.Checked = true;
-            fitMenuItem.Checked = false;
-            zoomMenuItem.Checked = false;
-            UpdateMenuState();
+            globalMaximumMenuItem.Checked = true;
+            frameMaximumMenuItem.Checked = false;
+            userScaleMenuItem.Checked = false;
+            ApplyColorMode();
             viewportHost.Viewport.Refresh();
         }
 
-        private void ShowImperialMenuClick(object sender, EventArgs e)
+        private void FrameMaximumClick(object sender, EventArgs e)
         {
-            isoViewMenuItem.Checked = false;
-            fitMenuItem.Checked = true;
-            zoomMenuItem.Checked = false;
-            UpdateMenuState();
+            globalMaximumMenuItem.Checked = false;
+            frameMaximumMenuItem.Checked = true;
+            userScaleMenuItem.Checked = false;
+            ApplyColorMode();
             viewportHost.Viewport.Refresh();
         }
 
-        private void ShowMetricMenuClick(object sender, EventArgs e)
+        private void UserScaleClick(object sender, EventArgs e)
         {
-            isoViewMenuItem.Checked = false;
-            fitMenuItem.Checked = false;
-            zoomMenuItem.Checked = true;
-            UpdateMenuState();
+            globalMaximumMenuItem.Checked = false;
+            frameMaximumMenuItem.Checked = false;
+            userScaleMenuItem.Checked = true;
+            ApplyColorMode();
             viewportHost.Viewport.Refresh();
         }
 
-        private void UpdateMenuState()
+        private void ApplyColorMode()
         {
             // Checks run in priority order: the first checked item wins. When neither of the first
-            // two items is checked, Random is used, even if zoomMenuItem is also unchecked.
-            if (isoViewMenuItem.Checked)
+            // two items is checked, Random is used, even if userScaleMenuItem is also unchecked.
+            if (globalMaximumMenuItem.Checked)
             {
                 viewportHost.Viewport.ScalarMode = AnimatedMesh.RenderMode.Normal;
             }
-            else if (fitMenuItem.Checked)
+            else if (frameMaximumMenuItem.Checked)
             {
                 viewportHost.Viewport.ScalarMode = AnimatedMesh.RenderMode.Bright;
             }

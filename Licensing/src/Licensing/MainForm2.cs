@@ -16,23 +16,23 @@ namespace Licensing
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.MenuStrip mainMenu;
         private System.Windows.Forms.ToolStripSeparator fileMenuSeparator;
-        private System.Windows.Forms.ToolStripMenuItem fileMenu;
-        private System.Windows.Forms.ToolStripMenuItem fileMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem fileMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem helpMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem newMenuItem;
-        private System.Windows.Forms.ToolStripSeparator menuSeparator;
-        private System.Windows.Forms.ToolStripMenuItem aboutMenuItem3;
-        private System.Windows.Forms.ToolStripSeparator helpSeparator;
-        private System.Windows.Forms.ToolStripMenuItem aboutMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem frontViewMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem isoViewMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem fitMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem zoomMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem helpMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem aboutMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem importMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem stepImportMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cadImportMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveAsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem logMenuItem;
+        private System.Windows.Forms.ToolStripSeparator menuSeparator;
+        private System.Windows.Forms.ToolStripMenuItem openResultsMenuItem;
+        private System.Windows.Forms.ToolStripSeparator helpSeparator;
+        private System.Windows.Forms.ToolStripMenuItem closeMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem settingsMenu;
+        private System.Windows.Forms.ToolStripMenuItem colorMenu;
+        private System.Windows.Forms.ToolStripMenuItem globalMaximumMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem frameMaximumMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem userScaleMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem optionsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpMenu;
         private System.Windows.Forms.ToolStrip mainToolStrip2;
         private System.Windows.Forms.ToolStrip viewToolStrip;
         private System.Windows.Forms.ToolStrip mainToolStrip;
@@ -102,9 +102,9 @@ namespace Licensing
             // Each menu item below is shown or enabled according to its own licence feature
             // number.
             var license = new LicenseManager(2551, 100, 39, 650, 349);
-            fileMenuItem2.Visible = license.CheckLicense(6);
-            helpMenuItem2.Enabled = license.CheckLicense(5);
-            fileMenuItem.Enabled = license.CheckLicense(4);
+            stepImportMenuItem.Visible = license.CheckLicense(6);
+            cadImportMenuItem.Enabled = license.CheckLicense(5);
+            importMenuItem.Enabled = license.CheckLicense(4);
             viewportHost.Viewing.OverlayEnabled = license.CheckLicense(3);
 
             FeatureKind kind;
@@ -115,7 +115,7 @@ namespace Licensing
                 viewportHost.Viewing.AutoRefresh = false;
             }
 
-            this.isoViewMenuItem.Checked = true;
+            this.globalMaximumMenuItem.Checked = true;
         }
         internal void InitializeOpacityControl()
         {
@@ -369,7 +369,7 @@ namespace Licensing
             viewportHost.Viewing.PopView();
         }
         #endregion
-        private void OnRefreshClick(object sender, EventArgs e)
+        private void OnNewClick(object sender, EventArgs e)
         {
             ResetControls();
         }

@@ -45,7 +45,7 @@ namespace Licensing
 
 			internal ToolStripMenuItem mainMenuItem;
 
-			internal ToolStripMenuItem refreshMenuItem;
+			internal ToolStripMenuItem newMenuItem;
 
 			internal ToolStripSeparator exportSeparator;
 
@@ -61,7 +61,7 @@ namespace Licensing
 
 			internal ToolStripMenuItem editSettingsMenuItem;
 
-			internal ToolStripMenuItem optionsMenuItem;
+			internal ToolStripMenuItem aboutMenuItem;
 
 			internal ToolStripContainer toolStripContainer;
 
