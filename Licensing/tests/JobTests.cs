@@ -102,7 +102,7 @@ namespace Licensing.Tests
             AnimatedBlockReference particle;
             AnimatedViewport viewport = Particles(out particle);
 
-            // OnViewportLoaded: the layer names are hidden, so both are the particles' blank name.
+            // OnLayerButtonClick: the layer names are hidden, so both are the particles' blank name.
             viewport.Layers.TurnOff(AnimatedBlockReference.DecodeString(5, 30, 1790994486));
             Assert.False(viewport.Layers[0].Visible);
             viewport.Layers.TurnOn(AnimatedBlockReference.DecodeString(2, 12, 1790994481));

@@ -294,7 +294,7 @@ namespace Licensing.Tests
         public void ForwardPlayShowsEveryFrameInTurnAndWrapsToTheFirst()
         {
             AnimatedViewport viewport = FourFrames();
-            // OnDisplayModeChanged.
+            // OnPlayForwardClick.
             Assert.Equal(new[] { 2.0, 3, 4, 1, 2, 3 }, Play(viewport, () => viewport.PlayForward(20)));
         }
 
@@ -304,7 +304,7 @@ namespace Licensing.Tests
             AnimatedViewport viewport = FourFrames();
             viewport.ScalarMode = AnimatedMesh.RenderMode.PerFrame;
             viewport.LastFrame();
-            // OnFrameRateChanged.
+            // OnPlayBackwardClick.
             Assert.Equal(new[] { 3.0, 2, 1, 4, 3, 2 }, Play(viewport, () => viewport.StartAnimationAt(20)));
         }
 

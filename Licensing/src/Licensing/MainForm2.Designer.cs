@@ -89,25 +89,25 @@ namespace Licensing
             this.viewportHost.entityTreeView = new EntityTreeView();
             this.viewportHost.viewportLayout = new AnimatedViewport();
             this.mainToolStrip2 = new System.Windows.Forms.ToolStrip();
-            this.viewportHost.toggleButton = new System.Windows.Forms.ToolStripButton();
+            this.viewportHost.layerButton = new System.Windows.Forms.ToolStripButton();
             this.viewToolStrip = new System.Windows.Forms.ToolStrip();
-            this.viewportHost.resetViewButton = new System.Windows.Forms.ToolStripButton();
-            this.viewportHost.frameRateButton = new System.Windows.Forms.ToolStripButton();
-            this.frontButton = new System.Windows.Forms.ToolStripButton();
-            this.projectionButton = new System.Windows.Forms.ToolStripButton();
-            this.saveButton = new System.Windows.Forms.ToolStripButton();
-            this.wireframeButton = new System.Windows.Forms.ToolStripButton();
-            this.shadedButton = new System.Windows.Forms.ToolStripButton();
+            this.viewportHost.stopButton = new System.Windows.Forms.ToolStripButton();
+            this.viewportHost.playBackwardButton = new System.Windows.Forms.ToolStripButton();
+            this.previousFrameButton = new System.Windows.Forms.ToolStripButton();
+            this.firstFrameButton = new System.Windows.Forms.ToolStripButton();
+            this.nextFrameButton = new System.Windows.Forms.ToolStripButton();
+            this.playForwardButton = new System.Windows.Forms.ToolStripButton();
+            this.lastFrameButton = new System.Windows.Forms.ToolStripButton();
             this.mainToolStrip = new System.Windows.Forms.ToolStrip();
-            this.fitButton = new System.Windows.Forms.ToolStripButton();
+            this.isometricButton = new System.Windows.Forms.ToolStripButton();
             this.topViewButton = new System.Windows.Forms.ToolStripButton();
-            this.viewportHost.topButton = new System.Windows.Forms.ToolStripButton();
-            this.isoViewButton = new System.Windows.Forms.ToolStripButton();
+            this.viewportHost.frontButton = new System.Windows.Forms.ToolStripButton();
+            this.rightButton = new System.Windows.Forms.ToolStripButton();
             this.viewportHost.leftButton = new System.Windows.Forms.ToolStripButton();
-            this.rotateButton = new System.Windows.Forms.ToolStripButton();
+            this.rearButton = new System.Windows.Forms.ToolStripButton();
             this.toolbarSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.viewportHost.bottomButton = new System.Windows.Forms.ToolStripButton();
-            this.viewportHost.fitAllButton = new System.Windows.Forms.ToolStripButton();
+            this.viewportHost.previousViewButton = new System.Windows.Forms.ToolStripButton();
             this.mainMenu.SuspendLayout();
             this.viewportHost.toolStripContainer.ContentPanel.SuspendLayout();
             this.viewportHost.toolStripContainer.TopToolStripPanel.SuspendLayout();
@@ -454,140 +454,140 @@ namespace Licensing
             // 
             this.mainToolStrip2.Dock = System.Windows.Forms.DockStyle.None;
             this.mainToolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.viewportHost.toggleButton});
+                this.viewportHost.layerButton});
             this.mainToolStrip2.Location = new System.Drawing.Point(3, 0);
             this.mainToolStrip2.Name = TextLookup.DecodeString(null, 331590007, 6);
             this.mainToolStrip2.Size = new System.Drawing.Size(66, 25);
             this.mainToolStrip2.TabIndex = 0;
             // 
-            // toggleButton
+            // layerButton
             // 
-            this.viewportHost.toggleButton.Checked = true;
-            this.viewportHost.toggleButton.CheckOnClick = true;
-            this.viewportHost.toggleButton.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.viewportHost.toggleButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.viewportHost.toggleButton.Image = ImageResources.GetImage19();
-            this.viewportHost.toggleButton.ImageTransparentColor = EntityConverter.PickColor(46, 29);
-            this.viewportHost.toggleButton.Name = StringTable.LookupString(20, 1465596296, 8, 7);
-            this.viewportHost.toggleButton.Size = new System.Drawing.Size(23, 22);
-            this.viewportHost.toggleButton.Text = StringTable.LookupString(24, 1465596395, 5, 0);
-            this.viewportHost.toggleButton.ToolTipText = ControlHelpers.DecodeString(null, 953850103, 7);
-            this.viewportHost.toggleButton.Click += new System.EventHandler(this.OnViewportLoaded);
+            this.viewportHost.layerButton.Checked = true;
+            this.viewportHost.layerButton.CheckOnClick = true;
+            this.viewportHost.layerButton.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.viewportHost.layerButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.viewportHost.layerButton.Image = ImageResources.GetImage19();
+            this.viewportHost.layerButton.ImageTransparentColor = EntityConverter.PickColor(46, 29);
+            this.viewportHost.layerButton.Name = StringTable.LookupString(20, 1465596296, 8, 7);
+            this.viewportHost.layerButton.Size = new System.Drawing.Size(23, 22);
+            this.viewportHost.layerButton.Text = StringTable.LookupString(24, 1465596395, 5, 0);
+            this.viewportHost.layerButton.ToolTipText = ControlHelpers.DecodeString(null, 953850103, 7);
+            this.viewportHost.layerButton.Click += new System.EventHandler(this.OnLayerButtonClick);
             // 
             // viewToolStrip
             // 
             this.viewToolStrip.Dock = System.Windows.Forms.DockStyle.None;
             this.viewToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.viewportHost.resetViewButton,
-                this.viewportHost.frameRateButton,
-                this.frontButton,
-                this.projectionButton,
-                this.saveButton,
-                this.wireframeButton,
-                this.shadedButton});
+                this.viewportHost.stopButton,
+                this.viewportHost.playBackwardButton,
+                this.previousFrameButton,
+                this.firstFrameButton,
+                this.nextFrameButton,
+                this.playForwardButton,
+                this.lastFrameButton});
             this.viewToolStrip.Location = new System.Drawing.Point(3, 25);
             this.viewToolStrip.Name = AnimatedBlockReference.DecodeString(5, 16, 1790994911);
             this.viewToolStrip.Size = new System.Drawing.Size(173, 25);
             this.viewToolStrip.TabIndex = 1;
             // 
-            // resetViewButton
+            // stopButton
             // 
-            this.viewportHost.resetViewButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.viewportHost.resetViewButton.Image = ImageResources.GetImage12();
-            this.viewportHost.resetViewButton.ImageTransparentColor = EntityConverter.PickColor(424, 411);
-            this.viewportHost.resetViewButton.Name = ControlHelpers.DecodeString(null, 953850014, 2);
-            this.viewportHost.resetViewButton.Size = new System.Drawing.Size(23, 22);
-            this.viewportHost.resetViewButton.Text = ControlHelpers.DecodeString(null, 953850012, 0);
-            this.viewportHost.resetViewButton.ToolTipText = MainForm3.DecodeString(693396475, typeof(ActivationForm), 3, null);
-            this.viewportHost.resetViewButton.Click += new System.EventHandler(this.OnViewReset);
+            this.viewportHost.stopButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.viewportHost.stopButton.Image = ImageResources.GetImage12();
+            this.viewportHost.stopButton.ImageTransparentColor = EntityConverter.PickColor(424, 411);
+            this.viewportHost.stopButton.Name = ControlHelpers.DecodeString(null, 953850014, 2);
+            this.viewportHost.stopButton.Size = new System.Drawing.Size(23, 22);
+            this.viewportHost.stopButton.Text = ControlHelpers.DecodeString(null, 953850012, 0);
+            this.viewportHost.stopButton.ToolTipText = MainForm3.DecodeString(693396475, typeof(ActivationForm), 3, null);
+            this.viewportHost.stopButton.Click += new System.EventHandler(this.OnStopClick);
             // 
-            // frameRateButton
+            // playBackwardButton
             // 
-            this.viewportHost.frameRateButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.viewportHost.frameRateButton.Image = ImageResources.GetImage17();
-            this.viewportHost.frameRateButton.ImageTransparentColor = EntityConverter.PickColor(296, 283);
-            this.viewportHost.frameRateButton.Name = TextLookup.DecodeString(null, 331590011, 7);
-            this.viewportHost.frameRateButton.Size = new System.Drawing.Size(23, 22);
-            this.viewportHost.frameRateButton.Text = TextLookup.DecodeString(null, 331590009, 5);
-            this.viewportHost.frameRateButton.Click += new System.EventHandler(this.OnFrameRateChanged);
+            this.viewportHost.playBackwardButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.viewportHost.playBackwardButton.Image = ImageResources.GetImage17();
+            this.viewportHost.playBackwardButton.ImageTransparentColor = EntityConverter.PickColor(296, 283);
+            this.viewportHost.playBackwardButton.Name = TextLookup.DecodeString(null, 331590011, 7);
+            this.viewportHost.playBackwardButton.Size = new System.Drawing.Size(23, 22);
+            this.viewportHost.playBackwardButton.Text = TextLookup.DecodeString(null, 331590009, 5);
+            this.viewportHost.playBackwardButton.Click += new System.EventHandler(this.OnPlayBackwardClick);
             // 
-            // frontButton
+            // previousFrameButton
             // 
-            this.frontButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.frontButton.Image = (System.Drawing.Image)ImageResources.GetImage16();
-            this.frontButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.frontButton.Name = MainForm3.DecodeString(693396426, typeof(ModelImporter.DocumentSites), 0, null);
-            this.frontButton.Size = new System.Drawing.Size(23, 22);
-            this.frontButton.Text = MainForm3.DecodeString(693396444, typeof(NumberFormatter), 8, null);
-            this.frontButton.Click += new System.EventHandler(this.OnResetButtonsClick);
+            this.previousFrameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.previousFrameButton.Image = (System.Drawing.Image)ImageResources.GetImage16();
+            this.previousFrameButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.previousFrameButton.Name = MainForm3.DecodeString(693396426, typeof(ModelImporter.DocumentSites), 0, null);
+            this.previousFrameButton.Size = new System.Drawing.Size(23, 22);
+            this.previousFrameButton.Text = MainForm3.DecodeString(693396444, typeof(NumberFormatter), 8, null);
+            this.previousFrameButton.Click += new System.EventHandler(this.OnPreviousFrameClick);
             // 
-            // projectionButton
+            // firstFrameButton
             // 
-            this.projectionButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.projectionButton.Image = (System.Drawing.Image)ImageResources.GetImage19();
-            this.projectionButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.projectionButton.Name = TextLookup.DecodeString(null, 331589786, 8);
-            this.projectionButton.Size = new System.Drawing.Size(23, 22);
-            this.projectionButton.Text = TextLookup.DecodeString(null, 331589806, 2);
-            this.projectionButton.Click += new System.EventHandler(this.OnLayoutToggle);
+            this.firstFrameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.firstFrameButton.Image = (System.Drawing.Image)ImageResources.GetImage19();
+            this.firstFrameButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.firstFrameButton.Name = TextLookup.DecodeString(null, 331589786, 8);
+            this.firstFrameButton.Size = new System.Drawing.Size(23, 22);
+            this.firstFrameButton.Text = TextLookup.DecodeString(null, 331589806, 2);
+            this.firstFrameButton.Click += new System.EventHandler(this.OnFirstFrameClick);
             // 
-            // saveButton
+            // nextFrameButton
             // 
-            this.saveButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.saveButton.Image = (System.Drawing.Image)ImageResources.GetImage14();
-            this.saveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.saveButton.Name = MainForm3.DecodeString(693396260, typeof(IImportHandler), 5, null);
-            this.saveButton.Size = new System.Drawing.Size(23, 22);
-            this.saveButton.Text = MainForm3.DecodeString(693396238, typeof(Quanodex.DEMDataSet.InjectionRowChangeEventHandler), 5, null);
-            this.saveButton.Click += new System.EventHandler(this.OnZoomOutClick);
+            this.nextFrameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.nextFrameButton.Image = (System.Drawing.Image)ImageResources.GetImage14();
+            this.nextFrameButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.nextFrameButton.Name = MainForm3.DecodeString(693396260, typeof(IImportHandler), 5, null);
+            this.nextFrameButton.Size = new System.Drawing.Size(23, 22);
+            this.nextFrameButton.Text = MainForm3.DecodeString(693396238, typeof(Quanodex.DEMDataSet.InjectionRowChangeEventHandler), 5, null);
+            this.nextFrameButton.Click += new System.EventHandler(this.OnNextFrameClick);
             // 
-            // wireframeButton
+            // playForwardButton
             // 
-            this.wireframeButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.wireframeButton.Image = (System.Drawing.Image)ImageResources.GetImage15();
-            this.wireframeButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.wireframeButton.Name = TextLookup.DecodeString(null, 331589818, 3);
-            this.wireframeButton.Size = new System.Drawing.Size(23, 22);
-            this.wireframeButton.Text = TextLookup.DecodeString(null, 331589851, 4);
-            this.wireframeButton.Click += new System.EventHandler(this.OnDisplayModeChanged);
+            this.playForwardButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.playForwardButton.Image = (System.Drawing.Image)ImageResources.GetImage15();
+            this.playForwardButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.playForwardButton.Name = TextLookup.DecodeString(null, 331589818, 3);
+            this.playForwardButton.Size = new System.Drawing.Size(23, 22);
+            this.playForwardButton.Text = TextLookup.DecodeString(null, 331589851, 4);
+            this.playForwardButton.Click += new System.EventHandler(this.OnPlayForwardClick);
             // 
-            // shadedButton
+            // lastFrameButton
             // 
-            this.shadedButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.shadedButton.Image = (System.Drawing.Image)ImageResources.GetImage13();
-            this.shadedButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.shadedButton.Name = MainForm3.DecodeString(693396250, typeof(IFeatureHandle), 2, null);
-            this.shadedButton.Size = new System.Drawing.Size(23, 22);
-            this.shadedButton.Text = MainForm3.DecodeString(693396324, typeof(IConfiguration), 6, null);
-            this.shadedButton.Click += new System.EventHandler(this.OnShadingChanged);
+            this.lastFrameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.lastFrameButton.Image = (System.Drawing.Image)ImageResources.GetImage13();
+            this.lastFrameButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.lastFrameButton.Name = MainForm3.DecodeString(693396250, typeof(IFeatureHandle), 2, null);
+            this.lastFrameButton.Size = new System.Drawing.Size(23, 22);
+            this.lastFrameButton.Text = MainForm3.DecodeString(693396324, typeof(IConfiguration), 6, null);
+            this.lastFrameButton.Click += new System.EventHandler(this.OnLastFrameClick);
             // 
             // mainToolStrip
             // 
             this.mainToolStrip.Dock = System.Windows.Forms.DockStyle.None;
             this.mainToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.fitButton,
+                this.isometricButton,
                 this.topViewButton,
-                this.viewportHost.topButton,
-                this.isoViewButton,
+                this.viewportHost.frontButton,
+                this.rightButton,
                 this.viewportHost.leftButton,
-                this.rotateButton,
+                this.rearButton,
                 this.toolbarSeparator,
                 this.viewportHost.bottomButton,
-                this.viewportHost.fitAllButton});
+                this.viewportHost.previousViewButton});
             this.mainToolStrip.Location = new System.Drawing.Point(3, 50);
             this.mainToolStrip.Name = StringTable.LookupString(19, 1465596381, 0, 5);
             this.mainToolStrip.Size = new System.Drawing.Size(229, 25);
             this.mainToolStrip.TabIndex = 2;
             // 
-            // fitButton
+            // isometricButton
             // 
-            this.fitButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.fitButton.Image = (System.Drawing.Image)ImageResources.GetImage11();
-            this.fitButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.fitButton.Name = Program.DecodeString(0L, 7, null, 5079517);
-            this.fitButton.Size = new System.Drawing.Size(23, 22);
-            this.fitButton.Text = StringTable.LookupString(26, 1465596399, 1, 0);
-            this.fitButton.Click += new System.EventHandler(this.OnIsometricClick);
+            this.isometricButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.isometricButton.Image = (System.Drawing.Image)ImageResources.GetImage11();
+            this.isometricButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.isometricButton.Name = Program.DecodeString(0L, 7, null, 5079517);
+            this.isometricButton.Size = new System.Drawing.Size(23, 22);
+            this.isometricButton.Text = StringTable.LookupString(26, 1465596399, 1, 0);
+            this.isometricButton.Click += new System.EventHandler(this.OnIsometricClick);
             // 
             // topViewButton
             // 
@@ -597,27 +597,27 @@ namespace Licensing
             this.topViewButton.Name = ControlHelpers.DecodeString(null, 953850018, 7);
             this.topViewButton.Size = new System.Drawing.Size(23, 22);
             this.topViewButton.Text = ControlHelpers.DecodeString(null, 953850034, 0);
-            this.topViewButton.Click += new System.EventHandler(this.OnFrontClick);
+            this.topViewButton.Click += new System.EventHandler(this.OnTopClick);
             // 
-            // topButton
+            // frontButton
             // 
-            this.viewportHost.topButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.viewportHost.topButton.Image = (System.Drawing.Image)ImageResources.GetImage18();
-            this.viewportHost.topButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.viewportHost.topButton.Name = Program.DecodeString(3L, 7, null, 5079347);
-            this.viewportHost.topButton.Size = new System.Drawing.Size(23, 22);
-            this.viewportHost.topButton.Text = MainForm3.DecodeString(693396436, typeof(TesselationMatchType), 0, null);
-            this.viewportHost.topButton.Click += new System.EventHandler(this.OnTopClick);
+            this.viewportHost.frontButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.viewportHost.frontButton.Image = (System.Drawing.Image)ImageResources.GetImage18();
+            this.viewportHost.frontButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.viewportHost.frontButton.Name = Program.DecodeString(3L, 7, null, 5079347);
+            this.viewportHost.frontButton.Size = new System.Drawing.Size(23, 22);
+            this.viewportHost.frontButton.Text = MainForm3.DecodeString(693396436, typeof(TesselationMatchType), 0, null);
+            this.viewportHost.frontButton.Click += new System.EventHandler(this.OnFrontClick);
             // 
-            // isoViewButton
+            // rightButton
             // 
-            this.isoViewButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.isoViewButton.Image = (System.Drawing.Image)ImageResources.GetImage21();
-            this.isoViewButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.isoViewButton.Name = ControlHelpers.DecodeString(null, 953850718, 1);
-            this.isoViewButton.Size = new System.Drawing.Size(23, 22);
-            this.isoViewButton.Text = TextLookup.DecodeString(null, 331589804, 0);
-            this.isoViewButton.Click += new System.EventHandler(this.OnRightClick);
+            this.rightButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.rightButton.Image = (System.Drawing.Image)ImageResources.GetImage21();
+            this.rightButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.rightButton.Name = ControlHelpers.DecodeString(null, 953850718, 1);
+            this.rightButton.Size = new System.Drawing.Size(23, 22);
+            this.rightButton.Text = TextLookup.DecodeString(null, 331589804, 0);
+            this.rightButton.Click += new System.EventHandler(this.OnRightClick);
             // 
             // leftButton
             // 
@@ -629,15 +629,15 @@ namespace Licensing
             this.viewportHost.leftButton.Text = MainForm3.DecodeString(693396233, typeof(ModelImporter.ItemSites), 2, null);
             this.viewportHost.leftButton.Click += new System.EventHandler(this.OnLeftClick);
             // 
-            // rotateButton
+            // rearButton
             // 
-            this.rotateButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.rotateButton.Image = (System.Drawing.Image)ImageResources.GetImage03();
-            this.rotateButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.rotateButton.Name = ControlHelpers.DecodeString(null, 953850729, 3);
-            this.rotateButton.Size = new System.Drawing.Size(23, 22);
-            this.rotateButton.Text = TextLookup.DecodeString(null, 331589852, 3);
-            this.rotateButton.Click += new System.EventHandler(this.OnBackClick);
+            this.rearButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.rearButton.Image = (System.Drawing.Image)ImageResources.GetImage03();
+            this.rearButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.rearButton.Name = ControlHelpers.DecodeString(null, 953850729, 3);
+            this.rearButton.Size = new System.Drawing.Size(23, 22);
+            this.rearButton.Text = TextLookup.DecodeString(null, 331589852, 3);
+            this.rearButton.Click += new System.EventHandler(this.OnBackClick);
             // 
             // toolbarSeparator
             // 
@@ -654,16 +654,16 @@ namespace Licensing
             this.viewportHost.bottomButton.Text = MainForm3.DecodeString(693396325, typeof(IColorMapper), 7, null);
             this.viewportHost.bottomButton.Click += new System.EventHandler(this.OnBottomClick);
             // 
-            // fitAllButton
+            // previousViewButton
             // 
-            this.viewportHost.fitAllButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.viewportHost.fitAllButton.Image = (System.Drawing.Image)resources.GetObject(AnimatedBlockReference.DecodeString(2, 10, 1790994901));
-            this.viewportHost.fitAllButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.viewportHost.fitAllButton.Name = AnimatedBlockReference.DecodeString(4, 15, 1790994990);
-            this.viewportHost.fitAllButton.Size = new System.Drawing.Size(50, 22);
-            this.viewportHost.fitAllButton.Text = AnimatedBlockReference.DecodeString(7, 26, 1790994996);
-            this.viewportHost.fitAllButton.ToolTipText = Program.DecodeString(0L, 4, null, 5079414);
-            this.viewportHost.fitAllButton.Click += new System.EventHandler(this.OnFitAllClick);
+            this.viewportHost.previousViewButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.viewportHost.previousViewButton.Image = (System.Drawing.Image)resources.GetObject(AnimatedBlockReference.DecodeString(2, 10, 1790994901));
+            this.viewportHost.previousViewButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.viewportHost.previousViewButton.Name = AnimatedBlockReference.DecodeString(4, 15, 1790994990);
+            this.viewportHost.previousViewButton.Size = new System.Drawing.Size(50, 22);
+            this.viewportHost.previousViewButton.Text = AnimatedBlockReference.DecodeString(7, 26, 1790994996);
+            this.viewportHost.previousViewButton.ToolTipText = Program.DecodeString(0L, 4, null, 5079414);
+            this.viewportHost.previousViewButton.Click += new System.EventHandler(this.OnPreviousViewClick);
             // 
             // MainForm2
             // 

@@ -36,15 +36,15 @@ namespace Licensing
         private System.Windows.Forms.ToolStrip mainToolStrip2;
         private System.Windows.Forms.ToolStrip viewToolStrip;
         private System.Windows.Forms.ToolStrip mainToolStrip;
-        private System.Windows.Forms.ToolStripButton frontButton;
-        private System.Windows.Forms.ToolStripButton projectionButton;
-        private System.Windows.Forms.ToolStripButton saveButton;
-        private System.Windows.Forms.ToolStripButton wireframeButton;
-        private System.Windows.Forms.ToolStripButton shadedButton;
-        private System.Windows.Forms.ToolStripButton fitButton;
+        private System.Windows.Forms.ToolStripButton previousFrameButton;
+        private System.Windows.Forms.ToolStripButton firstFrameButton;
+        private System.Windows.Forms.ToolStripButton nextFrameButton;
+        private System.Windows.Forms.ToolStripButton playForwardButton;
+        private System.Windows.Forms.ToolStripButton lastFrameButton;
+        private System.Windows.Forms.ToolStripButton isometricButton;
         private System.Windows.Forms.ToolStripButton topViewButton;
-        private System.Windows.Forms.ToolStripButton isoViewButton;
-        private System.Windows.Forms.ToolStripButton rotateButton;
+        private System.Windows.Forms.ToolStripButton rightButton;
+        private System.Windows.Forms.ToolStripButton rearButton;
         private System.Windows.Forms.ToolStripSeparator toolbarSeparator;
         private System.Windows.Forms.SplitContainer mainSplitter;
         private NamedBlockReference.ViewerMenuState viewportHost;
@@ -207,21 +207,21 @@ namespace Licensing
 
         #region toolbar
 
-        private void OnViewReset(object sender, EventArgs e)
+        private void OnStopClick(object sender, EventArgs e)
         {
             // Clearing both play buttons marks that no continuous playback is running, which
             // SetAnimationSpeed relies on.
-            viewportHost.ZoomInButton.Checked = false;
-            wireframeButton.Checked = false;
+            viewportHost.playBackwardButton.Checked = false;
+            playForwardButton.Checked = false;
             viewportHost.Viewing.StopAnimation();
         }
 
-        private void OnFrameRateChanged(object sender, EventArgs e)
+        private void OnPlayBackwardClick(object sender, EventArgs e)
         {
             // Only the backward-play button stays checked, so the two play states are never both
             // on.
-            viewportHost.ZoomInButton.Checked = true;
-            wireframeButton.Checked = false;
+            viewportHost.playBackwardButton.Checked = true;
+            playForwardButton.Checked = false;
 
             int interval;
             // A value of 0 would divide by zero, so it maps to the longest possible interval,
@@ -240,32 +240,32 @@ namespace Licensing
             viewportHost.Viewing.StartAnimationAt(interval);
         }
 
-        private void OnResetButtonsClick(object sender, EventArgs e)
+        private void OnPreviousFrameClick(object sender, EventArgs e)
         {
-            viewportHost.ZoomInButton.Checked = false;
-            wireframeButton.Checked = false;
+            viewportHost.playBackwardButton.Checked = false;
+            playForwardButton.Checked = false;
             viewportHost.Viewing.PreviousFrame();
         }
 
-        private void OnLayoutToggle(object sender, EventArgs e)
+        private void OnFirstFrameClick(object sender, EventArgs e)
         {
-            viewportHost.ZoomInButton.Checked = false;
-            wireframeButton.Checked = false;
+            viewportHost.playBackwardButton.Checked = false;
+            playForwardButton.Checked = false;
             viewportHost.Viewing.FirstFrame();
         }
 
-        private void OnZoomOutClick(object sender, EventArgs e)
+        private void OnNextFrameClick(object sender, EventArgs e)
         {
-            viewportHost.ZoomInButton.Checked = false;
-            wireframeButton.Checked = false;
+            viewportHost.playBackwardButton.Checked = false;
+            playForwardButton.Checked = false;
             viewportHost.Viewing.NextFrame();
         }
 
-        private void OnDisplayModeChanged(object sender, EventArgs e)
+        private void OnPlayForwardClick(object sender, EventArgs e)
         {
             // Only the forward-play button stays checked, mirroring the backward-play handler.
-            viewportHost.ZoomInButton.Checked = false;
-            wireframeButton.Checked = true;
+            viewportHost.playBackwardButton.Checked = false;
+            playForwardButton.Checked = true;
             int interval;
             // Same speed-to-interval rule as backward playback, so both directions run at the same
             // rate for a given slider value.
@@ -281,10 +281,10 @@ namespace Licensing
             viewportHost.Viewing.PlayForward(interval);
         }
 
-        private void OnShadingChanged(object sender, EventArgs e)
+        private void OnLastFrameClick(object sender, EventArgs e)
         {
-            viewportHost.ZoomInButton.Checked = false;
-            wireframeButton.Checked = false;
+            viewportHost.playBackwardButton.Checked = false;
+            playForwardButton.Checked = false;
             viewportHost.Viewing.LastFrame();
         }
 
@@ -292,7 +292,7 @@ namespace Licensing
         {
             // The second argument is true while either continuous-play button is checked, so a
             // speed change during playback applies at once.
-            viewportHost.Viewing.SetAnimationSpeed(this.scaleTrackBar.Value, viewportHost.ZoomInButton.Checked || wireframeButton.Checked);
+            viewportHost.Viewing.SetAnimationSpeed(this.scaleTrackBar.Value, viewportHost.playBackwardButton.Checked || playForwardButton.Checked);
             // The ratio is relative to the default slider value of 15. For example, 30 shows 2 and
             // 15 shows 1.
             float ratio = this.scaleTrackBar.Value * 1f / 15f;
@@ -307,12 +307,12 @@ namespace Licensing
             viewportHost.Viewing.Refresh();
         }
 
-        private void OnViewportLoaded(object sender, EventArgs e)
+        private void OnLayerButtonClick(object sender, EventArgs e)
         {
             try
             {
                 // The checked state of the button decides whether the layer is switched on or off.
-                if (viewportHost.OpenButton.Checked)
+                if (viewportHost.layerButton.Checked)
                 {
                     viewportHost.Viewing.Layers.TurnOn(AnimatedBlockReference.DecodeString(2, 12, 1790994481));
                 }
@@ -334,12 +334,12 @@ namespace Licensing
             viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Isometric, true);
         }
 
-        private void OnFrontClick(object sender, EventArgs e)
+        private void OnTopClick(object sender, EventArgs e)
         {
             viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Top, true);
         }
 
-        private void OnTopClick(object sender, EventArgs e)
+        private void OnFrontClick(object sender, EventArgs e)
         {
             viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Front, true);
         }
@@ -364,7 +364,7 @@ namespace Licensing
             viewportHost.Viewing.SetView(devDept.Eyeshot.viewType.Bottom, true);
         }
 
-        private void OnFitAllClick(object sender, EventArgs e)
+        private void OnPreviousViewClick(object sender, EventArgs e)
         {
             viewportHost.Viewing.PopView();
         }

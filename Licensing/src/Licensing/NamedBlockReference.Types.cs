@@ -65,19 +65,19 @@ namespace Licensing
 
 			internal ToolStripContainer toolStripContainer;
 
-			internal ToolStripButton toggleButton;
+			internal ToolStripButton layerButton;
 
-			internal ToolStripButton resetViewButton;
+			internal ToolStripButton stopButton;
 
-			internal ToolStripButton frameRateButton;
+			internal ToolStripButton playBackwardButton;
 
-			internal ToolStripButton topButton;
+			internal ToolStripButton frontButton;
 
 			internal ToolStripButton leftButton;
 
 			internal ToolStripButton bottomButton;
 
-			internal ToolStripButton fitAllButton;
+			internal ToolStripButton previousViewButton;
 
 			internal AnimatedViewport viewportLayout;
 

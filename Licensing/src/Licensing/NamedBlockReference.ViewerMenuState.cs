@@ -7,16 +7,6 @@ namespace Licensing
         /// </summary>
         internal partial struct ViewerMenuState
         {
-            internal System.Windows.Forms.ToolStripButton OpenButton
-            {
-                get { return toggleButton; }
-            }
-
-            internal System.Windows.Forms.ToolStripButton ZoomInButton
-            {
-                get { return frameRateButton; }
-            }
-
             internal AnimatedViewport Viewing
             {
                 get { return viewportLayout; }
