@@ -64,7 +64,7 @@ namespace Licensing.Tests
             AnimatedViewport viewport = Particles(out particle);
             viewport.NextFrame();
 
-            // OnOpacityChanged while a play button is checked: 1000 / speed ms, backward at |speed|.
+            // OnSpeedScroll while a play button is checked: 1000 / speed ms, backward at |speed|.
             viewport.SetAnimationSpeed(20, true);
             Assert.Equal(50, Interval(viewport));
             viewport.SetAnimationSpeed(-4, true);

@@ -676,7 +676,7 @@ namespace Licensing
             this.Name = TextLookup.DecodeString(null, 331590494, 7);
             this.Text = ControlHelpers.DecodeString(null, 953850654, 6);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
-            this.Load += new System.EventHandler(this.OnResetViewClick);
+            this.Load += new System.EventHandler(this.OnFormLoad);
             this.mainMenu.ResumeLayout(false);
             this.mainMenu.PerformLayout();
             this.viewportHost.toolStripContainer.ContentPanel.ResumeLayout(false);

@@ -11,8 +11,8 @@ namespace Licensing
         private string captionText;
         private LayoutSettings bootstrap;
         private EntityFactory itemHelper;
-        private System.Windows.Forms.TrackBar scaleTrackBar;
-        private System.Windows.Forms.Label statusLabel;
+        private System.Windows.Forms.TrackBar speedTrackBar;
+        private System.Windows.Forms.Label speedLabel;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.MenuStrip mainMenu;
         private System.Windows.Forms.ToolStripSeparator fileMenuSeparator;
@@ -67,7 +67,7 @@ namespace Licensing
             InitializeComponent();
             // This must run after InitializeComponent, because it adds hosted controls to tool
             // strips created there.
-            InitializeOpacityControl();
+            InitializeTrackBars();
 
             // The splitter position is restored only once the splitter control exists.
             mainSplitter.SplitterDistance = ObviMex.Properties.Settings.Default.SplitterDistance;
@@ -117,53 +117,53 @@ namespace Licensing
 
             this.globalMaximumMenuItem.Checked = true;
         }
-        internal void InitializeOpacityControl()
+        internal void InitializeTrackBars()
         {
-            this.scaleTrackBar = new System.Windows.Forms.TrackBar();
-            this.scaleTrackBar.AutoSize = false;
+            this.speedTrackBar = new System.Windows.Forms.TrackBar();
+            this.speedTrackBar.AutoSize = false;
 
             {
-                this.scaleTrackBar.TabIndex = 16;
-                Program.ConfigureTrackBar(this.scaleTrackBar, 0, '\u0325', 866);
+                this.speedTrackBar.TabIndex = 16;
+                Program.ConfigureTrackBar(this.speedTrackBar, 0, '\u0325', 866);
                 // Maximum is raised before Value is set, so the default of 15 is inside the range
                 // when it is assigned.
-                this.scaleTrackBar.Maximum = 60;
-                this.scaleTrackBar.Value = 15;
-                this.scaleTrackBar.Width = 200;
-                Program.ConfigureTrackBar(this.scaleTrackBar, 15, '\u0363', 811);
-                this.scaleTrackBar.TickStyle = System.Windows.Forms.TickStyle.Both;
-                this.scaleTrackBar.Scroll += new System.EventHandler(this.OnOpacityChanged);
-                this.viewToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.scaleTrackBar));
+                this.speedTrackBar.Maximum = 60;
+                this.speedTrackBar.Value = 15;
+                this.speedTrackBar.Width = 200;
+                Program.ConfigureTrackBar(this.speedTrackBar, 15, '\u0363', 811);
+                this.speedTrackBar.TickStyle = System.Windows.Forms.TickStyle.Both;
+                this.speedTrackBar.Scroll += new System.EventHandler(this.OnSpeedScroll);
+                this.viewToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.speedTrackBar));
             }
 
             {
-                this.statusLabel = new System.Windows.Forms.Label();
-                this.statusLabel.Text = this.scaleTrackBar.Value.ToString() + ControlHelpers.DecodeString(null, 953850177, 3);
+                this.speedLabel = new System.Windows.Forms.Label();
+                this.speedLabel.Text = this.speedTrackBar.Value.ToString() + ControlHelpers.DecodeString(null, 953850177, 3);
 
-                this.viewToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.statusLabel));
+                this.viewToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.speedLabel));
             }
 
             {
-                viewportHost.ZoomTrackBar = new System.Windows.Forms.TrackBar();
-                viewportHost.ZoomTrackBar.AutoSize = false;
-                viewportHost.ZoomTrackBar.TabIndex = 16;
-                viewportHost.ZoomTrackBar.Minimum = 0;
-                viewportHost.ZoomTrackBar.Maximum = 100;
-                viewportHost.ZoomTrackBar.Width = 200;
-                viewportHost.ZoomTrackBar.TickFrequency = 5;
-                viewportHost.ZoomTrackBar.TickStyle = System.Windows.Forms.TickStyle.Both;
-                viewportHost.ZoomTrackBar.Scroll += new System.EventHandler(this.OnTransparencyScroll);
+                viewportHost.TransparencyTrackBar = new System.Windows.Forms.TrackBar();
+                viewportHost.TransparencyTrackBar.AutoSize = false;
+                viewportHost.TransparencyTrackBar.TabIndex = 16;
+                viewportHost.TransparencyTrackBar.Minimum = 0;
+                viewportHost.TransparencyTrackBar.Maximum = 100;
+                viewportHost.TransparencyTrackBar.Width = 200;
+                viewportHost.TransparencyTrackBar.TickFrequency = 5;
+                viewportHost.TransparencyTrackBar.TickStyle = System.Windows.Forms.TickStyle.Both;
+                viewportHost.TransparencyTrackBar.Scroll += new System.EventHandler(this.OnTransparencyScroll);
                 // The stored setting is a fraction from 0 to 1, while the slider works in whole
                 // steps from 0 to 100. For example, 0.35 becomes 35, rounded to the nearest step
                 // so that 0.29 (28.999… when multiplied) comes back as 29.
-                viewportHost.ZoomTrackBar.Value = (int)Math.Round(ObviMex.Properties.Settings.Default.Transparency * 100d);
+                viewportHost.TransparencyTrackBar.Value = (int)Math.Round(ObviMex.Properties.Settings.Default.Transparency * 100d);
             }
 
-            this.mainToolStrip2.Items.Add(new System.Windows.Forms.ToolStripControlHost(viewportHost.ZoomTrackBar));
+            this.mainToolStrip2.Items.Add(new System.Windows.Forms.ToolStripControlHost(viewportHost.TransparencyTrackBar));
         }
 
         #region form
-        private void OnResetViewClick(object sender, EventArgs e)
+        private void OnFormLoad(object sender, EventArgs e)
         {
             // Reloads the tool strip layout stored when the form last closed.
             ToolStripManager.LoadSettings(this);
@@ -179,7 +179,7 @@ namespace Licensing
             ObviMex.Properties.Settings.Default.SplitterDistance = mainSplitter.SplitterDistance;
             // This is the inverse of the load step, so the saved fraction round-trips with the
             // slider. For example, 35 is saved as 0.35.
-            ObviMex.Properties.Settings.Default.Transparency = viewportHost.ZoomTrackBar.Value / 100d;
+            ObviMex.Properties.Settings.Default.Transparency = viewportHost.TransparencyTrackBar.Value / 100d;
             ObviMex.Properties.Settings.Default.Save();
 
             ToolStripManager.SaveSettings(this);
@@ -226,7 +226,7 @@ namespace Licensing
             int interval;
             // A value of 0 would divide by zero, so it maps to the longest possible interval,
             // which effectively pauses playback.
-            if (this.scaleTrackBar.Value == 0)
+            if (this.speedTrackBar.Value == 0)
             {
                 interval = int.MaxValue;
             }
@@ -234,7 +234,7 @@ namespace Licensing
             {
                 // Converts frames per second into milliseconds per frame, truncated. For example,
                 // 15 gives 66 ms and 60 gives 16 ms.
-                interval = (int)((1.0 / this.scaleTrackBar.Value) * 1000.0);
+                interval = (int)((1.0 / this.speedTrackBar.Value) * 1000.0);
             }
 
             viewportHost.Viewing.StartAnimationAt(interval);
@@ -269,13 +269,13 @@ namespace Licensing
             int interval;
             // Same speed-to-interval rule as backward playback, so both directions run at the same
             // rate for a given slider value.
-            if (this.scaleTrackBar.Value == 0)
+            if (this.speedTrackBar.Value == 0)
             {
                 interval = int.MaxValue;
             }
             else
             {
-                interval = (int)((1.0 / this.scaleTrackBar.Value) * 1000.0);
+                interval = (int)((1.0 / this.speedTrackBar.Value) * 1000.0);
             }
 
             viewportHost.Viewing.PlayForward(interval);
@@ -288,22 +288,22 @@ namespace Licensing
             viewportHost.Viewing.LastFrame();
         }
 
-        private void OnOpacityChanged(object sender, EventArgs e)
+        private void OnSpeedScroll(object sender, EventArgs e)
         {
             // The second argument is true while either continuous-play button is checked, so a
             // speed change during playback applies at once.
-            viewportHost.Viewing.SetAnimationSpeed(this.scaleTrackBar.Value, viewportHost.playBackwardButton.Checked || playForwardButton.Checked);
+            viewportHost.Viewing.SetAnimationSpeed(this.speedTrackBar.Value, viewportHost.playBackwardButton.Checked || playForwardButton.Checked);
             // The ratio is relative to the default slider value of 15. For example, 30 shows 2 and
             // 15 shows 1.
-            float ratio = this.scaleTrackBar.Value * 1f / 15f;
-            statusLabel.Text = this.scaleTrackBar.Value.ToString() + Program.DecodeString(10L, 2, null, 5079940) + ratio.ToString(ControlHelpers.DecodeString(null, 953850197, 7)) + TextLookup.DecodeString(null, 331590534, 1);
+            float ratio = this.speedTrackBar.Value * 1f / 15f;
+            speedLabel.Text = this.speedTrackBar.Value.ToString() + Program.DecodeString(10L, 2, null, 5079940) + ratio.ToString(ControlHelpers.DecodeString(null, 953850197, 7)) + TextLookup.DecodeString(null, 331590534, 1);
         }
 
         private void OnTransparencyScroll(object sender, EventArgs e)
         {
             // The slider's 0 to 100 range becomes a scale factor from 0 to 1. For example, 50
             // rescales the model to 0.5 before the viewport refreshes.
-            viewportHost.Viewing.ScaleAndRegen(viewportHost.ZoomTrackBar.Value / 100f);
+            viewportHost.Viewing.ScaleAndRegen(viewportHost.TransparencyTrackBar.Value / 100f);
             viewportHost.Viewing.Refresh();
         }
 

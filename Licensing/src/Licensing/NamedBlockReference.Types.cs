@@ -39,7 +39,7 @@ namespace Licensing
 			/// </summary>
 			internal string LayoutName;
 
-			internal TrackBar ZoomTrackBar;
+			internal TrackBar TransparencyTrackBar;
 
 			internal bool IsEnabled;
 
