@@ -105,7 +105,7 @@ namespace Licensing {
                 // take the same units so that saved geometry keeps the scale it was imported with.
                 DataHelper.ImportStep( viewportHost.Viewing, dialog.FileName, ref entities, ref units, 496, '\u019B' );
                 viewportHost.Viewing.Units = units;
-                viewportHost.Exporting.Units = units;
+                viewportHost.entityTreeView.Units = units;
                 viewportHost.Viewing.Entities.AddRange( entities );
                 // The tree is rebuilt from the full entity list after AddRange, so it mirrors
                 // everything now in the view, not just this import.

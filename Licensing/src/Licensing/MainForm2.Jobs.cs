@@ -33,8 +33,8 @@ namespace Licensing
         {
             EntityList list = new EntityList();
             list.AddRange(entities);
-            viewportHost.Exporting.BuildColumns(viewportHost.Viewing.Units);
-            viewportHost.Exporting.AddEntities(list, viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
+            viewportHost.entityTreeView.BuildColumns(viewportHost.Viewing.Units);
+            viewportHost.entityTreeView.AddEntities(list, viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
         }
 
         /// <summary>

@@ -81,21 +81,21 @@ namespace Licensing {
 
          // Updates stay suspended while the tree is cleared and refilled, and are resumed at the
          // end.
-         BlockInstance.SuspendControlUpdate<ControlBase>(viewportHost.Exporting, 804, '́');
-         JointBlock.ClearObjectCollection<ObjectCollection>(StringTable.GetTreeColumns<TreeListView>(viewportHost.Exporting, 364, 359), 448, 454);
-         viewportHost.Exporting.BuildColumns(NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, 'ȿ', 'Ȋ'));
-         viewportHost.Exporting.AddEntities(EntityConverter.GetEntities<ViewportLayout>(viewportHost.Viewing, 735, 749), viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
-         viewportHost.Exporting.ResumeUpdate();
+         BlockInstance.SuspendControlUpdate<ControlBase>(viewportHost.entityTreeView, 804, '́');
+         JointBlock.ClearObjectCollection<ObjectCollection>(StringTable.GetTreeColumns<TreeListView>(viewportHost.entityTreeView, 364, 359), 448, 454);
+         viewportHost.entityTreeView.BuildColumns(NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, 'ȿ', 'Ȋ'));
+         viewportHost.entityTreeView.AddEntities(EntityConverter.GetEntities<ViewportLayout>(viewportHost.Viewing, 735, 749), viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
+         viewportHost.entityTreeView.ResumeUpdate();
 
       }
 
       void RefreshBlocks() { // sets up the tree structures
 
-         BlockInstance.SuspendControlUpdate<ControlBase>(viewportHost.Exporting, 768, '̥');
-         JointBlock.ClearObjectCollection<ObjectCollection>(StringTable.GetTreeColumns<TreeListView>(viewportHost.Exporting, 231, 236), 264, 270);
-         viewportHost.Exporting.BuildColumns(NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, '͜', 'ͩ'));
-         viewportHost.Exporting.AppendEntities(EntityConverter.GetEntities<ViewportLayout>(viewportHost.Viewing, 99, 81), viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
-         viewportHost.Exporting.ResumeUpdate();
+         BlockInstance.SuspendControlUpdate<ControlBase>(viewportHost.entityTreeView, 768, '̥');
+         JointBlock.ClearObjectCollection<ObjectCollection>(StringTable.GetTreeColumns<TreeListView>(viewportHost.entityTreeView, 231, 236), 264, 270);
+         viewportHost.entityTreeView.BuildColumns(NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, '͜', 'ͩ'));
+         viewportHost.entityTreeView.AppendEntities(EntityConverter.GetEntities<ViewportLayout>(viewportHost.Viewing, 99, 81), viewportHost.Viewing.Layers, viewportHost.Viewing.Blocks, false);
+         viewportHost.entityTreeView.ResumeUpdate();
 
       }
 

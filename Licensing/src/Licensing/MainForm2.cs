@@ -95,7 +95,7 @@ namespace Licensing
             System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Application.LocalUserAppDataPath + "\\obvimex.log"));
             System.Diagnostics.Trace.AutoFlush = true;
 
-            viewportHost.Exporting.ImageList = EntityTreeView.CreateIconList();
+            viewportHost.entityTreeView.ImageList = EntityTreeView.CreateIconList();
 
             RefreshLayers();
 
@@ -389,7 +389,7 @@ namespace Licensing
 
             // The part tree nodes are cleared together with the entities, so the tree never lists
             // parts that are no longer shown.
-            viewportHost.Exporting.Nodes.Clear();
+            viewportHost.entityTreeView.Nodes.Clear();
         }
     }
 }

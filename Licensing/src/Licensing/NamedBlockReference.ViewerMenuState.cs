@@ -16,11 +16,6 @@ namespace Licensing
             {
                 get { return viewportLayout; }
             }
-
-            internal EntityTreeView Exporting
-            {
-                get { return entityTreeView; }
-            }
         }
     }
 }
