@@ -84,9 +84,9 @@ namespace Licensing.Tests
         {
             var readers = new Dictionary<string, Func<string[], ProjectCollections, StreamReader, Tuple<bool, string[]>>>
             {
-                ["group"] = (d, p, s) => Tuple.Create(CadFileImporter.ReadArcRecord(ref d, p, s), d),
-                ["sheet"] = (d, p, s) => Tuple.Create(CadFileImporter.ReadInjectionRecord(ref d, p, s), d),
-                ["label"] = (d, p, s) => Tuple.Create(CadFileImporter.ReadBoundaryRecord(ref d, p, s), d),
+                ["group"] = (d, p, s) => Tuple.Create(CadFileImporter.ReadGroupRecord(ref d, p, s), d),
+                ["sheet"] = (d, p, s) => Tuple.Create(CadFileImporter.ReadSheetRecord(ref d, p, s), d),
+                ["label"] = (d, p, s) => Tuple.Create(CadFileImporter.ReadLabelRecord(ref d, p, s), d),
                 ["part"] = (d, p, s) => Tuple.Create(CadFileImporter.ReadBasicEntry(ref d, p, s), d),
             };
             foreach (var reader in readers)

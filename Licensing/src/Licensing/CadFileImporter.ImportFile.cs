@@ -331,10 +331,10 @@ namespace Licensing
                                 {
                                     if (!ReadExtendedEntry(ref pair, layerSource.Source, reader)
                                         && !ReadFlaggedEntry(ref pair, layerSource.Source, reader)
-                                        && !ReadArcRecord(ref pair, layerSource.Source, reader)
-                                        && !ReadBoundaryRecord(ref pair, layerSource.Source, reader)
+                                        && !ReadGroupRecord(ref pair, layerSource.Source, reader)
+                                        && !ReadLabelRecord(ref pair, layerSource.Source, reader)
                                         && !ReadBasicEntry(ref pair, layerSource.Source, reader)
-                                        && !ReadInjectionRecord(ref pair, layerSource.Source, reader))
+                                        && !ReadSheetRecord(ref pair, layerSource.Source, reader))
                                     {
                                         // No reader recognised the record, so one pair is skipped
                                         // to make sure the loop still makes progress.

@@ -12,7 +12,7 @@ namespace Licensing
         //-----Functions for importing records from text files-----
 
         //Function that imports a group record
-        public static bool ReadArcRecord(ref string[] Collected_Data, ProjectCollections Project_Collections, StreamReader stream)
+        public static bool ReadGroupRecord(ref string[] Collected_Data, ProjectCollections Project_Collections, StreamReader stream)
         {
             ControlHelpers group = null;
             int flags = 0;
@@ -108,7 +108,7 @@ namespace Licensing
         }
 
         //Function that imports a sheet record
-        public static bool ReadInjectionRecord(ref string[] Collected_Data, ProjectCollections Project_Collections, StreamReader stream)
+        public static bool ReadSheetRecord(ref string[] Collected_Data, ProjectCollections Project_Collections, StreamReader stream)
         {
             ControlHelpers2 sheet = null;
             // Decimals are parsed with this fixed culture rather than the machine's, so a file
@@ -218,7 +218,7 @@ namespace Licensing
         }
 
         //Function that imports a label record
-        public static bool ReadBoundaryRecord(ref string[] Collected_Data, ProjectCollections Project_Collections, StreamReader stream)
+        public static bool ReadLabelRecord(ref string[] Collected_Data, ProjectCollections Project_Collections, StreamReader stream)
         {
             ResourceHolder label = null;
             // The fixed culture keeps the decimal separator of positions and ratios independent of
