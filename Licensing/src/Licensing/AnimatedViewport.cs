@@ -20,7 +20,7 @@ namespace Licensing
 		public AnimatedViewport()
 		{
 			this.state = new StringTable.TraversalState();
-			this.state.Label = ControlHelpers.DecodeString(null, 953848110, 6) as string;
+			this.state.Label = ControlHelpers.DecodeString(null, 953848110, 6);
 			this.resourceText = MainForm3.DecodeString(693395787, typeof(ActivationForm.ControlEntry), 8, null);
 			this.activeSpan = null;
 			this.FrameCount = 150;

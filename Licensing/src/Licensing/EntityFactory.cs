@@ -89,10 +89,7 @@ namespace Licensing
 		/// </summary>
 		public bool HasValue(int Stage, int Ycount)
 		{
-			int num = this.Records[Stage].Limit;
-			int num2 = Ycount;
-			int num3 = num;
-			return num2 < num3;
+			return Ycount < this.Records[Stage].Limit;
 		}
 
 		public float GetScale(int Stage, int cnt)

@@ -257,21 +257,21 @@ namespace Licensing
 
             foreach (Entity entity in entities)
             {
-                Entity entity2 = entity as BlockReference;
+                BlockReference reference = entity as BlockReference;
 
                 // A block reference whose name matches no block in the list adds no node, so that
                 // entity is silently omitted.
-                if (entity2 is BlockReference)
+                if (reference != null)
                 {
                     foreach (Block block in blocks)
                     {
-                        if (block.Name == (entity2 as BlockReference).BlockName)
+                        if (block.Name == reference.BlockName)
                         {
-                            TreeListViewNode node = new TreeListViewNode((entity2 as BlockReference).BlockName);
+                            TreeListViewNode node = new TreeListViewNode(reference.BlockName);
 
-                            node.Text = (entity2 as BlockReference).BlockName;
-                            node.SortTag = (entity2 as BlockReference).BlockName;
-                            node.Nodes.AddRange(BuildNodes((block as Block).Entities, blocks));
+                            node.Text = reference.BlockName;
+                            node.SortTag = reference.BlockName;
+                            node.Nodes.AddRange(BuildNodes(block.Entities, blocks));
                             nodes.Add(node);
                             break;
                         }
@@ -323,24 +323,24 @@ namespace Licensing
 
             foreach (Entity entity in entities)
             {
-                Entity entity2 = entity as BlockReference;
+                BlockReference reference = entity as BlockReference;
 
-                if (entity2 is BlockReference)
+                if (reference != null)
                 {
                     foreach (Block block in blocks)
                     {
-                        if (block.Name == (entity2 as BlockReference).BlockName)
+                        if (block.Name == reference.BlockName)
                         {
                             // If the reference's EntityData is not a DataHelper, blockData is null
                             // and is passed on to CreateDataNode as null.
-                            DataHelper blockData = entity2.EntityData as DataHelper;
+                            DataHelper blockData = reference.EntityData as DataHelper;
 
                             TreeListViewNode node = CreateDataNode(blockData);
 
-                            node.Text = (entity2 as BlockReference).BlockName;
-                            node.SortTag = (entity2 as BlockReference).BlockName;
+                            node.Text = reference.BlockName;
+                            node.SortTag = reference.BlockName;
 
-                            node.Nodes.AddRange(BuildNodes((block as Block).Entities, blocks));
+                            node.Nodes.AddRange(BuildNodes(block.Entities, blocks));
 
                             nodes.Add(node);
 

@@ -514,7 +514,7 @@ namespace Licensing
             // previousFrameButton
             // 
             this.previousFrameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.previousFrameButton.Image = (System.Drawing.Image)ImageResources.GetImage16();
+            this.previousFrameButton.Image = ImageResources.GetImage16();
             this.previousFrameButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.previousFrameButton.Name = MainForm3.DecodeString(693396426, typeof(ModelImporter.DocumentSites), 0, null);
             this.previousFrameButton.Size = new System.Drawing.Size(23, 22);
@@ -524,7 +524,7 @@ namespace Licensing
             // firstFrameButton
             // 
             this.firstFrameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.firstFrameButton.Image = (System.Drawing.Image)ImageResources.GetImage19();
+            this.firstFrameButton.Image = ImageResources.GetImage19();
             this.firstFrameButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.firstFrameButton.Name = TextLookup.DecodeString(null, 331589786, 8);
             this.firstFrameButton.Size = new System.Drawing.Size(23, 22);
@@ -534,7 +534,7 @@ namespace Licensing
             // nextFrameButton
             // 
             this.nextFrameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.nextFrameButton.Image = (System.Drawing.Image)ImageResources.GetImage14();
+            this.nextFrameButton.Image = ImageResources.GetImage14();
             this.nextFrameButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.nextFrameButton.Name = MainForm3.DecodeString(693396260, typeof(IImportHandler), 5, null);
             this.nextFrameButton.Size = new System.Drawing.Size(23, 22);
@@ -544,7 +544,7 @@ namespace Licensing
             // playForwardButton
             // 
             this.playForwardButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.playForwardButton.Image = (System.Drawing.Image)ImageResources.GetImage15();
+            this.playForwardButton.Image = ImageResources.GetImage15();
             this.playForwardButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.playForwardButton.Name = TextLookup.DecodeString(null, 331589818, 3);
             this.playForwardButton.Size = new System.Drawing.Size(23, 22);
@@ -554,7 +554,7 @@ namespace Licensing
             // lastFrameButton
             // 
             this.lastFrameButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.lastFrameButton.Image = (System.Drawing.Image)ImageResources.GetImage13();
+            this.lastFrameButton.Image = ImageResources.GetImage13();
             this.lastFrameButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.lastFrameButton.Name = MainForm3.DecodeString(693396250, typeof(IFeatureHandle), 2, null);
             this.lastFrameButton.Size = new System.Drawing.Size(23, 22);
@@ -582,7 +582,7 @@ namespace Licensing
             // isometricButton
             // 
             this.isometricButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.isometricButton.Image = (System.Drawing.Image)ImageResources.GetImage11();
+            this.isometricButton.Image = ImageResources.GetImage11();
             this.isometricButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.isometricButton.Name = Program.DecodeString(0L, 7, null, 5079517);
             this.isometricButton.Size = new System.Drawing.Size(23, 22);
@@ -592,7 +592,7 @@ namespace Licensing
             // topViewButton
             // 
             this.topViewButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.topViewButton.Image = (System.Drawing.Image)ImageResources.GetImage09();
+            this.topViewButton.Image = ImageResources.GetImage09();
             this.topViewButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.topViewButton.Name = ControlHelpers.DecodeString(null, 953850018, 7);
             this.topViewButton.Size = new System.Drawing.Size(23, 22);
@@ -602,7 +602,7 @@ namespace Licensing
             // frontButton
             // 
             this.viewportHost.frontButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.viewportHost.frontButton.Image = (System.Drawing.Image)ImageResources.GetImage18();
+            this.viewportHost.frontButton.Image = ImageResources.GetImage18();
             this.viewportHost.frontButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.viewportHost.frontButton.Name = Program.DecodeString(3L, 7, null, 5079347);
             this.viewportHost.frontButton.Size = new System.Drawing.Size(23, 22);
@@ -612,7 +612,7 @@ namespace Licensing
             // rightButton
             // 
             this.rightButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.rightButton.Image = (System.Drawing.Image)ImageResources.GetImage21();
+            this.rightButton.Image = ImageResources.GetImage21();
             this.rightButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.rightButton.Name = ControlHelpers.DecodeString(null, 953850718, 1);
             this.rightButton.Size = new System.Drawing.Size(23, 22);
@@ -622,7 +622,7 @@ namespace Licensing
             // leftButton
             // 
             this.viewportHost.leftButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.viewportHost.leftButton.Image = (System.Drawing.Image)ImageResources.GetImage02();
+            this.viewportHost.leftButton.Image = ImageResources.GetImage02();
             this.viewportHost.leftButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.viewportHost.leftButton.Name = Program.DecodeString(13L, 0, null, 5079311);
             this.viewportHost.leftButton.Size = new System.Drawing.Size(23, 22);
@@ -632,7 +632,7 @@ namespace Licensing
             // rearButton
             // 
             this.rearButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.rearButton.Image = (System.Drawing.Image)ImageResources.GetImage03();
+            this.rearButton.Image = ImageResources.GetImage03();
             this.rearButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.rearButton.Name = ControlHelpers.DecodeString(null, 953850729, 3);
             this.rearButton.Size = new System.Drawing.Size(23, 22);
@@ -647,7 +647,7 @@ namespace Licensing
             // bottomButton
             // 
             this.viewportHost.bottomButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.viewportHost.bottomButton.Image = (System.Drawing.Image)ImageResources.GetImage20();
+            this.viewportHost.bottomButton.Image = ImageResources.GetImage20();
             this.viewportHost.bottomButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.viewportHost.bottomButton.Name = Program.DecodeString(5L, 3, null, 5079322);
             this.viewportHost.bottomButton.Size = new System.Drawing.Size(23, 22);

@@ -21,10 +21,10 @@ namespace Licensing
             {
                 return;
             }
-            IGridSampler sampler = new EntityFactory(openDialog.FileName);
+            EntityFactory sampler = new EntityFactory(openDialog.FileName);
             if (sampler is EntityFactory)
             {
-                (sampler as EntityFactory).Load();
+                sampler.Load();
             }
             MessageBox.Show(Program.DecodeString(11L, 5, null, 5079849));
             captionText = openDialog.SafeFileName;
@@ -43,8 +43,8 @@ namespace Licensing
             }
             // Frames and itemHelper must be set before entities are built, because each block
             // reference created below is handed itemHelper as its data source.
-            viewportHost.Viewport.Frames = (sampler as EntityFactory).Frames;
-            itemHelper = sampler as EntityFactory;
+            viewportHost.Viewport.Frames = sampler.Frames;
+            itemHelper = sampler;
 
             // Only OpenGL 1.3 or newer offers the single AnimatedMesh path; older contexts always
             // fall back to one block reference per particle, whatever the settings say.
@@ -55,12 +55,12 @@ namespace Licensing
                 {
                     // The mesh is sized by ParticleCount, so it draws every particle as one entity
                     // instead of ParticleCount separate entities.
-                    AnimatedMesh mesh = new AnimatedMesh((sampler as EntityFactory).ParticleCount, viewportHost.Viewport.Renderer, CadFileImporter.GetOpenGlVersion(viewportHost.Viewport, '̟', 780));
-                    mesh.SetMinCorner(new Point3D((sampler as EntityFactory).MinX, (sampler as EntityFactory).MinY, (sampler as EntityFactory).MinZ));
-                    mesh.SetMaxCorner(new Point3D((sampler as EntityFactory).MaxX, (sampler as EntityFactory).MaxY, (sampler as EntityFactory).MaxZ));
+                    AnimatedMesh mesh = new AnimatedMesh(sampler.ParticleCount, viewportHost.Viewport.Renderer, CadFileImporter.GetOpenGlVersion(viewportHost.Viewport, '̟', 780));
+                    mesh.SetMinCorner(new Point3D(sampler.MinX, sampler.MinY, sampler.MinZ));
+                    mesh.SetMaxCorner(new Point3D(sampler.MaxX, sampler.MaxY, sampler.MaxZ));
                     // The mesh reads positions from the loaded data through CurrentScene, so this
                     // must point at the same object whose bounds were just set.
-                    mesh.CurrentScene = sampler as EntityFactory;
+                    mesh.CurrentScene = sampler;
                     viewportHost.Viewport.Entities.Add(mesh, AnimatedBlockReference.DecodeString(8, 7, 1790994491));
                 }
                 else
@@ -81,10 +81,10 @@ namespace Licensing
                     {
                         viewportHost.Viewport.Blocks.Add(new JointBlock(ControlHelpers.DecodeString(null, 953850137, 1)));
                     }
-                    List<AnimatedBlockReference> references = new List<AnimatedBlockReference>((sampler as EntityFactory).ParticleCount);
+                    List<AnimatedBlockReference> references = new List<AnimatedBlockReference>(sampler.ParticleCount);
                     // Each reference receives its particle index, from 0 to ParticleCount - 1; a
                     // count of zero adds no entities.
-                    for (int i = 0; i < (sampler as EntityFactory).ParticleCount; i++)
+                    for (int i = 0; i < sampler.ParticleCount; i++)
                     {
                         references.Add(new AnimatedBlockReference(ControlHelpers.DecodeString(null, 953850142, 6), itemHelper, i));
                     }
@@ -113,8 +113,8 @@ namespace Licensing
                 {
                     viewportHost.Viewport.Blocks.Add(new JointBlock(ControlHelpers.DecodeString(null, 953850136, 0)));
                 }
-                List<AnimatedBlockReference> references = new List<AnimatedBlockReference>((sampler as EntityFactory).ParticleCount);
-                for (int i = 0; i < (sampler as EntityFactory).ParticleCount; i++)
+                List<AnimatedBlockReference> references = new List<AnimatedBlockReference>(sampler.ParticleCount);
+                for (int i = 0; i < sampler.ParticleCount; i++)
                 {
                     references.Add(new AnimatedBlockReference(ControlHelpers.DecodeString(null, 953850128, 8), itemHelper, i));
                 }
@@ -130,27 +130,27 @@ namespace Licensing
                 ProjectCollections.ApplyLegendTitles(viewportHost.Viewport.Legends[0], AnimatedBlockReference.DecodeString(0, 11, 1790994553), 812, 806);
                 // In inches the maximum is divided by 1000; for example, a MaxValue of 2500 shows
                 // as 2.5 on the legend.
-                viewportHost.Viewport.Legends[0].Max = (sampler as EntityFactory).MaxValue / 1000d;
+                viewportHost.Viewport.Legends[0].Max = sampler.MaxValue / 1000d;
                 viewportHost.Viewport.Legends[0].FormatString = TextLookup.DecodeString(null, 331590633, 8);
-                viewportHost.Viewport.LegendMax = (sampler as EntityFactory).MaxValue / 1000d;
+                viewportHost.Viewport.LegendMax = sampler.MaxValue / 1000d;
             }
             else if (viewportHost.Viewport.Units == unitSystemType.Millimeters)
             {
                 viewportHost.Viewport.Legends[0].Subtitle = MainForm3.DecodeString(693397429, typeof(LayerInfo), 8, null);
-                viewportHost.Viewport.Legends[0].Max = (sampler as EntityFactory).MaxValue;
+                viewportHost.Viewport.Legends[0].Max = sampler.MaxValue;
                 viewportHost.Viewport.Legends[0].FormatString = StringTable.LookupString(17, 1465595979, 1, 0);
-                viewportHost.Viewport.LegendMax = (sampler as EntityFactory).MaxValue;
+                viewportHost.Viewport.LegendMax = sampler.MaxValue;
             }
             else
             {
                 viewportHost.Viewport.Legends[0].Subtitle = Program.DecodeString(15L, 4, null, 5079831);
-                viewportHost.Viewport.Legends[0].Max = (sampler as EntityFactory).MaxValue;
-                viewportHost.Viewport.LegendMax = (sampler as EntityFactory).MaxValue;
+                viewportHost.Viewport.Legends[0].Max = sampler.MaxValue;
+                viewportHost.Viewport.LegendMax = sampler.MaxValue;
             }
             viewportHost.Viewport.Legends[0].ColorTable = AnimatedViewport.DefaultColorRamp;
             // The viewport's frame count must match the loaded frames, or playback would run past
             // the data or stop short of its end.
-            viewportHost.Viewport.FrameCount = (sampler as EntityFactory).Frames.Count;
+            viewportHost.Viewport.FrameCount = sampler.Frames.Count;
             // This reapplies the currently checked colouring mode to the new entities.
             ApplyColorMode();
             viewportHost.Viewport.ResetAnimation();

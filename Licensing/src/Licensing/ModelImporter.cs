@@ -126,7 +126,7 @@ namespace Licensing
 			// cancelled document selection throws in the constructor instead.
 			if (cmd.Options == null) return;
 
-			object handle = ((IFeature)cmd.Options).GetParentHandle();
+			object handle = cmd.Options.GetParentHandle();
 			cmd.Entities = new List<Entity>();
 
 			autoBlocks = new List<Block>();
@@ -181,7 +181,7 @@ namespace Licensing
 					Array faces = ReadFaces((ITessellation)tessellation);
 					Color color = ToColor(solids[i], handle);
 
-					Entity mesh = CreateMesh(faces, points, color, ((LayerInfo)solids[i]).Name);
+					Entity mesh = CreateMesh(faces, points, color, solids[i].Name);
 					mesh.ColorMethod = colorMethodType.byLayer;
 					entities.Add(mesh);
 				}
@@ -238,7 +238,7 @@ namespace Licensing
 			}
 
 			// Without body-level values the colour falls back to the material of the owning item.
-			IPayloadHolder source = (IPayloadHolder)((LayerInfo)body).GetItem();
+			IPayloadHolder source = (IPayloadHolder)body.GetItem();
 			return ToColorFromNode(source, handle);
 		}
 
@@ -271,14 +271,14 @@ namespace Licensing
 
 		public static Array ReadPoints(ITessellation tessellation, double factor)
 		{
-			int count = ((ITessellation)tessellation).GetIndex();
+			int count = tessellation.GetIndex();
 			Array points = Array.CreateInstance(typeof(Point3D), count);
 
 			for (int i = 0; i < count; i++)
 			{
 				// Each vertex is copied and scaled by the same factor so the mesh keeps its
 				// proportions.
-				Point3D point = new Point3D((double[])((ITessellation)tessellation).GetNamedItem(i));
+				Point3D point = new Point3D((double[])tessellation.GetNamedItem(i));
 				point.X = factor * point.X;
 				point.Y = factor * point.Y;
 				point.Z = factor * point.Z;
@@ -290,17 +290,17 @@ namespace Licensing
 
 		public static Array ReadFaces(ITessellation tessellation)
 		{
-			int count = ((ITessellation)tessellation).GetCount();
+			int count = tessellation.GetCount();
 			Array faces = Array.CreateInstance(typeof(IndexTriangle), count);
 
 			for (int i = 0; i < count; i++)
 			{
-				int[] fins = (int[])((ITessellation)tessellation).GetItem(i);
+				int[] fins = (int[])tessellation.GetItem(i);
 				// Each face lists three fins; the first entry of each fin's data is the index of
 				// its vertex in the point array returned by ReadPoints.
-				int[] first = (int[])((ITessellation)tessellation).GetChild(fins[0]);
-				int[] second = (int[])((ITessellation)tessellation).GetChild(fins[1]);
-				int[] third = (int[])((ITessellation)tessellation).GetChild(fins[2]);
+				int[] first = (int[])tessellation.GetChild(fins[0]);
+				int[] second = (int[])tessellation.GetChild(fins[1]);
+				int[] third = (int[])tessellation.GetChild(fins[2]);
 
 				IndexTriangle face = new IndexTriangle();
 				face.V1 = first[0];
@@ -356,7 +356,7 @@ namespace Licensing
 
 		public Entity BuildNode(NumberFormatter component, double factor, bool visible, long depth, BackgroundWorker worker, object handle)
 		{
-			string name = ((NumberFormatter)component).Label;
+			string name = component.Label;
 			Block block = new Block(name);
 			// Every component, including each repeated occurrence, adds its own block and layer
 			// named after its label.
@@ -367,7 +367,7 @@ namespace Licensing
 			if (component.Priority == 0)
 				visible = false;
 
-			Array bodies = (Array)((NumberFormatter)component).GetData(-1);
+			Array bodies = (Array)component.GetData(-1);
 			if (bodies != null)
 			{
 				List<LayerInfo> solids = new List<LayerInfo>();
@@ -383,7 +383,7 @@ namespace Licensing
 				List<Entity> entities = new List<Entity>(solids.Count);
 				for (int i = 0; i < solids.Count; i++)
 				{
-					string text = solids.Count <= 1 ? name : ((LayerInfo)solids[i]).Name;
+					string text = solids.Count <= 1 ? name : solids[i].Name;
 					UpdateProgress(i, solids.Count, "" + text, worker);
 
 					object tessellation = GetTessellation(solids[i]);
@@ -402,7 +402,7 @@ namespace Licensing
 			depth++;
 			// Children are built recursively before this block's transform, so blocks are added to
 			// autoBlocks parent first.
-			Array children = (Array)((NumberFormatter)component).GetTag();
+			Array children = (Array)component.GetTag();
 			int childCount = children.Length;
 			for (int i = 0; i < childCount; i++)
 				block.Entities.Add(BuildNode((NumberFormatter)children.GetValue(i), factor, visible, depth, worker, handle));
@@ -413,7 +413,7 @@ namespace Licensing
 
 			if (source != null)
 			{
-				double[] values = (double[])((IFeatureHandle)source).Context;
+				double[] values = (double[])source.Context;
 
 				// The 3x3 rotation in values[0..8] is row-major and is transposed into the column
 				// layout of the 16-element matrix, so values[1] lands in matrix[4] and values[3]
