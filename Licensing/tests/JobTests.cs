@@ -90,7 +90,7 @@ namespace Licensing.Tests
             viewport.Blocks[0].Entities.ForEach(e => e.Color = Color.Blue);
 
             // OnTransparencyScroll at 50 of 100.
-            viewport.ScaleAndRegen(50 / 100f);
+            viewport.SetOpacity(50 / 100f);
 
             Assert.Equal(Color.FromArgb(127, Color.Red), joint.Color);
             Assert.All(viewport.Blocks[0].Entities, e => Assert.Equal(Color.FromArgb(127, Color.Blue), e.Color));

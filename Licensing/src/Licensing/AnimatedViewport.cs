@@ -254,7 +254,7 @@ namespace Licensing
 							Vector3D toStart = new Vector3D(this.activeSpan.Start.X - vertex.X, this.activeSpan.Start.Y - vertex.Y, this.activeSpan.Start.Z - vertex.Z);
 							Vector3D toEnd = new Vector3D(this.activeSpan.End.X - vertex.X, this.activeSpan.End.Y - vertex.Y, this.activeSpan.End.Z - vertex.Z);
 							// True means the start point follows the mouse, false the end point.
-							this.state.IsActive = toStart.Length < toEnd.Length;
+							this.state.DragsStart = toStart.Length < toEnd.Length;
 						}
 					}
 				}
@@ -298,7 +298,7 @@ namespace Licensing
 				int index = TextLookup.FindNearestVertexIndex(this, point, 10.0, typeof(Mesh), ref vertex, '\u03CF', '\u03DA');
 				if (index != -1)
 				{
-					if (this.state.IsActive)
+					if (this.state.DragsStart)
 					{
 						this.activeSpan.Start = vertex;
 					}
@@ -314,7 +314,7 @@ namespace Licensing
 				index = ImageResources.FindClosestVertexIndex(this, point, 10.0, ref vertex, 122, 72);
 				if (index != -1)
 				{
-					if (this.state.IsActive)
+					if (this.state.DragsStart)
 					{
 						this.activeSpan.Start = vertex;
 					}
@@ -497,7 +497,7 @@ namespace Licensing
 		/// <summary>
 		/// Opacity 0–1 becomes alpha 0–255; 0.5 gives 127.
 		/// </summary>
-		public void ScaleAndRegen(double opacity)
+		public void SetOpacity(double opacity)
 		{
 			this.SetTransparency(this.Entities.ToList<Entity>(), (int)(opacity * 255.0));
 			base.Entities.Regen();

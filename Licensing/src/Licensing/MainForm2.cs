@@ -301,9 +301,9 @@ namespace Licensing
 
         private void OnTransparencyScroll(object sender, EventArgs e)
         {
-            // The slider's 0 to 100 range becomes a scale factor from 0 to 1. For example, 50
-            // rescales the model to 0.5 before the viewport refreshes.
-            viewportHost.Viewing.ScaleAndRegen(viewportHost.TransparencyTrackBar.Value / 100f);
+            // The slider's 0 to 100 range becomes an opacity from 0 to 1. For example, 50
+            // makes the entities half transparent before the viewport refreshes.
+            viewportHost.Viewing.SetOpacity(viewportHost.TransparencyTrackBar.Value / 100f);
             viewportHost.Viewing.Refresh();
         }
 

@@ -29,7 +29,7 @@ namespace Licensing
 		{
 			internal string Label;
 			internal Stack History;
-			internal bool IsActive;
+			internal bool DragsStart;
 		}
 
 		/// <summary>
