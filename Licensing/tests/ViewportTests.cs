@@ -99,8 +99,8 @@ namespace Licensing.Tests
             Assert.Equal(2, data.Frames.Count);
             Assert.Equal(2, data.ParticleCount);
             Assert.Equal(4.0, data.MaxValue, 5);
-            Assert.Equal(2.0, data.Frames[0].Scale, 5);
-            Assert.Equal(0.1, data.Frames[1].Weight, 5);
+            Assert.Equal(2.0, data.Frames[0].MaxSpeed, 5);
+            Assert.Equal(0.1, data.Frames[1].Time, 5);
             Assert.Equal(new[] { -1.0, 0, 3, 4, 2, 5 }, new[] { data.MinX, data.MinY, data.MinZ, data.MaxX, data.MaxY, data.MaxZ });
             Assert.Equal(-1.0, data.GetPosition(0, 1).X, 5);
             Assert.Equal(0.5f, data.GetScale(1, 0));

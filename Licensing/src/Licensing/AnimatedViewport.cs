@@ -151,11 +151,11 @@ namespace Licensing
 			}
 			else if (this.scalarMode == AnimatedMesh.RenderMode.PerFrame)
 			{
-				// Per-frame mode takes the legend maximum from the current frame's Scale; with no
+				// Per-frame mode takes the legend maximum from the current frame's MaxSpeed; with no
 				// frames or no entry for this frame the legend falls back to 1.0.
 				if (this.Frames != null && this.AnimationFrameNumber >= 0 && this.AnimationFrameNumber < this.Frames.Count)
 				{
-					this.Legends[0].Max = this.Frames[this.AnimationFrameNumber].Scale;
+					this.Legends[0].Max = this.Frames[this.AnimationFrameNumber].MaxSpeed;
 				}
 				else
 				{
@@ -435,7 +435,7 @@ namespace Licensing
 			string text2 = TextLookup.DecodeString(null, 331588050, 6) + base.AnimationFrameNumber.ToString();
 			if (this.Frames != null)
 			{
-				text2 = ControlHelpers.DecodeString(null, 953848752, 6) + this.Frames[base.AnimationFrameNumber].Weight.ToString(MainForm3.DecodeString(693396565, typeof(IFeatureHandle), 6, null)) + MainForm3.DecodeString(693397796, typeof(IFeature), 2, null);
+				text2 = ControlHelpers.DecodeString(null, 953848752, 6) + this.Frames[base.AnimationFrameNumber].Time.ToString(MainForm3.DecodeString(693396565, typeof(IFeatureHandle), 6, null)) + MainForm3.DecodeString(693397796, typeof(IFeature), 2, null);
 			}
 			this.DrawText(10, this.Height - 10, text2, this.Font, Color.Black, ContentAlignment.TopLeft);
 			ViewportLayout.DrawImage(this.Width - ImageResources.GetImage06().Width - 50, 20, ImageResources.GetImage06());

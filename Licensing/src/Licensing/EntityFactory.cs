@@ -89,7 +89,7 @@ namespace Licensing
 		/// </summary>
 		public bool HasValue(int Stage, int Ycount)
 		{
-			return Ycount < this.Records[Stage].Limit;
+			return Ycount < this.Records[Stage].ParticleCount;
 		}
 
 		public float GetScale(int Stage, int cnt)
@@ -113,7 +113,7 @@ namespace Licensing
 			float alpha = 1f;
 			if (this.ColorMode == SaveMode.Append)
 			{
-				alpha = (float)(value / this.Records[Stage].Scale);
+				alpha = (float)(value / this.Records[Stage].MaxSpeed);
 			}
 			else if (this.ColorMode == SaveMode.Skip)
 			{
@@ -180,19 +180,19 @@ namespace Licensing
 					ControlUtilities record = new ControlUtilities();
 					// Stores the byte offset where this stage's data begins, taken before its
 					// count is read.
-					record.Timestamp = this.stream.Position;
-					record.Counter = i;
-					record.Limit = this.ReadCount(reader, 64L);
-					record.Weight = reader.ReadDouble();
-					this.PositionData[i] = new float[record.Limit * 4];
-					this.SpeedData[i] = new float[record.Limit];
-					this.RadiusData[i] = new float[record.Limit];
+					record.FilePosition = this.stream.Position;
+					record.Index = i;
+					record.ParticleCount = this.ReadCount(reader, 64L);
+					record.Time = reader.ReadDouble();
+					this.PositionData[i] = new float[record.ParticleCount * 4];
+					this.SpeedData[i] = new float[record.ParticleCount];
+					this.RadiusData[i] = new float[record.ParticleCount];
 					double minSpeed = 0.0;
 					double maxSpeed = 0.0;
 					double minPressure = 0.0;
 					double maxPressure = 0.0;
 					double mass = 0.0;
-					for (int j = 0; j < record.Limit; j++)
+					for (int j = 0; j < record.ParticleCount; j++)
 					{
 						// Each particle in this layout is one Int32 plus 15 singles, 64 bytes in
 						// all, which matches the size passed to ReadCount for this stage.
@@ -227,21 +227,21 @@ namespace Licensing
 							maxSpeed = speed;
 							minPressure = pressure;
 							maxPressure = pressure;
-							record.Spacing = x;
-							record.Maximum = x;
-							record.Padding = y;
-							record.Midpoint = y;
-							record.Minimum = z;
-							record.Range = z;
+							record.MinX = x;
+							record.MaxX = x;
+							record.MinY = y;
+							record.MaxY = y;
+							record.MinZ = z;
+							record.MaxZ = z;
 						}
 						else
 						{
-							record.Spacing = Math.Min(x, record.Spacing);
-							record.Padding = Math.Min(y, record.Padding);
-							record.Minimum = Math.Min(z, record.Minimum);
-							record.Maximum = Math.Max(x, record.Maximum);
-							record.Midpoint = Math.Max(y, record.Midpoint);
-							record.Range = Math.Max(z, record.Range);
+							record.MinX = Math.Min(x, record.MinX);
+							record.MinY = Math.Min(y, record.MinY);
+							record.MinZ = Math.Min(z, record.MinZ);
+							record.MaxX = Math.Max(x, record.MaxX);
+							record.MaxY = Math.Max(y, record.MaxY);
+							record.MaxZ = Math.Max(z, record.MaxZ);
 							if (speed < minSpeed)
 							{
 								minSpeed = speed;
@@ -260,17 +260,17 @@ namespace Licensing
 							}
 						}
 					}
-					record.Margin = minSpeed;
-					record.Scale = maxSpeed;
-					record.Gain = maxPressure;
-					record.Bias = minPressure;
+					record.MinSpeed = minSpeed;
+					record.MaxSpeed = maxSpeed;
+					record.MaxPressure = maxPressure;
+					record.MinPressure = minPressure;
 					// On the first stage the value is replaced outright, so whatever MaxValue held
 					// before does not carry into this load.
 					if (i == 0 || maxSpeed > this.MaxValue)
 					{
 						this.MaxValue = maxSpeed;
 					}
-					record.Tolerance = mass;
+					record.Mass = mass;
 					this.Records.Add(record);
 				}
 			}
@@ -286,24 +286,24 @@ namespace Licensing
 				for (int i = 0; i < this.stageCount; i++)
 				{
 					ControlUtilities record = new ControlUtilities();
-					record.Timestamp = this.stream.Position;
-					record.Counter = i;
-					record.Limit = this.ReadCount(reader, 1L);
-					record.Weight = reader.ReadDouble();
+					record.FilePosition = this.stream.Position;
+					record.Index = i;
+					record.ParticleCount = this.ReadCount(reader, 1L);
+					record.Time = reader.ReadDouble();
 					record.Offset = reader.ReadDouble();
 					record.Factor = reader.ReadDouble();
 					// Four floats per particle: x, y, z, then a slot that is never written.
 					// GetPosition reads with the same stride of 4.
-					this.PositionData[i] = new float[record.Limit * 4];
-					this.SpeedData[i] = new float[record.Limit];
-					this.RadiusData[i] = new float[record.Limit];
+					this.PositionData[i] = new float[record.ParticleCount * 4];
+					this.SpeedData[i] = new float[record.ParticleCount];
+					this.RadiusData[i] = new float[record.ParticleCount];
 					double minSpeed = 0.0;
 					double maxSpeed = 0.0;
 					double minPressure = 0.0;
 					double maxPressure = 0.0;
 					double mass = 0.0;
-					ParticleV101[] particles = this.ReadParticles(reader, record.Limit);
-					for (int j = 0; j < record.Limit; j++)
+					ParticleV101[] particles = this.ReadParticles(reader, record.ParticleCount);
+					for (int j = 0; j < record.ParticleCount; j++)
 					{
 						double speed = Math.Sqrt(particles[j].Velocity.X * particles[j].Velocity.X + particles[j].Velocity.Y * particles[j].Velocity.Y + particles[j].Velocity.Z * particles[j].Velocity.Z);
 						float x = (float)particles[j].X;
@@ -322,21 +322,21 @@ namespace Licensing
 							maxSpeed = speed;
 							minPressure = pressure;
 							maxPressure = pressure;
-							record.Spacing = (double)x;
-							record.Maximum = (double)x;
-							record.Padding = (double)y;
-							record.Midpoint = (double)y;
-							record.Minimum = (double)z;
-							record.Range = (double)z;
+							record.MinX = (double)x;
+							record.MaxX = (double)x;
+							record.MinY = (double)y;
+							record.MaxY = (double)y;
+							record.MinZ = (double)z;
+							record.MaxZ = (double)z;
 						}
 						else
 						{
-							record.Spacing = Math.Min((double)x, record.Spacing);
-							record.Padding = Math.Min((double)y, record.Padding);
-							record.Minimum = Math.Min((double)z, record.Minimum);
-							record.Maximum = Math.Max((double)x, record.Maximum);
-							record.Midpoint = Math.Max((double)y, record.Midpoint);
-							record.Range = Math.Max((double)z, record.Range);
+							record.MinX = Math.Min((double)x, record.MinX);
+							record.MinY = Math.Min((double)y, record.MinY);
+							record.MinZ = Math.Min((double)z, record.MinZ);
+							record.MaxX = Math.Max((double)x, record.MaxX);
+							record.MaxY = Math.Max((double)y, record.MaxY);
+							record.MaxZ = Math.Max((double)z, record.MaxZ);
 							if (speed < minSpeed)
 							{
 								minSpeed = speed;
@@ -355,11 +355,11 @@ namespace Licensing
 							}
 						}
 					}
-					record.Margin = minSpeed;
-					record.Scale = maxSpeed;
-					record.Gain = maxPressure;
-					record.Bias = minPressure;
-					record.Tolerance = mass;
+					record.MinSpeed = minSpeed;
+					record.MaxSpeed = maxSpeed;
+					record.MaxPressure = maxPressure;
+					record.MinPressure = minPressure;
+					record.Mass = mass;
 					if (i == 0 || maxSpeed > this.MaxValue)
 					{
 						this.MaxValue = maxSpeed;
@@ -378,28 +378,28 @@ namespace Licensing
 			// previous values.
 			foreach (ControlUtilities record in this.Records)
 			{
-				if (record.Limit > 0)
+				if (record.ParticleCount > 0)
 				{
-					this.MinX = record.Spacing;
-					this.MinY = record.Padding;
-					this.MinZ = record.Minimum;
-					this.MaxX = record.Maximum;
-					this.MaxY = record.Midpoint;
-					this.MaxZ = record.Range;
+					this.MinX = record.MinX;
+					this.MinY = record.MinY;
+					this.MinZ = record.MinZ;
+					this.MaxX = record.MaxX;
+					this.MaxY = record.MaxY;
+					this.MaxZ = record.MaxZ;
 					break;
 				}
 			}
 			foreach (ControlUtilities record in this.Records)
 			{
-				if (record.Limit > 0)
+				if (record.ParticleCount > 0)
 				{
-					this.MaxParticleCount = Math.Max(record.Limit, this.MaxParticleCount);
-					this.MinX = Math.Min(record.Spacing, this.MinX);
-					this.MinY = Math.Min(record.Padding, this.MinY);
-					this.MinZ = Math.Min(record.Minimum, this.MinZ);
-					this.MaxX = Math.Max(record.Maximum, this.MaxX);
-					this.MaxY = Math.Max(record.Midpoint, this.MaxY);
-					this.MaxZ = Math.Max(record.Range, this.MaxZ);
+					this.MaxParticleCount = Math.Max(record.ParticleCount, this.MaxParticleCount);
+					this.MinX = Math.Min(record.MinX, this.MinX);
+					this.MinY = Math.Min(record.MinY, this.MinY);
+					this.MinZ = Math.Min(record.MinZ, this.MinZ);
+					this.MaxX = Math.Max(record.MaxX, this.MaxX);
+					this.MaxY = Math.Max(record.MaxY, this.MaxY);
+					this.MaxZ = Math.Max(record.MaxZ, this.MaxZ);
 				}
 			}
 		}

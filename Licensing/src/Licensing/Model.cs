@@ -6,39 +6,39 @@ namespace Licensing
 {
     internal sealed class ControlUtilities
     {
-        public int Counter;
+        public int Index;
 
-        public int Limit;
+        public int ParticleCount;
 
-        public double Weight;
+        public double Time;
 
         public double Offset;
 
         public double Factor;
 
-        public long Timestamp;
+        public long FilePosition;
 
-        public double Margin;
+        public double MinSpeed;
 
-        public double Scale;
+        public double MaxSpeed;
 
-        public double Bias;
+        public double MinPressure;
 
-        public double Gain;
+        public double MaxPressure;
 
-        public double Tolerance;
+        public double Mass;
 
-        public double Spacing;
+        public double MinX;
 
-        public double Padding;
+        public double MinY;
 
-        public double Minimum;
+        public double MinZ;
 
-        public double Maximum;
+        public double MaxX;
 
-        public double Midpoint;
+        public double MaxY;
 
-        public double Range;
+        public double MaxZ;
     }
 }
 
