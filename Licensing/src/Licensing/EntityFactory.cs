@@ -306,13 +306,13 @@ namespace Licensing
 					for (int j = 0; j < record.ParticleCount; j++)
 					{
 						double speed = Math.Sqrt(particles[j].Velocity.X * particles[j].Velocity.X + particles[j].Velocity.Y * particles[j].Velocity.Y + particles[j].Velocity.Z * particles[j].Velocity.Z);
-						float x = (float)particles[j].X;
-						float y = (float)particles[j].Y;
-						float z = (float)particles[j].Z;
+						float x = particles[j].X;
+						float y = particles[j].Y;
+						float z = particles[j].Z;
 						this.PositionData[i][j * 4] = x;
 						this.PositionData[i][j * 4 + 1] = y;
 						this.PositionData[i][j * 4 + 2] = z;
-						this.RadiusData[i][j] = (float)particles[j].Radius;
+						this.RadiusData[i][j] = particles[j].Radius;
 						this.SpeedData[i][j] = (float)speed;
 						double pressure = particles[j].Pressure;
 						mass += 4.1887902047863905 * Math.Pow(particles[j].Radius, 3.0) * particles[j].Density;
@@ -322,21 +322,21 @@ namespace Licensing
 							maxSpeed = speed;
 							minPressure = pressure;
 							maxPressure = pressure;
-							record.MinX = (double)x;
-							record.MaxX = (double)x;
-							record.MinY = (double)y;
-							record.MaxY = (double)y;
-							record.MinZ = (double)z;
-							record.MaxZ = (double)z;
+							record.MinX = x;
+							record.MaxX = x;
+							record.MinY = y;
+							record.MaxY = y;
+							record.MinZ = z;
+							record.MaxZ = z;
 						}
 						else
 						{
-							record.MinX = Math.Min((double)x, record.MinX);
-							record.MinY = Math.Min((double)y, record.MinY);
-							record.MinZ = Math.Min((double)z, record.MinZ);
-							record.MaxX = Math.Max((double)x, record.MaxX);
-							record.MaxY = Math.Max((double)y, record.MaxY);
-							record.MaxZ = Math.Max((double)z, record.MaxZ);
+							record.MinX = Math.Min(x, record.MinX);
+							record.MinY = Math.Min(y, record.MinY);
+							record.MinZ = Math.Min(z, record.MinZ);
+							record.MaxX = Math.Max(x, record.MaxX);
+							record.MaxY = Math.Max(y, record.MaxY);
+							record.MaxZ = Math.Max(z, record.MaxZ);
 							if (speed < minSpeed)
 							{
 								minSpeed = speed;

@@ -30,8 +30,7 @@ internal sealed class TreeListViewComparer : IComparer
 	public TreeListViewComparer()
 	{
 		sortOptions = new AnimatedMesh.SortOptions();
-		SortOrder order = SortOrder.Ascending;
-		sortOptions.Order = order;
+		sortOptions.Order = SortOrder.Ascending;
 		sortColumn = -1;
 	}
 
@@ -43,11 +42,9 @@ internal sealed class TreeListViewComparer : IComparer
 	public TreeListViewComparer(SortOrder order, int column)
 	{
 		sortOptions = new AnimatedMesh.SortOptions();
-		SortOrder defaultOrder = SortOrder.Ascending;
-		sortOptions.Order = defaultOrder;
+		sortOptions.Order = SortOrder.Ascending;
 		sortColumn = -1;
-		SortOrder requestedOrder = order;
-		sortOptions.Order = requestedOrder;
+		sortOptions.Order = order;
 		sortColumn = column;
 	}
 
