@@ -432,12 +432,12 @@ namespace Licensing
 			{
 				base.AnimationFrameNumber = 0;
 			}
-			string text2 = TextLookup.DecodeString(null, 331588050, 6) + base.AnimationFrameNumber.ToString();
+			string frameText = TextLookup.DecodeString(null, 331588050, 6) + base.AnimationFrameNumber.ToString();
 			if (this.Frames != null)
 			{
-				text2 = ControlHelpers.DecodeString(null, 953848752, 6) + this.Frames[base.AnimationFrameNumber].Time.ToString(MainForm3.DecodeString(693396565, typeof(IFeatureHandle), 6, null)) + MainForm3.DecodeString(693397796, typeof(IFeature), 2, null);
+				frameText = ControlHelpers.DecodeString(null, 953848752, 6) + this.Frames[base.AnimationFrameNumber].Time.ToString(MainForm3.DecodeString(693396565, typeof(IFeatureHandle), 6, null)) + MainForm3.DecodeString(693397796, typeof(IFeature), 2, null);
 			}
-			this.DrawText(10, this.Height - 10, text2, this.Font, Color.Black, ContentAlignment.TopLeft);
+			this.DrawText(10, this.Height - 10, frameText, this.Font, Color.Black, ContentAlignment.TopLeft);
 			ViewportLayout.DrawImage(this.Width - ImageResources.GetImage06().Width - 50, 20, ImageResources.GetImage06());
 			if (base.ActionMode == actionType.None)
 			{

@@ -85,21 +85,21 @@ namespace Licensing
 		}
 
 		/// <summary>
-		/// True while Ycount is below the particle count of that stage.
+		/// True while the particle index is below the particle count of that stage.
 		/// </summary>
-		public bool HasValue(int Stage, int Ycount)
+		public bool HasValue(int stage, int particle)
 		{
-			return Ycount < this.Records[Stage].ParticleCount;
+			return particle < this.Records[stage].ParticleCount;
 		}
 
-		public float GetScale(int Stage, int cnt)
+		public float GetScale(int stage, int particle)
 		{
-			return this.RadiusData[Stage][cnt];
+			return this.RadiusData[stage][particle];
 		}
 
-		public Point3D GetPosition(int Stage, int cnt)
+		public Point3D GetPosition(int stage, int particle)
 		{
-			return new Point3D((double)this.PositionData[Stage][cnt * 4], (double)this.PositionData[Stage][cnt * 4 + 1], (double)this.PositionData[Stage][cnt * 4 + 2]);
+			return new Point3D(this.PositionData[stage][particle * 4], this.PositionData[stage][particle * 4 + 1], this.PositionData[stage][particle * 4 + 2]);
 		}
 
 		/// <summary>
@@ -107,13 +107,13 @@ namespace Licensing
 		/// maximum (otherwise). A stage where every particle is at rest gives 0/0 = NaN, which
 		/// ValueToColor draws as (1, 0.5, 0.5).
 		/// </summary>
-		public Color GetColor(int Stage, int cnt)
+		public Color GetColor(int stage, int particle)
 		{
-			double value = this.SpeedData[Stage][cnt];
+			double value = this.SpeedData[stage][particle];
 			float alpha = 1f;
 			if (this.ColorMode == SaveMode.Append)
 			{
-				alpha = (float)(value / this.Records[Stage].MaxSpeed);
+				alpha = (float)(value / this.Records[stage].MaxSpeed);
 			}
 			else if (this.ColorMode == SaveMode.Skip)
 			{

@@ -4,17 +4,17 @@ using devDept.Geometry;
 namespace Licensing
 {
     /// <summary>
-    /// Sampling contract over a column/row grid; callers should check HasValue before reading the
-    /// other values for a cell.
+    /// Sampling contract over the particles of each stored stage (frame); callers should check
+    /// HasValue before reading the other values of a particle.
     /// </summary>
     internal interface IGridSampler
     {
-        bool HasValue(int column, int row);
+        bool HasValue(int stage, int particle);
 
-        float GetScale(int column, int row);
+        float GetScale(int stage, int particle);
 
-        Point3D GetPosition(int column, int row);
+        Point3D GetPosition(int stage, int particle);
 
-        Color GetColor(int column, int row);
+        Color GetColor(int stage, int particle);
     }
 }

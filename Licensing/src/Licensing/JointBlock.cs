@@ -18,7 +18,7 @@ namespace Licensing
 	/// </summary>
 	internal sealed class JointBlock : Block
 	{
-		public JointBlock(string A_0) : base(A_0)
+		public JointBlock(string name) : base(name)
 		{
 			Joint joint = new Joint(0.0, 0.0, 0.0, 1.0, 1);
 			// By-parent colouring lets each block reference recolour the marker instead of fixing
