@@ -83,7 +83,7 @@ namespace Licensing.Tests
         private static Color Ramp(float value)
         {
             float r, g, b;
-            AnimatedMesh.ProjectIsometric(value, out r, out g, out b);
+            AnimatedMesh.ValueToColor(value, out r, out g, out b);
             return Color.FromArgb(255, (int)(r * 255f), (int)(g * 255f), (int)(b * 255f));
         }
 

@@ -40,7 +40,7 @@ namespace Licensing
 		/// User colour scale: the speed drawn at the top of the ramp when the mode is neither Fixed
 		/// nor PerFrame.
 		/// </summary>
-		public double Duration
+		public double ColorScale
 		{
 			get
 			{
@@ -97,7 +97,7 @@ namespace Licensing
 		/// <summary>
 		/// The colour ramp of the particles: value 0..1 to red, green and blue in 0..1.
 		/// </summary>
-		public static void ProjectIsometric(float value, out float r, out float g, out float b)
+		public static void ValueToColor(float value, out float r, out float g, out float b)
 		{
 			EntityFactory.ValueToColor(value, out r, out g, out b);
 		}
@@ -109,7 +109,7 @@ namespace Licensing
 
 		/// <summary>
 		/// Fixed scales by the maximum speed of all frames, PerFrame by that of the shown frame,
-		/// Smooth by the user scale (Duration). The menu writes the first three names.
+		/// Smooth by the user scale (ColorScale). The menu writes the first three names.
 		/// </summary>
 		internal enum RenderMode
 		{

@@ -101,9 +101,9 @@ namespace Licensing
 				{
 					return this.scalarValue;
 				}
-				// The getter reads Duration from the mesh when there is one, and the stored
+				// The getter reads ColorScale from the mesh when there is one, and the stored
 				// scalarValue otherwise.
-				return mesh.Duration;
+				return mesh.ColorScale;
 			}
 			set
 			{
@@ -112,7 +112,7 @@ namespace Licensing
 				AnimatedMesh mesh = this.FindAnimatedMesh();
 				if (mesh != null)
 				{
-					mesh.Duration = value;
+					mesh.ColorScale = value;
 				}
 				foreach (AnimatedBlockReference reference in this.Entities.OfType<AnimatedBlockReference>())
 				{
@@ -377,7 +377,7 @@ namespace Licensing
 				float blue;
 				// Sample i maps to i/count, so the ramp covers [0, 1) and never reaches 1. With
 				// count 17 the last sample is 16/17 ≈ 0.94.
-				AnimatedMesh.ProjectIsometric(i * 1f / count, out red, out green, out blue);
+				AnimatedMesh.ValueToColor(i * 1f / count, out red, out green, out blue);
 				// Channels from the ramp are scaled to 0–255 and truncated toward zero.
 				colors[i] = Color.FromArgb((int)(red * 255f), (int)(green * 255f), (int)(blue * 255f));
 			}

@@ -19,12 +19,12 @@ namespace Licensing {
          options.OptionEnabled = properties.FastParticleDrawing;
          if ( NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, 'ƃ', 'ƶ') == unitSystemType.Millimeters ) {
             // In millimetres the shown value is the stored spacing divided by 1000, so a stored
-            // 2500 appears as 2.5. Line 41 multiplies by 1000 to convert it back.
+            // 2500 appears as 2.5. The write-back below multiplies by 1000 to convert it back.
             options.SpacingValue = viewportHost.Viewing.ScalarValue / 1000d;
             options.ShowStatus = true;
          } else {
             // In other units the shown value is the stored spacing times 60/12, so a stored 10
-            // appears as 50. Line 43 multiplies by 12/60 to turn 50 back into 10.
+            // appears as 50. The write-back below multiplies by 12/60 to turn 50 back into 10.
             options.SpacingValue = viewportHost.Viewing.ScalarValue * 60d / 12d;
             options.ShowStatus = false;
          }
@@ -46,7 +46,7 @@ namespace Licensing {
          AboutBox.SaveSettings<SettingsBase>(properties, 630, 'ɴ');
          // This runs after the save, so it reads the settings just stored.
          ApplyViewSettings();
-         // The unit system is read again here and must match the branch used on line 24, or the
+         // The unit system is read again here and must match the branch used above, or the
          // conversion will not undo the display scaling.
          if ( NamedBlockReference.GetUnitSystem<ViewportLayout>(viewportHost.Viewing, 'Ă', 'ķ') == unitSystemType.Millimeters ) {
             viewportHost.Viewing.ScalarValue = options.SpacingValue * 1000d;
