@@ -30,17 +30,17 @@ namespace Licensing
 			if (key != null)
 			{
 				key.Close();
-				cmd.Options = SelectDocument();
+				cmd.Document = SelectDocument();
 
-				if (cmd.Options == null) { throw new Exception("Error loading registry communication."); }
+				if (cmd.Document == null) { throw new Exception("Error loading registry communication."); }
 
-				Title = cmd.Options.GetTitle();
+				Title = cmd.Document.GetTitle();
 
 				cmd.Layers = new List<Layer>();
 				return;
 			}
 
-			cmd.Options = null;
+			cmd.Document = null;
 			MessageBox.Show("Access to registry is denied. This scripts requires write permission on\r\n\r\n" + @"HKEY_CURRENT_USER\Software\devDept Software\2_2" + "\r\n\r\nto pass arguments between sample scripts and auto-examples.", "Enable registry access");
 		}
 
@@ -122,16 +122,16 @@ namespace Licensing
 
 		protected override void DoWork(BackgroundWorker worker, DoWorkEventArgs e)
 		{
-			// Options is null when the registry key is missing; nothing is imported then. A
+			// Document is null when the registry key is missing; nothing is imported then. A
 			// cancelled document selection throws in the constructor instead.
-			if (cmd.Options == null) return;
+			if (cmd.Document == null) return;
 
-			object handle = cmd.Options.GetParentHandle();
+			object handle = cmd.Document.GetParentHandle();
 			cmd.Entities = new List<Entity>();
 
 			autoBlocks = new List<Block>();
 			metric = false;
-			LengthUnit unit = (LengthUnit)cmd.Options.Priority;
+			LengthUnit unit = (LengthUnit)cmd.Document.Priority;
 
 			double f;
 
@@ -150,9 +150,9 @@ namespace Licensing
 
 			// Status 1 imports a part's solid bodies directly; status 2 rebuilds the assembly as
 			// nested blocks.
-			if (cmd.Options.GetStatus() == 1)
+			if (cmd.Document.GetStatus() == 1)
 			{
-				IPartDocument part = (IPartDocument)cmd.Options;
+				IPartDocument part = (IPartDocument)cmd.Document;
 				string database;
 				part.GetMaterialName("", out database);
 
@@ -188,9 +188,9 @@ namespace Licensing
 
 				cmd.Entities.AddRange(entities);
 			}
-			else if (cmd.Options.GetStatus() == 2)
+			else if (cmd.Document.GetStatus() == 2)
 			{
-				cmd.Entities.Add(BuildEntity(cmd.Options, (ICounter)cmd.Options, f, worker, handle));
+				cmd.Entities.Add(BuildEntity(cmd.Document, (ICounter)cmd.Document, f, worker, handle));
 			}
 		}
 

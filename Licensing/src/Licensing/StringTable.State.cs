@@ -37,7 +37,7 @@ namespace Licensing
 		/// </summary>
 		internal sealed class SceneState
 		{
-			internal IFeature Options;
+			internal IFeature Document;
 			internal List<Layer> Layers;
 			internal List<Entity> Entities;
 		}
