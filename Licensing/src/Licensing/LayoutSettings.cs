@@ -6,7 +6,7 @@ using LidorSystems.IntegralUI.Lists.Collections;
 namespace Licensing
 {
     /// <summary>
-    /// The object the settings editor works on (MainForm2.bootstrap), and the host of the
+    /// The object the settings editor works on (MainForm2.layoutSettings), and the host of the
     /// resource hook and two pass-through helpers.
     /// </summary>
     public partial class LayoutSettings

@@ -23,8 +23,8 @@ namespace Licensing {
                 t = t + " - " + openedFileName;
             if ( currentFileName != "" )
                 t = t + " - " + currentFileName;
-            if ( captionText != "" )
-                t = t + " - " + captionText;
+            if ( resultsFileName != "" )
+                t = t + " - " + resultsFileName;
             Text = t;
         }
 

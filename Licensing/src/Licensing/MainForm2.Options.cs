@@ -101,7 +101,7 @@ namespace Licensing {
 
       void SelectEntityUnderMouse(object sender, MouseEventArgs e) {
          // Picking happens only when the caption matches the decoded string.
-         if ( !BlockInstance.AreEqualStrings<string, string>(captionText, AnimatedBlockReference.DecodeString(8, 25, 1790994470), 346, 'ŉ') ) {
+         if ( !BlockInstance.AreEqualStrings<string, string>(resultsFileName, AnimatedBlockReference.DecodeString(8, 25, 1790994470), 346, 'ŉ') ) {
             return;
          }
          // All entities are deselected first, so at most one stays selected after the click.

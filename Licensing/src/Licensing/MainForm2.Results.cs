@@ -27,7 +27,7 @@ namespace Licensing
                 sampler.Load();
             }
             MessageBox.Show(Program.DecodeString(11L, 5, null, 5079849));
-            captionText = openDialog.SafeFileName;
+            resultsFileName = openDialog.SafeFileName;
             UpdateTitle();
             EntityTreeView.LogMessage(StringTable.LookupString(11, 1465596011, 1, 0), 383, 346);
 
@@ -41,10 +41,10 @@ namespace Licensing
             {
                 TextLookup.ClearLayer(viewportHost.Viewport.Layers, AnimatedBlockReference.DecodeString(4, 20, 1790994487), 71, 84);
             }
-            // Frames and itemHelper must be set before entities are built, because each block
-            // reference created below is handed itemHelper as its data source.
+            // Frames and results must be set before entities are built, because each block
+            // reference created below is handed results as its data source.
             viewportHost.Viewport.Frames = sampler.Frames;
-            itemHelper = sampler;
+            results = sampler;
 
             // Only OpenGL 1.3 or newer offers the single AnimatedMesh path; older contexts always
             // fall back to one block reference per particle, whatever the settings say.
@@ -86,15 +86,15 @@ namespace Licensing
                     // count of zero adds no entities.
                     for (int i = 0; i < sampler.ParticleCount; i++)
                     {
-                        references.Add(new AnimatedBlockReference(ControlHelpers.DecodeString(null, 953850142, 6), itemHelper, i));
+                        references.Add(new AnimatedBlockReference(ControlHelpers.DecodeString(null, 953850142, 6), results, i));
                     }
                     viewportHost.Viewport.Entities.AddRange(references, AnimatedBlockReference.DecodeString(0, 8, 1790994483));
                 }
                 // Scene extents come from the data bounds rather than from the entities, so zoom
                 // and fit cover the whole particle path over all frames, not just the current
                 // frame. This is set only on the OpenGL 1.3 path.
-                viewportHost.Viewport.BoundingBox.Min = new Point3D(itemHelper.MinX, itemHelper.MinY, itemHelper.MinZ);
-                viewportHost.Viewport.BoundingBox.Max = new Point3D(itemHelper.MaxX, itemHelper.MaxY, itemHelper.MaxZ);
+                viewportHost.Viewport.BoundingBox.Min = new Point3D(results.MinX, results.MinY, results.MinZ);
+                viewportHost.Viewport.BoundingBox.Max = new Point3D(results.MaxX, results.MaxY, results.MaxZ);
                 viewportHost.Viewport.BoundingBox.OverrideSceneExtents = true;
                 EntityTreeView.LogMessage(Program.DecodeString(7L, 4, null, 5079867), 109, 72);
             }
@@ -116,7 +116,7 @@ namespace Licensing
                 List<AnimatedBlockReference> references = new List<AnimatedBlockReference>(sampler.ParticleCount);
                 for (int i = 0; i < sampler.ParticleCount; i++)
                 {
-                    references.Add(new AnimatedBlockReference(ControlHelpers.DecodeString(null, 953850128, 8), itemHelper, i));
+                    references.Add(new AnimatedBlockReference(ControlHelpers.DecodeString(null, 953850128, 8), results, i));
                 }
                 viewportHost.Viewport.Entities.AddRange(references, AnimatedBlockReference.DecodeString(0, 20, 1790994483));
             }
@@ -196,12 +196,12 @@ namespace Licensing
         private void EditSettingsClick(object sender, EventArgs e)
         {
             ControlsAccess settingsForm = new ControlsAccess();
-            // The dialog edits its own Value; bootstrap is replaced only when the user confirms
+            // The dialog edits its own Value; layoutSettings is replaced only when the user confirms
             // with OK, and Cancel leaves it unchanged.
-            settingsForm.Value = bootstrap;
+            settingsForm.Value = layoutSettings;
             if (settingsForm.ShowDialog() == DialogResult.OK)
             {
-                bootstrap = settingsForm.Value;
+                layoutSettings = settingsForm.Value;
             }
         }
 

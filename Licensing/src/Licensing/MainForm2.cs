@@ -8,9 +8,9 @@ namespace Licensing
     {
         private string openedFileName;
         private string currentFileName;
-        private string captionText;
-        private LayoutSettings bootstrap;
-        private EntityFactory itemHelper;
+        private string resultsFileName;
+        private LayoutSettings layoutSettings;
+        private EntityFactory results;
         private System.Windows.Forms.TrackBar speedTrackBar;
         private System.Windows.Forms.Label speedLabel;
         private System.ComponentModel.IContainer components;
@@ -89,8 +89,8 @@ namespace Licensing
 
             this.openedFileName = AnimatedBlockReference.DecodeString(5, 12, 1790994475);
             currentFileName = AnimatedBlockReference.DecodeString(6, 20, 1790994472);
-            captionText = AnimatedBlockReference.DecodeString(4, 17, 1790994474);
-            bootstrap = new LayoutSettings();
+            resultsFileName = AnimatedBlockReference.DecodeString(4, 17, 1790994474);
+            layoutSettings = new LayoutSettings();
             // The trace output of the imports goes to the log file that the log menu item opens.
             System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Application.LocalUserAppDataPath + "\\obvimex.log"));
             System.Diagnostics.Trace.AutoFlush = true;
@@ -382,7 +382,7 @@ namespace Licensing
         {
             currentFileName = AnimatedBlockReference.DecodeString(1, 20, 1790994479);
             this.openedFileName = AnimatedBlockReference.DecodeString(8, 3, 1790994470);
-            captionText = AnimatedBlockReference.DecodeString(1, 3, 1790994479);
+            resultsFileName = AnimatedBlockReference.DecodeString(1, 3, 1790994479);
             this.UpdateTitle();
 
             viewportHost.Viewing.ClearEntities();
