@@ -150,7 +150,7 @@ namespace Licensing
 
 			// Status 1 imports a part's solid bodies directly; status 2 rebuilds the assembly as
 			// nested blocks.
-			if (cmd.Document.GetStatus() == 1)
+			if ((DocumentType)cmd.Document.GetStatus() == DocumentType.Part)
 			{
 				IPartDocument part = (IPartDocument)cmd.Document;
 				string database;
@@ -188,7 +188,7 @@ namespace Licensing
 
 				cmd.Entities.AddRange(entities);
 			}
-			else if (cmd.Document.GetStatus() == 2)
+			else if ((DocumentType)cmd.Document.GetStatus() == DocumentType.Assembly)
 			{
 				cmd.Entities.Add(BuildEntity(cmd.Document, (ICounter)cmd.Document, f, worker, handle));
 			}
@@ -364,7 +364,7 @@ namespace Licensing
 
 			cmd.Layers.Add(new Layer(name));
 			// Once a parent is hidden, every descendant receives visible = false.
-			if (component.Priority == 0)
+			if ((ComponentVisibilityState)component.Priority == ComponentVisibilityState.Hidden)
 				visible = false;
 
 			Array bodies = (Array)component.GetData(-1);
@@ -470,14 +470,14 @@ namespace Licensing
 			IFeature document = (IFeature)component.GetHandle();
 			// Status 1 is handled as a part and status 2 as an assembly, matching DoWork; anything
 			// else gets an untransformed reference.
-			if (document.GetStatus() == 1)
+			if ((DocumentType)document.GetStatus() == DocumentType.Part)
 			{
 				string database;
 				string material = ((IPartDocument)document).GetMaterialName("", out database);
 				return new NamedBlockReference(transformation, name, material);
 			}
 
-			if (document.GetStatus() == 2)
+			if ((DocumentType)document.GetStatus() == DocumentType.Assembly)
 				return new BlockInstance(transformation, name);
 
 			return new BlockReference(0.0, 0.0, 0.0, name, 1.0, 1.0, 1.0, 0.0);
