@@ -88,9 +88,9 @@ namespace Licensing
             this.mainSplitter = new System.Windows.Forms.SplitContainer();
             this.viewportHost.entityTreeView = new EntityTreeView();
             this.viewportHost.viewportLayout = new AnimatedViewport();
-            this.mainToolStrip2 = new System.Windows.Forms.ToolStrip();
+            this.layerToolStrip = new System.Windows.Forms.ToolStrip();
             this.viewportHost.layerButton = new System.Windows.Forms.ToolStripButton();
-            this.viewToolStrip = new System.Windows.Forms.ToolStrip();
+            this.playbackToolStrip = new System.Windows.Forms.ToolStrip();
             this.viewportHost.stopButton = new System.Windows.Forms.ToolStripButton();
             this.viewportHost.playBackwardButton = new System.Windows.Forms.ToolStripButton();
             this.previousFrameButton = new System.Windows.Forms.ToolStripButton();
@@ -118,8 +118,8 @@ namespace Licensing
             this.mainSplitter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.viewportHost.entityTreeView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.viewportHost.viewportLayout)).BeginInit();
-            this.mainToolStrip2.SuspendLayout();
-            this.viewToolStrip.SuspendLayout();
+            this.layerToolStrip.SuspendLayout();
+            this.playbackToolStrip.SuspendLayout();
             this.mainToolStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -364,8 +364,8 @@ namespace Licensing
             // 
             // toolStripContainer.TopToolStripPanel
             // 
-            this.viewportHost.toolStripContainer.TopToolStripPanel.Controls.Add(this.mainToolStrip2);
-            this.viewportHost.toolStripContainer.TopToolStripPanel.Controls.Add(this.viewToolStrip);
+            this.viewportHost.toolStripContainer.TopToolStripPanel.Controls.Add(this.layerToolStrip);
+            this.viewportHost.toolStripContainer.TopToolStripPanel.Controls.Add(this.playbackToolStrip);
             this.viewportHost.toolStripContainer.TopToolStripPanel.Controls.Add(this.mainToolStrip);
             // 
             // mainSplitter
@@ -450,15 +450,15 @@ namespace Licensing
             this.viewportHost.viewportLayout.WorkCompleted += new devDept.Eyeshot.ViewportLayout.WorkCompletedEventHandler(this.OnWorkCompleted);
             ComparerSetter.AttachMouseHandler(this.viewportHost.viewportLayout, new System.Windows.Forms.MouseEventHandler(this.SelectEntityUnderMouse), 'ˆ', 687);
             // 
-            // mainToolStrip2
+            // layerToolStrip
             // 
-            this.mainToolStrip2.Dock = System.Windows.Forms.DockStyle.None;
-            this.mainToolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.layerToolStrip.Dock = System.Windows.Forms.DockStyle.None;
+            this.layerToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.viewportHost.layerButton});
-            this.mainToolStrip2.Location = new System.Drawing.Point(3, 0);
-            this.mainToolStrip2.Name = TextLookup.DecodeString(null, 331590007, 6);
-            this.mainToolStrip2.Size = new System.Drawing.Size(66, 25);
-            this.mainToolStrip2.TabIndex = 0;
+            this.layerToolStrip.Location = new System.Drawing.Point(3, 0);
+            this.layerToolStrip.Name = TextLookup.DecodeString(null, 331590007, 6);
+            this.layerToolStrip.Size = new System.Drawing.Size(66, 25);
+            this.layerToolStrip.TabIndex = 0;
             // 
             // layerButton
             // 
@@ -474,10 +474,10 @@ namespace Licensing
             this.viewportHost.layerButton.ToolTipText = ControlHelpers.DecodeString(null, 953850103, 7);
             this.viewportHost.layerButton.Click += new System.EventHandler(this.OnLayerButtonClick);
             // 
-            // viewToolStrip
+            // playbackToolStrip
             // 
-            this.viewToolStrip.Dock = System.Windows.Forms.DockStyle.None;
-            this.viewToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.playbackToolStrip.Dock = System.Windows.Forms.DockStyle.None;
+            this.playbackToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.viewportHost.stopButton,
                 this.viewportHost.playBackwardButton,
                 this.previousFrameButton,
@@ -485,10 +485,10 @@ namespace Licensing
                 this.nextFrameButton,
                 this.playForwardButton,
                 this.lastFrameButton});
-            this.viewToolStrip.Location = new System.Drawing.Point(3, 25);
-            this.viewToolStrip.Name = AnimatedBlockReference.DecodeString(5, 16, 1790994911);
-            this.viewToolStrip.Size = new System.Drawing.Size(173, 25);
-            this.viewToolStrip.TabIndex = 1;
+            this.playbackToolStrip.Location = new System.Drawing.Point(3, 25);
+            this.playbackToolStrip.Name = AnimatedBlockReference.DecodeString(5, 16, 1790994911);
+            this.playbackToolStrip.Size = new System.Drawing.Size(173, 25);
+            this.playbackToolStrip.TabIndex = 1;
             // 
             // stopButton
             // 
@@ -690,10 +690,10 @@ namespace Licensing
             this.mainSplitter.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.viewportHost.entityTreeView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.viewportHost.viewportLayout)).EndInit();
-            this.mainToolStrip2.ResumeLayout(false);
-            this.mainToolStrip2.PerformLayout();
-            this.viewToolStrip.ResumeLayout(false);
-            this.viewToolStrip.PerformLayout();
+            this.layerToolStrip.ResumeLayout(false);
+            this.layerToolStrip.PerformLayout();
+            this.playbackToolStrip.ResumeLayout(false);
+            this.playbackToolStrip.PerformLayout();
             this.mainToolStrip.ResumeLayout(false);
             this.mainToolStrip.PerformLayout();
             this.ResumeLayout(false);

@@ -33,8 +33,8 @@ namespace Licensing
         private System.Windows.Forms.ToolStripMenuItem userScaleMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpMenu;
-        private System.Windows.Forms.ToolStrip mainToolStrip2;
-        private System.Windows.Forms.ToolStrip viewToolStrip;
+        private System.Windows.Forms.ToolStrip layerToolStrip;
+        private System.Windows.Forms.ToolStrip playbackToolStrip;
         private System.Windows.Forms.ToolStrip mainToolStrip;
         private System.Windows.Forms.ToolStripButton previousFrameButton;
         private System.Windows.Forms.ToolStripButton firstFrameButton;
@@ -133,14 +133,14 @@ namespace Licensing
                 Program.ConfigureTrackBar(this.speedTrackBar, 15, '\u0363', 811);
                 this.speedTrackBar.TickStyle = System.Windows.Forms.TickStyle.Both;
                 this.speedTrackBar.Scroll += new System.EventHandler(this.OnSpeedScroll);
-                this.viewToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.speedTrackBar));
+                this.playbackToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.speedTrackBar));
             }
 
             {
                 this.speedLabel = new System.Windows.Forms.Label();
                 this.speedLabel.Text = this.speedTrackBar.Value.ToString() + ControlHelpers.DecodeString(null, 953850177, 3);
 
-                this.viewToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.speedLabel));
+                this.playbackToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(this.speedLabel));
             }
 
             {
@@ -159,7 +159,7 @@ namespace Licensing
                 viewportHost.TransparencyTrackBar.Value = (int)Math.Round(ObviMex.Properties.Settings.Default.Transparency * 100d);
             }
 
-            this.mainToolStrip2.Items.Add(new System.Windows.Forms.ToolStripControlHost(viewportHost.TransparencyTrackBar));
+            this.layerToolStrip.Items.Add(new System.Windows.Forms.ToolStripControlHost(viewportHost.TransparencyTrackBar));
         }
 
         #region form
