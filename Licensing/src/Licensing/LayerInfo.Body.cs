@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 namespace Licensing
 {
     /// <summary>
-    /// Members of the body interface that ModelImporter reads and the declaration above lacks.
-    /// Their dispatch ids are not in the tree; the COM application cannot be reached here
-    /// (no COM on Mono), so these are followed through the code only.
+    /// Members of the body interface that ModelImporter reads, declared without dispatch ids.
     /// </summary>
     public partial interface LayerInfo
     {

@@ -3,7 +3,7 @@
 namespace Quanodex {
     
     
-    // Members of the typed DataSet that the pieces use and that the first commit lacks, in the generator's shape.
+    // Members of the typed DataSet that the viewer uses, in the generator's shape.
     public partial class DEMDataSet : global::System.Data.DataSet {
         
         public delegate void DEMDataRowChangeEventHandler(object sender, DEMDataRowChangeEvent e);
